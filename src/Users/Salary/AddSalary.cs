@@ -1,0 +1,219 @@
+using MetroFramework;
+using MetroFramework.Forms;
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace Restpos_winform.Users.Salary
+{
+    public partial class AddSalary : MetroForm
+    {
+        public AddSalary()
+        {
+            InitializeComponent();
+            dtDate.Format = DateTimePickerFormat.Custom;
+            dtDate.CustomFormat = "yyyy-MM-dd";
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Escape)
+                this.Close();
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        private static string SqlText(string value)
+        {
+            return value?.Replace("'", "''");
+        }
+
+        private void AddSalary_Load(object sender, EventArgs e)
+        {
+            try
+            {
+
+                searchappend();
+                cmboemployee.Text = string.Empty;
+            }
+            catch
+            {
+
+            }
+        }
+
+        public void searchappend()
+        {
+            string num = " SELECT  fullname, empid FROM tbl_employees ";
+
+            DataAccess.ExecuteSQL(num);
+            DataTable amountrow = DataAccess.GetDataTable(num);
+            System.Windows.Forms.AutoCompleteStringCollection stringCollection = new System.Windows.Forms.AutoCompleteStringCollection();
+            for (int i = 0; i < amountrow.Rows.Count; i++)
+            {
+                DataRow dr = amountrow.Rows[i];
+                stringCollection.Add(dr["fullname"].ToString());
+            }
+            cmboemployee.DataSource = amountrow;
+            cmboemployee.DisplayMember = "fullname";
+            cmboemployee.ValueMember = "empid";
+            cmboemployee.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            cmboemployee.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.CustomSource;
+            cmboemployee.AutoCompleteCustomSource = stringCollection;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+
+                if (cmbtype.Text == string.Empty)
+                {
+                    //Show Message
+                    MetroMessageBox.Show(this, "Please Select Salary type", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    cmbtype.Focus();
+                }
+                else if (txtAmount.Text == string.Empty)
+                {
+                    //Show Message
+                    MetroMessageBox.Show(this, "Please Fill Salary amount ", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtAmount.Focus();
+                }
+
+                else if (cmboemployee.Text == string.Empty)
+                {
+                    //Show Message
+                    MetroMessageBox.Show(this, "Please Select Employee ", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    cmboemployee.Focus();
+                }
+
+                else if (cmbomonth.Text == string.Empty)
+                {
+                    //Show Message
+                    MetroMessageBox.Show(this, "Please Select salary month", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    cmbomonth.Focus();
+                }
+                else if (nmyear.Text == string.Empty)
+                {
+                    //Show Message
+                    MetroMessageBox.Show(this, "Please Select salary year", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    nmyear.Focus();
+                }
+
+
+                else
+                {
+
+                    string query = " EXEC sp_Insert_salary  '" + SqlText(cmboemployee.SelectedValue?.ToString()) + "',  '" + SqlText(cmboemployee.Text) + "', '" + SqlText(cmbtype.Text) + "', '" + SqlText(cmboPaytype.Text) + "',  '" + SqlText(txtAmount.Text) + "', '" + SqlText(txtTAXRate.Text) + "', '" + SqlText(lblpfempshare.Text) + "', '" + SqlText(lblpforgshare.Text) + "', '" + SqlText(dtDate.Text) + "',  '" + SqlText(cmbomonth.Text) + "', '" + nmyear.Value.ToString() + "', '" + SqlText(txtNote.Text) + "', '" + SqlText(UserInfo.UserName) + "'  ";
+
+                    DataAccess.ExecuteSQL(query);
+
+                    string query2 =
+                   " select" +
+                   "	  isnull((Select top 1 id from tbl_salary order by id desc),5101) ";
+                    DataAccess.ExecuteSQL(query2);
+                    DataTable rows = DataAccess.GetDataTable(query2);
+                    InvoiceClass.invoiceNo = rows.Rows[0].ItemArray[0].ToString();
+
+
+                    txtAmount.Text = string.Empty;
+                    cmboemployee.Text = string.Empty;
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void txtAmount_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            try
+            {
+                bool isValid = false;
+                bool amountvalue = System.Text.RegularExpressions.Regex.IsMatch(txtAmount.Text.ToString(), @"\.\d\d");
+
+                if ((int)e.KeyChar == 8)
+                {
+                    isValid = false;
+
+                }
+                else if (amountvalue)
+                {
+                    isValid = true;
+                }
+                else if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
+                {
+                    isValid = true;
+                }
+                else if (e.KeyChar == '.'
+                    && ((sender as Control).Text.IndexOf('.') > -1))
+                {
+                    isValid = true;
+                }
+                e.Handled = isValid;
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void txtTAXRate_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            try
+            {
+                bool isValid = false;
+                bool amountvalue = System.Text.RegularExpressions.Regex.IsMatch(txtTAXRate.Text.ToString(), @"\.\d\d");
+
+                if ((int)e.KeyChar == 8)
+                {
+                    isValid = false;
+
+                }
+                else if (amountvalue)
+                {
+                    isValid = true;
+                }
+                else if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
+                {
+                    isValid = true;
+                }
+                else if (e.KeyChar == '.'
+                    && ((sender as Control).Text.IndexOf('.') > -1))
+                {
+                    isValid = true;
+                }
+                e.Handled = isValid;
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void cmboemployee_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                string query = " select pf.empsharepercentage, pf.orgsharepercentage, emp.salaryamount FROM tbl_providentfunds pf "
+                    + " left join tbl_employees emp "
+                    + " on pf.empid = emp.empid "
+                    + " where "
+                    + " pf.empid = '" + SqlText(cmboemployee.SelectedValue?.ToString()) + "' and "
+                    + " pf.status = 'Approved' ";
+
+                DataAccess.ExecuteSQL(query);
+                DataTable rows = DataAccess.GetDataTable(query);
+                lblpfempshare.Text = rows.Rows[0].ItemArray[0].ToString();
+                lblpforgshare.Text = rows.Rows[0].ItemArray[1].ToString();
+                txtAmount.Text = rows.Rows[0].ItemArray[2].ToString();
+            }
+            catch
+            {
+                lblpfempshare.Text = "0";
+                lblpforgshare.Text = "0";
+                txtAmount.Text = "0";
+            }
+        }
+    }
+}
