@@ -18,10 +18,7 @@ using MetroFramework;
 using MetroFramework.Controls;
 using MetroFramework.Components;
 
-using Restpos_winform.Model_Class;
 
-using Activationconfig;
-using Calendar.NET;
 namespace Restpos_winform.Dashboard_Folder
 {
     public partial class Dashboard_DataFlow : MetroForm

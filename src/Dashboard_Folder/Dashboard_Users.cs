@@ -47,7 +47,7 @@ namespace Restpos_winform.Dashboard_Folder
                 MnuStrip.Font = new Font("Segoe UI", 12);
                 Controls.Add(MnuStrip);
 
-                string constr = Settings.Default.Restpos_winformConstr;
+                string constr = Properties.Settings.Default.Restpos_winformConstr;
                 conn = new SqlConnection(constr);
                 // Only role rows with status 1 for this user count. DISTINCT keeps a parent menu
                 // from appearing twice when several role rows point to it.

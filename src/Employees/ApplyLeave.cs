@@ -263,6 +263,7 @@ namespace Restpos_winform.Employees
                     // was sent.
                     if (chksendemail.Checked)
                     {
+                        emailconfiginfoDataload();
                         string email = emailconfiginfo.leaveemail;
                         string cc = "";
                         string message = txtDescription.Text.ToString();

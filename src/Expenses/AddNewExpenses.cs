@@ -101,6 +101,7 @@ namespace Restpos_winform.Expenses
 
                     MetroFramework.MetroMessageBox.Show(this, "Successfully Inserted!", "Successful",
                      MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    new ViewDoc(DataAccess.GetDataTable("select top 1 id from tbl_expenses order by id desc").Rows[0][0].ToString()) { MdiParent = this.MdiParent }.Show();
                     txtAmount.Text = String.Empty;
 
                 }

@@ -152,7 +152,7 @@ namespace Restpos_winform.Expenses
 
                     if (chksendemail.Checked)
                     {
-
+                        emailconfiginfoDataload();
                         string to = emailconfiginfo.expclaimemail;
                         string cc = "";
                         string body = txtNote.Text.ToString();

@@ -1,5 +1,4 @@
 using MetroFramework;
-using Restpos_winform.PharmacyDB;
 using System;
 using System.Data;
 using System.Data.SqlClient;

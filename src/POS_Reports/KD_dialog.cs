@@ -1,0 +1,95 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace Restpos_winform.POS_Reports
+{
+    /// <summary>
+    /// One kitchen order: its lines still in the kitchen (kditem 4, 5 or 6) and its token. Each
+    /// button moves all those lines to one state and closes the dialog: 4 preparing, 5 serving,
+    /// 6 now serving, 7 completed (no board lists 7).
+    /// </summary>
+    public partial class KD_dialog : Form
+    {
+        private string receiptNo;
+
+        public KD_dialog(string receiptNo)
+        {
+            InitializeComponent();
+            this.receiptNo = receiptNo;
+        }
+
+        private void KD_dialog_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                lblReceiptNo.Text = "Receipt: " + receiptNo;
+
+                SqlConnection conn = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr);
+                string sql = " select itemname as 'Item', qty as 'Qty', case kditem when 4 then 'Preparing' when 5 then 'Serving' when 6 then 'Now serving' end as 'State' from tbl_rpw_sales where salesid = @salesid and kditem in (4, 5, 6) order by id asc ";
+                SqlDataAdapter sda = new SqlDataAdapter(sql, conn);
+                sda.SelectCommand.Parameters.AddWithValue("@salesid", (object)receiptNo ?? DBNull.Value);
+                DataTable dt = new DataTable();
+                sda.Fill(dt);
+                dtgrdItems.DataSource = dt;
+
+                string sqltoken = " select tokenno from tbl_tokenno where salesid = @salesid ";
+                SqlDataAdapter sdt = new SqlDataAdapter(sqltoken, conn);
+                sdt.SelectCommand.Parameters.AddWithValue("@salesid", (object)receiptNo ?? DBNull.Value);
+                DataTable dtt = new DataTable();
+                sdt.Fill(dtt);
+                if (dtt.Rows.Count > 0)
+                    lblToken.Text = dtt.Rows[0]["tokenno"].ToString();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Only lines still in the kitchen move; lines not for the kitchen (0) or completed (7)
+        /// stay as they are.
+        /// </summary>
+        private void Setstate(int kditem)
+        {
+            try
+            {
+                using (SqlConnection conn = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr))
+                {
+                    SqlCommand cmd = new SqlCommand(" update tbl_rpw_sales set kditem = @kditem where salesid = @salesid and kditem in (4, 5, 6) ", conn);
+                    cmd.Parameters.AddWithValue("@kditem", kditem);
+                    cmd.Parameters.AddWithValue("@salesid", (object)receiptNo ?? DBNull.Value);
+                    conn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+                this.DialogResult = DialogResult.OK;
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void btnPreparing_Click(object sender, EventArgs e)
+        {
+            Setstate(4);
+        }
+
+        private void btnServing_Click(object sender, EventArgs e)
+        {
+            Setstate(5);
+        }
+
+        private void btnNowServing_Click(object sender, EventArgs e)
+        {
+            Setstate(6);
+        }
+
+        private void btnCompleted_Click(object sender, EventArgs e)
+        {
+            Setstate(7);
+        }
+    }
+}

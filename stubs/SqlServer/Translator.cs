@@ -1,0 +1,462 @@
+// Stands in for Microsoft SQL Server: turns the T-SQL this program sends into SQLite SQL.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+
+namespace SqlServerStandIn
+{
+    enum K { Word, QId, Str, Num, Hex, Var, Op }
+
+    class Tok
+    {
+        public K Kind;
+        public string Text;   // word as written, identifier name, string value, variable (lower case, with @)
+        public int Pos, End;  // span in the source text
+        public string Up => Text.ToUpperInvariant();
+        public bool Is(string word) => (Kind == K.Word) && string.Equals(Text, word, StringComparison.OrdinalIgnoreCase);
+        public bool IsOp(string op) => Kind == K.Op && Text == op;
+        public bool IsName => Kind == K.Word || Kind == K.QId;
+        public override string ToString() => Text;
+    }
+
+    static class Lexer
+    {
+        public static List<Tok> Tokenize(string s)
+        {
+            var list = new List<Tok>();
+            int i = 0, n = s.Length;
+            while (i < n)
+            {
+                char c = s[i];
+                if (char.IsWhiteSpace(c)) { i++; continue; }
+                if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; continue; }
+                if (c == '/' && i + 1 < n && s[i + 1] == '*')
+                {
+                    int depth = 0;
+                    while (i < n)
+                    {
+                        if (i + 1 < n && s[i] == '/' && s[i + 1] == '*') { depth++; i += 2; }
+                        else if (i + 1 < n && s[i] == '*' && s[i + 1] == '/') { depth--; i += 2; if (depth == 0) break; }
+                        else i++;
+                    }
+                    continue;
+                }
+                int start = i;
+                if ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\'') { i++; c = '\''; }
+                if (c == '\'')
+                {
+                    var sb = new StringBuilder();
+                    i++;
+                    while (true)
+                    {
+                        if (i >= n) throw new TsqlException("Unclosed quotation mark after the character string '" + sb + "'.", 105);
+                        if (s[i] == '\'') { if (i + 1 < n && s[i + 1] == '\'') { sb.Append('\''); i += 2; continue; } i++; break; }
+                        sb.Append(s[i++]);
+                    }
+                    list.Add(new Tok { Kind = K.Str, Text = sb.ToString(), Pos = start, End = i });
+                    continue;
+                }
+                if (c == '[' || c == '"')
+                {
+                    char close = c == '[' ? ']' : '"';
+                    var sb = new StringBuilder();
+                    i++;
+                    while (i < n)
+                    {
+                        if (s[i] == close) { if (i + 1 < n && s[i + 1] == close) { sb.Append(close); i += 2; continue; } i++; break; }
+                        sb.Append(s[i++]);
+                    }
+                    list.Add(new Tok { Kind = K.QId, Text = sb.ToString(), Pos = start, End = i });
+                    continue;
+                }
+                if (c == '0' && i + 1 < n && (s[i + 1] == 'x' || s[i + 1] == 'X'))
+                {
+                    i += 2;
+                    while (i < n && Uri.IsHexDigit(s[i])) i++;
+                    list.Add(new Tok { Kind = K.Hex, Text = s.Substring(start + 2, i - start - 2), Pos = start, End = i });
+                    continue;
+                }
+                if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
+                {
+                    while (i < n && char.IsDigit(s[i])) i++;
+                    if (i < n && s[i] == '.') { i++; while (i < n && char.IsDigit(s[i])) i++; }
+                    if (i < n && (s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || ((s[i + 1] == '-' || s[i + 1] == '+') && i + 2 < n && char.IsDigit(s[i + 2]))))
+                    {
+                        i += 2; while (i < n && char.IsDigit(s[i])) i++;
+                    }
+                    list.Add(new Tok { Kind = K.Num, Text = s.Substring(start, i - start), Pos = start, End = i });
+                    continue;
+                }
+                if (c == '@')
+                {
+                    i++;
+                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '@' || s[i] == '#' || s[i] == '$')) i++;
+                    list.Add(new Tok { Kind = K.Var, Text = s.Substring(start, i - start).ToLowerInvariant(), Pos = start, End = i });
+                    continue;
+                }
+                if (char.IsLetter(c) || c == '_' || c == '#')
+                {
+                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '#' || s[i] == '$')) i++;
+                    list.Add(new Tok { Kind = K.Word, Text = s.Substring(start, i - start), Pos = start, End = i });
+                    continue;
+                }
+                if (i + 1 < n)
+                {
+                    string two = s.Substring(i, 2);
+                    if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "!<" || two == "!>" || two == "||")
+                    {
+                        i += 2;
+                        list.Add(new Tok { Kind = K.Op, Text = two, Pos = start, End = i });
+                        continue;
+                    }
+                }
+                i++;
+                list.Add(new Tok { Kind = K.Op, Text = c.ToString(), Pos = start, End = i });
+            }
+            return list;
+        }
+
+        static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "INSERT", "UPDATE", "DELETE", "SELECT", "SET", "CREATE", "TRUNCATE", "EXEC", "EXECUTE", "DECLARE",
+            "BACKUP", "DROP", "ALTER", "IF", "ELSE", "BEGIN", "END", "PRINT", "RETURN", "USE", "WHILE", "GRANT"
+        };
+
+        // Splits a batch into statements; BEGIN, END and ELSE come out as statements of their own.
+        public static List<List<Tok>> Split(List<Tok> toks)
+        {
+            var result = new List<List<Tok>>();
+            var cur = new List<Tok>();
+            int depth = 0, caseDepth = 0;
+            bool wholeRest = false;
+            void Flush() { if (cur.Count > 0) result.Add(cur); cur = new List<Tok>(); caseDepth = 0; }
+            for (int i = 0; i < toks.Count; i++)
+            {
+                var t = toks[i];
+                if (wholeRest) { cur.Add(t); continue; }
+                if (t.IsOp("(")) depth++;
+                else if (t.IsOp(")")) depth--;
+                if (depth == 0 && t.IsOp(";")) { Flush(); continue; }
+                if (depth == 0 && t.Kind == K.Word)
+                {
+                    if (t.Is("CASE")) { caseDepth++; cur.Add(t); continue; }
+                    if (t.Is("END") && caseDepth > 0) { caseDepth--; cur.Add(t); continue; }
+                    if (Starters.Contains(t.Text) && cur.Count > 0 && !Continues(cur, t, i > 0 ? toks[i - 1] : null))
+                        Flush();
+                    if (cur.Count == 0 && t.Is("CREATE") && i + 1 < toks.Count)
+                    {
+                        int j = i + 1;
+                        if (toks[j].Is("OR") && j + 2 < toks.Count) j += 2;
+                        if (toks[j].Is("VIEW") || toks[j].Is("PROC") || toks[j].Is("PROCEDURE") || toks[j].Is("FUNCTION") || toks[j].Is("TRIGGER"))
+                            wholeRest = true;
+                    }
+                    if (t.Is("BEGIN") || t.Is("END") || t.Is("ELSE"))
+                    {
+                        bool tran = t.Is("BEGIN") && i + 1 < toks.Count && (toks[i + 1].Is("TRAN") || toks[i + 1].Is("TRANSACTION"));
+                        if (!tran) { cur.Add(t); Flush(); continue; }
+                    }
+                }
+                cur.Add(t);
+            }
+            Flush();
+            return result;
+        }
+
+        static bool Continues(List<Tok> cur, Tok t, Tok prev)
+        {
+            var first = cur[0];
+            if (t.Is("SELECT"))
+            {
+                if (prev != null && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT"))) return true;
+                if (first.Is("INSERT") && !cur.Any(x => x.Is("VALUES") || x.Is("SELECT"))) return true;
+                if (first.Is("IF") || first.Is("WHILE")) return false;
+                return false;
+            }
+            if (t.Is("SET")) return first.Is("UPDATE") && !cur.Any(x => x.Is("SET"));
+            if (t.Is("DELETE") || t.Is("UPDATE")) return prev != null && prev.Is("ON");
+            if (t.Is("EXEC") || t.Is("EXECUTE")) return false;
+            return false;
+        }
+    }
+
+    // Schema facts the translation needs (which columns hold text).
+    interface ISchema
+    {
+        bool IsTable(string name);
+        bool? ColumnIsText(string column, IEnumerable<string> tables);
+    }
+
+    class Translator
+    {
+        readonly List<Tok> t;
+        readonly ISchema schema;
+        readonly Func<string, bool?> varIsText;
+        List<string> tables;
+
+        public Translator(List<Tok> toks, ISchema schema, Func<string, bool?> varIsText)
+        {
+            t = toks; this.schema = schema; this.varIsText = varIsText;
+        }
+
+        public static string Quote(string s) => "'" + s.Replace("'", "''") + "'";
+        public static string QuoteId(string s) => "\"" + s.Replace("\"", "\"\"") + "\"";
+
+        public string All() => Range(0, t.Count);
+
+        public string Range(int from, int to)
+        {
+            var sb = new StringBuilder();
+            var limits = new Stack<string>();
+            limits.Push(null);
+            int i = from;
+            while (i < to)
+            {
+                var k = t[i];
+                // [db].[dbo].name, dbo.name → name
+                if (k.IsName && i + 2 < to && t[i + 1].IsOp(".") && t[i + 2].IsName && t[i + 2].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 3 < to && t[i + 3].IsOp("."))
+                { i += 4; continue; }
+                if (k.IsName && k.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 1 < to && t[i + 1].IsOp(".")) { i += 2; continue; }
+                if (k.IsName && (k.Text.Equals("sysdatabases", StringComparison.OrdinalIgnoreCase)))
+                {
+                    Emit(sb, Databases.SysDatabasesSql()); i++; continue;
+                }
+                if (k.Kind == K.Word && i + 1 < to && t[i + 1].IsOp("("))
+                {
+                    int close = Match(i + 1);
+                    string u = k.Up;
+                    if (u == "ISNULL") { Emit(sb, "IFNULL"); i++; continue; }
+                    if (u == "LEN") { Emit(sb, "length"); i++; continue; }
+                    if (u == "SUBSTRING") { Emit(sb, "substr"); i++; continue; }
+                    if (u == "GETDATE" && close == i + 2) { Emit(sb, "datetime('now','localtime')"); i = close + 1; continue; }
+                    if (u == "CONVERT") { Emit(sb, Convert(i + 2, close)); i = close + 1; continue; }
+                    if (u == "CAST") { Emit(sb, Cast(i + 2, close)); i = close + 1; continue; }
+                    if (u == "OPENROWSET") { Emit(sb, OpenRowset(i + 2, close)); i = close + 1; continue; }
+                    if (u == "GETWORKINGDAYS_NOWEEKEND_NOHOLIDAY")
+                    {
+                        Emit(sb, "GetWorkingDays_NoWeekend_NoHoliday(" + Range(i + 2, close) + ", (SELECT group_concat(substr(holidaydate,1,10)) FROM tbl_holidays))");
+                        i = close + 1; continue;
+                    }
+                }
+                if (k.Is("SELECT"))
+                {
+                    Emit(sb, "SELECT"); i++;
+                    if (i < to && (t[i].Is("DISTINCT") || t[i].Is("ALL"))) { Emit(sb, t[i].Up); i++; }
+                    if (i < to && t[i].Is("TOP"))
+                    {
+                        i++;
+                        string n;
+                        if (t[i].IsOp("(")) { int c = Match(i); n = Range(i + 1, c); i = c + 1; }
+                        else { n = t[i].Text; i++; }
+                        limits.Pop(); limits.Push(n);
+                    }
+                    continue;
+                }
+                if (k.IsOp("(")) { Emit(sb, "("); limits.Push(null); i++; continue; }
+                if (k.IsOp(")"))
+                {
+                    string lim = limits.Count > 1 ? limits.Pop() : null;
+                    if (lim != null) Emit(sb, "LIMIT " + lim);
+                    Emit(sb, ")"); i++; continue;
+                }
+                if (k.Is("AS") && i + 1 < to && t[i + 1].Kind == K.Str) { Emit(sb, "AS " + QuoteId(t[i + 1].Text)); i += 2; continue; }
+                if (k.IsOp("+") && i > from && i + 1 < to && IsBinaryPlus(i) && (LeftText(i - 1) || RightText(i + 1))) { Emit(sb, "||"); i++; continue; }
+                if (k.Is("INSERT") && i + 1 < to && !t[i + 1].Is("INTO")) { Emit(sb, "INSERT INTO"); i++; continue; }
+                if (k.Is("DELETE") && i + 1 < to && !t[i + 1].Is("FROM")) { Emit(sb, "DELETE FROM"); i++; continue; }
+                Emit(sb, Render(k));
+                i++;
+            }
+            while (limits.Count > 0) { var lim = limits.Pop(); if (lim != null) Emit(sb, "LIMIT " + lim); }
+            return sb.ToString();
+        }
+
+        static void Emit(StringBuilder sb, string s)
+        {
+            if (sb.Length > 0 && s != "." && sb[sb.Length - 1] != '.' && s != "," && s != ")" && sb[sb.Length - 1] != '(') sb.Append(' ');
+            sb.Append(s);
+        }
+
+        public static string Render(Tok k)
+        {
+            switch (k.Kind)
+            {
+                case K.Str: return Quote(k.Text);
+                case K.QId: return QuoteId(k.Text);
+                case K.Hex: return "X'" + (k.Text.Length % 2 == 1 ? "0" : "") + k.Text + "'";
+                default: return k.Text;
+            }
+        }
+
+        public int Match(int open)
+        {
+            int d = 0;
+            for (int j = open; j < t.Count; j++)
+            {
+                if (t[j].IsOp("(")) d++;
+                else if (t[j].IsOp(")")) { d--; if (d == 0) return j; }
+            }
+            throw new TsqlException("Incorrect syntax: missing ')'.", 102);
+        }
+
+        int MatchBack(int close)
+        {
+            int d = 0;
+            for (int j = close; j >= 0; j--)
+            {
+                if (t[j].IsOp(")")) d++;
+                else if (t[j].IsOp("(")) { d--; if (d == 0) return j; }
+            }
+            return -1;
+        }
+
+        // Splits the range at top-level commas.
+        public List<(int, int)> Args(int from, int to)
+        {
+            var res = new List<(int, int)>();
+            int d = 0, s = from;
+            for (int j = from; j < to; j++)
+            {
+                if (t[j].IsOp("(")) d++;
+                else if (t[j].IsOp(")")) d--;
+                else if (d == 0 && t[j].IsOp(",")) { res.Add((s, j)); s = j + 1; }
+            }
+            if (to > s) res.Add((s, to));
+            return res;
+        }
+
+        public static bool IsCharType(string type)
+        {
+            string u = type.ToUpperInvariant();
+            return u.Contains("CHAR") || u.Contains("TEXT") || u == "SYSNAME";
+        }
+
+        string TypeName(int from, int to) => from < to ? t[from].Text : "";
+
+        int? TypeLength(int from, int to)
+        {
+            if (from + 2 < to && t[from + 1].IsOp("(") && t[from + 2].Kind == K.Num) return int.Parse(t[from + 2].Text, CultureInfo.InvariantCulture);
+            return null;
+        }
+
+        string Convert(int from, int close)
+        {
+            var a = Args(from, close);
+            if (a.Count < 2) throw new TsqlException("The convert function requires 2 to 3 arguments.", 174);
+            string type = TypeName(a[0].Item1, a[0].Item2);
+            string expr = Range(a[1].Item1, a[1].Item2);
+            return CastTo(expr, type, TypeLength(a[0].Item1, a[0].Item2));
+        }
+
+        string Cast(int from, int close)
+        {
+            int asAt = -1, d = 0;
+            for (int j = from; j < close; j++)
+            {
+                if (t[j].IsOp("(")) d++; else if (t[j].IsOp(")")) d--;
+                else if (d == 0 && t[j].Is("AS")) asAt = j;
+            }
+            if (asAt < 0) throw new TsqlException("Incorrect syntax near 'CAST'.", 102);
+            return CastTo(Range(from, asAt), TypeName(asAt + 1, close), TypeLength(asAt + 1, close));
+        }
+
+        static string CastTo(string expr, string type, int? len)
+        {
+            string u = type.ToUpperInvariant();
+            if (IsCharType(u))
+                return len.HasValue ? "substr(CAST(" + expr + " AS TEXT),1," + len.Value + ")" : "CAST(" + expr + " AS TEXT)";
+            if (u.Contains("INT") || u == "BIT") return "CAST(" + expr + " AS INTEGER)";
+            if (u == "DECIMAL" || u == "NUMERIC" || u == "FLOAT" || u == "REAL" || u == "MONEY") return "CAST(" + expr + " AS REAL)";
+            if (u == "DATE") return "substr(" + expr + ",1,10)";
+            if (u.Contains("BINARY")) return "CAST(" + expr + " AS BLOB)";
+            return expr;
+        }
+
+        string OpenRowset(int from, int close)
+        {
+            // OPENROWSET(BULK 'file', SINGLE_BLOB) → one row, one column BulkColumn with the file's bytes
+            int j = from;
+            if (j < close && t[j].Is("BULK")) j++;
+            if (j >= close || t[j].Kind != K.Str) throw new TsqlException("Incorrect syntax near 'OPENROWSET'.", 102);
+            return "(SELECT tsql_readfile(" + Quote(t[j].Text) + ") AS BulkColumn)";
+        }
+
+        bool IsBinaryPlus(int i)
+        {
+            var p = t[i - 1];
+            if (p.Kind == K.Op && p.Text != ")") return false;
+            if (p.Kind == K.Word && (p.Is("SELECT") || p.Is("AND") || p.Is("OR") || p.Is("WHERE") || p.Is("THEN") || p.Is("ELSE") || p.Is("WHEN") || p.Is("RETURN") || p.Is("NOT"))) return false;
+            return true;
+        }
+
+        List<string> Tables()
+        {
+            if (tables == null)
+                tables = t.Where(x => x.IsName && schema.IsTable(x.Text)).Select(x => x.Text).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+            return tables;
+        }
+
+        bool ColText(string name) => schema.ColumnIsText(name, Tables()) == true;
+
+        // Is the operand ending at j text?
+        bool LeftText(int j)
+        {
+            var k = t[j];
+            switch (k.Kind)
+            {
+                case K.Str: return true;
+                case K.Num: case K.Hex: return false;
+                case K.Var: return varIsText(k.Text) == true;
+                case K.Word: case K.QId: return ColText(k.Text);
+                case K.Op:
+                    if (k.Text == ")")
+                    {
+                        int open = MatchBack(j);
+                        if (open > 0 && t[open - 1].Kind == K.Word) return FuncText(open - 1, open, j);
+                        return open >= 0 && j - 1 > open && LeftText(j - 1);
+                    }
+                    return false;
+            }
+            return false;
+        }
+
+        // Is the operand starting at j text?
+        bool RightText(int j)
+        {
+            var k = t[j];
+            switch (k.Kind)
+            {
+                case K.Str: return true;
+                case K.Num: case K.Hex: return false;
+                case K.Var: return varIsText(k.Text) == true;
+                case K.Word: case K.QId:
+                    if (j + 1 < t.Count && t[j + 1].IsOp("(") && k.Kind == K.Word) return FuncText(j, j + 1, Match(j + 1));
+                    if (j + 2 < t.Count && t[j + 1].IsOp(".") && t[j + 2].IsName) return RightText(j + 2);
+                    return ColText(k.Text);
+                case K.Op:
+                    if (k.Text == "(" && j + 1 < t.Count) return RightText(j + 1);
+                    return false;
+            }
+            return false;
+        }
+
+        bool FuncText(int name, int open, int close)
+        {
+            string u = t[name].Up;
+            switch (u)
+            {
+                case "CONVERT": return open + 1 < close && IsCharType(t[open + 1].Text);
+                case "CAST":
+                    for (int j = close - 1; j > open; j--) if (t[j].Is("AS")) return IsCharType(t[j + 1].Text);
+                    return false;
+                case "ISNULL": case "IFNULL": case "COALESCE":
+                    foreach (var a in Args(open + 1, close)) if (a.Item2 > a.Item1 && (RightText(a.Item1) || LeftText(a.Item2 - 1))) return true;
+                    return false;
+                case "QUOTENAME": case "SUBSTRING": case "LEFT": case "RIGHT": case "UPPER": case "LOWER":
+                case "LTRIM": case "RTRIM": case "REPLACE": case "SUBSTR": case "TRIM":
+                    return true;
+            }
+            return false;
+        }
+    }
+}
