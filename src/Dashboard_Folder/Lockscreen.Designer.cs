@@ -98,7 +98,7 @@ namespace Restpos_winform.Dashboard_Folder
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Lockscreen";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Lock Screen";
             this.TopMost = true;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;

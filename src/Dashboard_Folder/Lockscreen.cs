@@ -15,6 +15,8 @@ namespace Restpos_winform.Dashboard_Folder
         public Lockscreen()
         {
             InitializeComponent();
+            // The bounds cover the screen where no window manager maximizes the form.
+            this.Bounds = Screen.PrimaryScreen.Bounds;
             lblUser.Text = "Locked: " + UserInfo.UserFullName + " (" + UserInfo.UserName + ")";
         }
 

@@ -219,10 +219,12 @@ namespace SqlServerStandIn
                 if (rpc) { w.ReturnStatus(0); w.Done(0xFE, 0, 0, 0); }
                 else w.Done(0xFD, 0, 0, 0);
             }
-            catch (Exception ex) when (ex is TsqlException || ex is SqliteException || ex is FormatException || ex is IOException || ex is UnauthorizedAccessException || ex is InvalidOperationException || ex is ArgumentException)
+            catch (Exception ex)
             {
                 int number = ex is TsqlException te ? te.Number : 50000;
                 string msg = ex.Message;
+                if (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException || ex is NullReferenceException)
+                    msg = "Incorrect syntax (the SQL Server stand-in could not read this statement).";
                 if (ex is SqliteException se)
                 {
                     msg = se.Message.StartsWith("SQLite Error") ? se.Message.Substring(se.Message.IndexOf(':') + 1).Trim() : se.Message;

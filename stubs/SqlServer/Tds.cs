@@ -303,8 +303,8 @@ namespace SqlServerStandIn
             string canonical = Databases.Find(name);
             if (canonical == null)
             {
-                w.Error(4060, "Cannot open database \"" + name + "\" requested by the login. The login failed.", 11);
-                w.Error(18456, "Login failed for user.", 14);
+                // One error, not the usual 4060 + 18456 pair: SqlClient retries logins that fail with 4060.
+                w.Error(18456, "Cannot open database \"" + name + "\" requested by the login. The login failed.", 14);
                 w.Done(0xFD, 0x02, 0, 0);
                 Send(0x04, w.Buf.ToArray());
                 return false;
