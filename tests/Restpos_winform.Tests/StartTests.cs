@@ -3,6 +3,7 @@ using Xunit;
 
 namespace Restpos_winform.Tests
 {
+    [Collection("0 Start")]
     public class StartTests
     {
         // Program.Main runs Application.Run(new Login()); the test shows the same form.
