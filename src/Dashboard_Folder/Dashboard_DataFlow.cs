@@ -38,7 +38,7 @@ namespace Restpos_winform.Dashboard_Folder
             dtEndDate.CustomFormat = "yyyy-MM-dd";
             // This sets the start date seven days before today. Setting Text raises ValueChanged
             // before the combo is bound.
-            dtStartDate.Text = dtStartDate.Value.AddDays(-7).ToShortDateString();
+            dtStartDate.Text = dtStartDate.Value.AddDays(-7).ToString("yyyy-MM-dd");
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace Restpos_winform.Dashboard_Folder
                 // Start is reset to today first so that the next line counts seven days back from
                 // today, not from the old start.
                 this.dtStartDate.Text = System.DateTime.Now.ToString("yyyy-MM-dd");
-                this.dtStartDate.Text = dtStartDate.Value.AddDays(-7).ToShortDateString();
+                this.dtStartDate.Text = dtStartDate.Value.AddDays(-7).ToString("yyyy-MM-dd");
                 dtEndDate.Text = System.DateTime.Now.ToString("yyyy-MM-dd");
 
             }

@@ -137,9 +137,9 @@ namespace Restpos_winform.Dashboard_Folder
                 {
                     TabPage tab = new TabPage(ActiveMdiChild.Text);
                     tab.Tag = ActiveMdiChild;
+                    ActiveMdiChild.Tag = tab;
                     tab.Parent = tabForms;
                     tabForms.SelectedTab = tab;
-                    ActiveMdiChild.Tag = tab;
                     ActiveMdiChild.FormClosed += ActiveMdiChild_FormClosed;
                 }
 

@@ -1,0 +1,266 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Restpos_winform.Dashboard_Folder;
+using Restpos_winform.Expenses;
+using Xunit;
+
+namespace Restpos_winform.Tests
+{
+    /// <summary>The dashboard a user reaches after Login, and the forms its side bar and menus open.</summary>
+    internal static class Staff
+    {
+        public static Dashboard_Users Dashboard(string user)
+        {
+            Db.SignIn(user);
+            Dashboard_Users d = new Dashboard_Users();
+            d.Show();
+            Ui.Pump();
+            return d;
+        }
+
+        /// <summary>Calls a side bar or context menu handler and returns the form it opened.</summary>
+        public static Form Open(Dashboard_Users d, string handler)
+        {
+            Form[] before = d.MdiChildren;
+            Ui.Call(d, handler);
+            Ui.Pump();
+            return d.MdiChildren.Except(before).Single();
+        }
+
+        /// <summary>Clicks a page of the role menu bar, as the user picks it.</summary>
+        public static Form Menu(Dashboard_Users d, string page)
+        {
+            Form[] before = d.MdiChildren;
+            d.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>())
+                .Single(i => i.Text == page).PerformClick();
+            Ui.Pump();
+            return d.MdiChildren.Except(before).Single();
+        }
+
+        // The dashboard cancels every close, so it is hidden and disposed as logout leaves it.
+        public static void Leave(Dashboard_Users d)
+        {
+            foreach (Form f in d.MdiChildren) f.Dispose();
+            d.Hide();
+            d.Dispose();
+        }
+
+        /// <summary>Runs Browse and picks the file in the open file dialog as a user types its path.</summary>
+        public static void Pick(Action browse, string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    ComboBox name = Modal.All<ComboBox>(f).FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    Button open = Modal.All<Button>(f).FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
+                    if (name == null || open == null) continue;
+                    timer.Stop();
+                    name.Text = path;
+                    open.PerformClick();
+                }
+            };
+            timer.Start();
+            try { browse(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+    }
+
+    public class ExpenseTests
+    {
+        private static string ImageFile(Color c)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "claim" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".png");
+            using (Bitmap b = new Bitmap(40, 30))
+            {
+                using (Graphics g = Graphics.FromImage(b)) g.Clear(c);
+                b.Save(path, ImageFormat.Png);
+            }
+            return path;
+        }
+
+        // Files the signed-in employee's claim through the side bar's Expense Claim form; returns the boxes' messages.
+        private static string[] Claim(Dashboard_Users d, string file, string title, bool email)
+        {
+            Form f = Staff.Open(d, "toolStripStatusExpenseClaim_Click");
+            Assert.IsType<ExpensesClaim>(f);
+            Assert.Contains("Travel", Ui.Find<ComboBox>(f, "cmbtype").Items.Cast<System.Data.DataRowView>().Select(r => r["Source"].ToString()));
+            Staff.Pick(() => Ui.Call(f, "btnbrowse_Click"), file);
+            Assert.Equal(file, Ui.Find<TextBox>(f, "txtAttachmentFileName").Text);
+            Ui.Find<ComboBox>(f, "cmbtype").Text = "Travel";
+            Ui.Find<TextBox>(f, "txtAmount").Text = "12.50";
+            Ui.Find<TextBox>(f, "txtexpensetitle").Text = title;
+            Ui.Find<TextBox>(f, "txtNote").Text = "Taxi to the supplier";
+            Ui.Find<CheckBox>(f, "chksendemail").Checked = email;
+            string[] seen = Modal.Run(() => Ui.Call(f, "btnSave_Click")).ToArray();
+            f.Close();
+            return seen;
+        }
+
+        private static int NewClaim(string user, string file, string title)
+        {
+            Dashboard_Users d = Staff.Dashboard(user);
+            try { Assert.Equal(new[] { "Successfully Submitted!" }, Claim(d, file, title, false)); }
+            finally { Staff.Leave(d); }
+            return Convert.ToInt32(Db.Scalar("select id from tbl_expenses where expensetitle = @t", "@t", title));
+        }
+
+        [Fact]
+        public void Employee_claims_an_expense_with_its_file_and_mails_the_LEAVEMAIL_address()
+        {
+            string file = ImageFile(Color.SteelBlue);
+            string title = "Taxi " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string config = Path.Combine(Application.StartupPath, "EmailConfig.xml");
+            string original = File.ReadAllText(config);
+            Dashboard_Users d = Staff.Dashboard("E01");
+            try
+            {
+                using (MailSink sink = new MailSink())
+                {
+                    File.WriteAllText(config, original.Replace("PORT=\"2525\"", "PORT=\"" + sink.Port + "\"")
+                        .Replace("EXPEMAIL=\"manager@localhost\"", "EXPEMAIL=\"leave@localhost\"")
+                        .Replace("LEAVEMAIL=\"manager@localhost\"", "LEAVEMAIL=\"claims@localhost\""));
+
+                    Assert.Equal(new[] { "Successfully Submitted!" }, Claim(d, file, title, true));
+
+                    Assert.True(sink.Done.WaitOne(5000), "mail reached the sink");
+                    Assert.Contains("<claims@localhost>", sink.Rcpt);
+                    Assert.Contains("Subject: E01 - " + title, sink.Data);
+                    Assert.Contains("Taxi to the supplier", sink.Data);
+                }
+            }
+            finally
+            {
+                File.WriteAllText(config, original);
+                Staff.Leave(d);
+            }
+            var row = Db.Table("select empid, empname, expensetype, amount, extension, status, attachment from tbl_expenses where expensetitle = @t", "@t", title).Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("E01", row["empid"]);
+            Assert.Equal("Sarah Miller", row["empname"]);
+            Assert.Equal("Travel", row["expensetype"]);
+            Assert.Equal(12.5, Convert.ToDouble(row["amount"]));
+            Assert.Equal(".png", row["extension"]);
+            Assert.Equal("Pending", row["status"]);
+            Assert.Equal(File.ReadAllBytes(file), (byte[])row["attachment"]);
+        }
+
+        [Fact]
+        public void ViewDoc_shows_an_image_claim_prints_it_and_changes_its_status()
+        {
+            string file = ImageFile(Color.FromArgb(200, 30, 40));
+            string title = "Receipt " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int id = NewClaim("E02", file, title);
+
+            ViewDoc v = new ViewDoc(id.ToString());
+            v.Show();
+            Ui.Pump();
+            Assert.Equal("Applicant: David Brown", Ui.Find<Label>(v, "lblempname").Text);
+            Assert.Equal("Expense Type: Travel", Ui.Find<Label>(v, "lblExpensetype").Text);
+            Assert.Equal("Note: Taxi to the supplier", Ui.Find<Label>(v, "lblNote").Text);
+            Assert.Equal("Post by: E02", Ui.Find<Label>(v, "lblUploadedby").Text);
+            Assert.Equal((new FileInfo(file).Length / 1000.0) + " KB", Ui.Find<Label>(v, "lblFileSize").Text);
+            Assert.Equal("Pending", Ui.Find<ComboBox>(v, "cmbostatus").Text);
+            PictureBox pic = Ui.Find<PictureBox>(v, "picfile");
+            Assert.NotNull(pic.Image);
+            Assert.True(Ui.Find<Button>(v, "btnprint").Visible);
+
+            // The printed page carries the picture as shown.
+            using (Bitmap page = new Bitmap(900, 700))
+            {
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    Ui.Call(v, "printDocument1_PrintPage", v, new PrintPageEventArgs(g, new Rectangle(0, 0, 900, 700), new Rectangle(0, 0, 900, 700), null));
+                }
+                Assert.Equal(Color.FromArgb(200, 30, 40).ToArgb(), page.GetPixel(pic.Width / 2, pic.Height / 2).ToArgb());
+            }
+
+            Ui.Find<ComboBox>(v, "cmbostatus").SelectedItem = "Approved";
+            Assert.Equal("Approved", Db.Scalar("select status from tbl_expenses where id = @id", "@id", id));
+            v.Close();
+        }
+
+        // A .pdf goes to the browser control through DocFile_, with no picture and no print button.
+        [Fact]
+        public void ViewDoc_hands_a_pdf_claim_to_the_browser_through_DocFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "claim" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".pdf");
+            File.WriteAllText(file, "%PDF-1.4\n1 0 obj << /Type /Catalog >> endobj\ntrailer << /Root 1 0 R >>\n%%EOF\n");
+            string title = "Invoice " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int id = NewClaim("E03", file, title);
+            Assert.Equal(".pdf", Db.Scalar("select extension from tbl_expenses where id = @id", "@id", id));
+
+            ViewDoc v = new ViewDoc(id.ToString());
+            v.Show();
+            Ui.Pump();
+            Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(Application.StartupPath, "DocFile_")));
+            Assert.Equal(DockStyle.Fill, Ui.Find<WebBrowser>(v, "webBrowser1").Dock);
+            Assert.False(Ui.Find<PictureBox>(v, "picfile").Visible);
+            Assert.False(Ui.Find<Button>(v, "btnprint").Visible);
+            Assert.Equal((new FileInfo(file).Length / 1000.0) + " KB", Ui.Find<Label>(v, "lblFileSize").Text);
+            Assert.Equal("Applicant: Emma Wilson", Ui.Find<Label>(v, "lblempname").Text);
+            v.Close();
+        }
+
+        /// <summary>A one-message SMTP server on a free loopback port: keeps the recipients and the message.</summary>
+        private sealed class MailSink : IDisposable
+        {
+            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            public readonly ManualResetEvent Done = new ManualResetEvent(false);
+            public string Rcpt = "", Data = "";
+            public int Port;
+
+            public MailSink()
+            {
+                listener.Start();
+                Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                new Thread(Serve) { IsBackground = true }.Start();
+            }
+
+            private void Serve()
+            {
+                try
+                {
+                    using (TcpClient c = listener.AcceptTcpClient())
+                    {
+                        NetworkStream s = c.GetStream();
+                        StreamReader r = new StreamReader(s, Encoding.ASCII);
+                        StreamWriter w = new StreamWriter(s, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                        w.WriteLine("220 sink");
+                        string line;
+                        while ((line = r.ReadLine()) != null)
+                        {
+                            string cmd = line.ToUpperInvariant();
+                            if (cmd.StartsWith("RCPT")) Rcpt += line;
+                            if (cmd == "DATA")
+                            {
+                                w.WriteLine("354 end with .");
+                                StringBuilder data = new StringBuilder();
+                                while ((line = r.ReadLine()) != null && line != ".") data.AppendLine(line);
+                                Data = data.ToString();
+                                w.WriteLine("250 queued");
+                                Done.Set();
+                            }
+                            else if (cmd == "QUIT") { w.WriteLine("221 bye"); break; }
+                            else w.WriteLine("250 ok");
+                        }
+                    }
+                }
+                catch (Exception) { }
+            }
+
+            public void Dispose() { listener.Stop(); }
+        }
+    }
+}
