@@ -142,8 +142,8 @@ namespace Restpos_winform.POS
 
 
             dgrvSalesItemList.Columns["itm"].Width = 125;
-            // Column lookup by name ignores case, so "Del" finds the column named "del".
-            dgrvSalesItemList.Columns["Del"].Width = 35;
+            // Mono's column lookup by name is case-sensitive, so the name is spelt as given: "del".
+            dgrvSalesItemList.Columns["del"].Width = 35;
             dgrvSalesItemList.Columns["inc"].Width = 35;
             dgrvSalesItemList.Columns["minus"].Width = 35;
 
@@ -1734,7 +1734,7 @@ namespace Restpos_winform.POS
             bic2.Name = "del";
             bic2.ToolTipText = "Delete this Item";
             bic2.UseColumnTextForButtonValue = true;
-            dtgrdHolditemList.Columns["Del"].Width = 35;
+            dtgrdHolditemList.Columns["del"].Width = 35;
         }
 
         private void dtgrdHolditemList_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -1985,6 +1985,10 @@ namespace Restpos_winform.POS
             int startY = 10;
             int Offset = 13;
 
+            // Mono's printer graphics report no visible area and cut text drawn in a layout
+            // rectangle, so those strings are drawn unclipped.
+            StringFormat noclip = new StringFormat(StringFormatFlags.NoClip);
+
             //---------------------------------------HEADER---------------------------------------------
             DataTable header = databinddirectprint.ReceiptItemsheaderinfo(InvoiceClass.salesidsr);
 
@@ -1998,13 +2002,13 @@ namespace Restpos_winform.POS
             //companyname//
             Offset = Offset + (int)fontHeight;
             RectangleF cname = new RectangleF(startX, Offset, 200, 100);
-            g.DrawString(companyname, new Font("Courier New", 12), new SolidBrush(Color.Black), cname);
+            g.DrawString(companyname, new Font("Courier New", 12), new SolidBrush(Color.Black), cname, noclip);
             //companyname//
 
             //address//
             Offset = Offset + (int)fontHeight + 17;
             RectangleF caddr = new RectangleF(startX, Offset, 200, 55);
-            g.DrawString(companyaddress, new Font("Courier New", 10), new SolidBrush(Color.Black), caddr);
+            g.DrawString(companyaddress, new Font("Courier New", 10), new SolidBrush(Color.Black), caddr, noclip);
             //address//
 
             //Phone//
@@ -2044,7 +2048,7 @@ namespace Restpos_winform.POS
                 // 10.00".
                 string item = itemname + "\n" + qty + " ".PadRight(11) + total;
                 RectangleF houradd = new RectangleF(startX, Offset, 125 + 90, 60);
-                g.DrawString(item, printFont, new SolidBrush(Color.Black), houradd);
+                g.DrawString(item, printFont, new SolidBrush(Color.Black), houradd, noclip);
                 Offset = Offset + (int)fontHeight + 20;
             }
 
@@ -2083,7 +2087,7 @@ namespace Restpos_winform.POS
 
             //net//
             RectangleF caddron1 = new RectangleF(startX, Offset, 125 + 90, 127);
-            g.DrawString("Total ".PadRight(8) + trcursign.ToString() + string.Format("{0:c}", totalpayable.ToString()), new System.Drawing.Font("Courier New", 14, FontStyle.Bold), new SolidBrush(Color.Black), caddron1);
+            g.DrawString("Total ".PadRight(8) + trcursign.ToString() + string.Format("{0:c}", totalpayable.ToString()), new System.Drawing.Font("Courier New", 14, FontStyle.Bold), new SolidBrush(Color.Black), caddron1, noclip);
 
 
 
@@ -2160,7 +2164,7 @@ namespace Restpos_winform.POS
             g.DrawString(getid, new Font("Courier New", 10), new SolidBrush(Color.Black), startX, startY + Offset);
             Offset = Offset + (int)fontHeight + 13;
             RectangleF footermsg = new RectangleF(startX, startY + Offset, 125 + 85, 125 - 19);
-            g.DrawString(footer, printFont, new SolidBrush(Color.Black), footermsg);
+            g.DrawString(footer, printFont, new SolidBrush(Color.Black), footermsg, noclip);
             //---------------------------Footer ------------------------------------
 
         }

@@ -97,6 +97,10 @@ namespace Restpos_winform.POS
             int startY = 10;
             int Offset = 13;
 
+            // Mono's printer graphics report no visible area and cut text drawn in a layout
+            // rectangle, so those strings are drawn unclipped.
+            StringFormat noclip = new StringFormat(StringFormatFlags.NoClip);
+
             //---------------------------------------HEADER---------------------------------------------
             string companyname = header.Rows[0]["companyname"].ToString();
             string companyaddress = header.Rows[0]["terminaladdr"].ToString();
@@ -107,11 +111,11 @@ namespace Restpos_winform.POS
 
             Offset = Offset + (int)fontHeight;
             RectangleF cname = new RectangleF(startX, Offset, 200, 100);
-            g.DrawString(companyname, new Font("Courier New", 12), new SolidBrush(Color.Black), cname);
+            g.DrawString(companyname, new Font("Courier New", 12), new SolidBrush(Color.Black), cname, noclip);
 
             Offset = Offset + (int)fontHeight + 17;
             RectangleF caddr = new RectangleF(startX, Offset, 200, 55);
-            g.DrawString(companyaddress, new Font("Courier New", 10), new SolidBrush(Color.Black), caddr);
+            g.DrawString(companyaddress, new Font("Courier New", 10), new SolidBrush(Color.Black), caddr, noclip);
 
             Offset = Offset + (int)fontHeight + 15;
             g.DrawString("TEL:" + phone, new Font("Courier New", 10), new SolidBrush(Color.Black), startX, startY + Offset);
@@ -137,7 +141,7 @@ namespace Restpos_winform.POS
                 string qty = header.Rows[intCounter]["qty"].ToString();
                 string item = itemname + "\n" + qty + " ".PadRight(11) + total;
                 RectangleF houradd = new RectangleF(startX, Offset, 125 + 90, 60);
-                g.DrawString(item, printFont, new SolidBrush(Color.Black), houradd);
+                g.DrawString(item, printFont, new SolidBrush(Color.Black), houradd, noclip);
                 Offset = Offset + (int)fontHeight + 20;
             }
 
@@ -166,7 +170,7 @@ namespace Restpos_winform.POS
             Offset = Offset + (int)fontHeight + 15;
 
             RectangleF caddron1 = new RectangleF(startX, Offset, 125 + 90, 127);
-            g.DrawString("Total ".PadRight(8) + trcursign + string.Format("{0:c}", totalpayable.ToString()), new System.Drawing.Font("Courier New", 14, FontStyle.Bold), new SolidBrush(Color.Black), caddron1);
+            g.DrawString("Total ".PadRight(8) + trcursign + string.Format("{0:c}", totalpayable.ToString()), new System.Drawing.Font("Courier New", 14, FontStyle.Bold), new SolidBrush(Color.Black), caddron1, noclip);
 
             if (returnchange > 0)
             {
@@ -219,7 +223,7 @@ namespace Restpos_winform.POS
             g.DrawString(getid, new Font("Courier New", 10), new SolidBrush(Color.Black), startX, startY + Offset);
             Offset = Offset + (int)fontHeight + 13;
             RectangleF footermsg = new RectangleF(startX, startY + Offset, 125 + 85, 125 - 19);
-            g.DrawString(footer, printFont, new SolidBrush(Color.Black), footermsg);
+            g.DrawString(footer, printFont, new SolidBrush(Color.Black), footermsg, noclip);
 
             return startY + Offset + 125 - 19;
         }

@@ -131,7 +131,10 @@ namespace Restpos_winform.Tasks
                 DataAccess.ExecuteSQL(p_sql);
                 DataTable dt = DataAccess.GetDataTable(p_sql);
                 lstboxchatlogs.DisplayMember = "message";
+                // Mono's ListBox selects a row when bound, which SelectionMode.None refuses.
+                lstboxchatlogs.SelectionMode = SelectionMode.One;
                 lstboxchatlogs.DataSource = dt;
+                lstboxchatlogs.SelectionMode = SelectionMode.None;
 
                 // Integer division, so a partly visible row is not counted.
                 int visibleItems = lstboxchatlogs.ClientSize.Height / lstboxchatlogs.ItemHeight;

@@ -54,5 +54,12 @@ namespace MetroFramework.Controls
         public MetroTileTextSize TileTextFontSize { get; set; }
 
         public bool UseSelectable { get; set; }
+
+        // The tile shows its count in the top left corner, above its text.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            TextRenderer.DrawText(e.Graphics, TileCount.ToString(), new Font(Font.FontFamily, 16, FontStyle.Bold), new Point(6, 4), ForeColor);
+        }
     }
 }

@@ -48,12 +48,25 @@ namespace Restpos_winform.Tests
             return p == null ? 0 : p.YValues[0];
         }
 
+        // Opens the dashboard as admin does after Login, from the home form's Dashboard menu item
+        // (the role menu's page finds forms in the running exe, which here is the test runner).
         private static Dashboard_DataFlow OpenDashboard()
         {
-            Dashboard_DataFlow d = new Dashboard_DataFlow();
-            d.Show();
+            Dashboard_Users home = new Dashboard_Users();
+            home.Show();
             Ui.Pump();
-            return d;
+            Ui.Call(home, "dashboardToolStripMenuItem_Click");
+            Ui.Pump();
+            return home.MdiChildren.OfType<Dashboard_DataFlow>().Single();
+        }
+
+        // The home form cancels every close, so it is hidden and disposed as logout leaves it.
+        private static void Leave(Dashboard_DataFlow d)
+        {
+            Form home = d.MdiParent;
+            d.Dispose();
+            home.Hide();
+            home.Dispose();
         }
 
         [Fact]
@@ -65,7 +78,7 @@ namespace Restpos_winform.Tests
             Dashboard_DataFlow d = OpenDashboard();
             int paid = Tile(d, "mtiletotalsales"), returned = Tile(d, "mtileTotalreturn"), stock = Tile(d, "mtileTotalstock");
             double daySales = Point(d, "chartSalesProfit", "Salevaule", today);
-            d.Close();
+            Leave(d);
 
             Assert.Equal("1000", Sell(code, 1000));
             string salesid = Db.Scalar("select salesid from tbl_rpw_sales where itemcode = @c", "@c", code).ToString();
@@ -100,7 +113,7 @@ namespace Restpos_winform.Tests
             Assert.Equal(DateTime.Today.AddDays(-7).ToString("yyyy-MM-dd"), start.Text);
             Assert.Equal(today, end.Text);
             Assert.Equal(paid + 1000, Tile(d, "mtiletotalsales"));
-            d.Close();
+            Leave(d);
         }
     
         // Kitchen orders (status 9) count in the charts but not in the payments tile; sales made on
@@ -112,7 +125,7 @@ namespace Restpos_winform.Tests
             string kitchen = NewItem("DashKitchen"), elsewhere = NewItem("DashElsewhere");
             Dashboard_DataFlow d = OpenDashboard();
             int paid = Tile(d, "mtiletotalsales");
-            d.Close();
+            Leave(d);
 
             Sell(kitchen, 700, "btnSendtokitchen_Click");
             UserInfo.TerminalID = "ELSEWHERE";
@@ -127,7 +140,7 @@ namespace Restpos_winform.Tests
             Assert.Equal(700, Point(d, "chartCategoryPie", "Salevaule", "DashKitchen"));
             Assert.Equal(0, Point(d, "chartSalesValue", "Salevaule", "Dash " + elsewhere));
             Assert.Equal(0, Point(d, "chartCategoryPie", "Salevaule", "DashElsewhere"));
-            d.Close();
+            Leave(d);
         }
     }
 }

@@ -36,14 +36,19 @@ namespace Restpos_winform.Tests
             return d.MdiChildren.Except(before).Single();
         }
 
-        /// <summary>Clicks a page of the role menu bar, as the user picks it.</summary>
+        /// <summary>
+        /// Opens a page of the user's role menu bar as ChildClick does: its frm_code names the form
+        /// class. (ChildClick loads Application.ExecutablePath, which in a test is the runner.)
+        /// </summary>
         public static Form Menu(Dashboard_Users d, string page)
         {
-            Form[] before = d.MdiChildren;
-            d.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>())
-                .Single(i => i.Text == page).PerformClick();
+            Assert.Contains(page, d.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Select(i => i.Text));
+            string code = Db.Scalar("select frm_code from tbl_mnu_submenu where frm_name = @p", "@p", page).ToString();
+            Form f = (Form)Activator.CreateInstance(typeof(Dashboard_Users).Assembly.GetTypes().Single(t => t.Name == code));
+            f.MdiParent = d;
+            f.Show();
             Ui.Pump();
-            return d.MdiChildren.Except(before).Single();
+            return f;
         }
 
         // The dashboard cancels every close, so it is hidden and disposed as logout leaves it.

@@ -103,22 +103,26 @@ namespace Restpos_winform.Tests
             kd.Dispose(); q.Dispose(); sn.Dispose();
         }
 
+        // Without a window manager (Xvfb) a shown window stays Normal, so the keys go to boards not
+        // yet shown, where WindowState is what the handler set.
         [Fact]
         public void F11_and_Escape_on_the_boards()
         {
+            Db.SignIn("admin");
             foreach (Form board in new Form[] { new Queuelist(), new ServingNow() })
             {
-                board.Show();
-                board.WindowState = FormWindowState.Normal;
+                board.WindowState = FormWindowState.Maximized;
                 Label info = Ui.Find<Label>(board, "lblinfolbl");
-                Key(board, Keys.F11);
-                Assert.Equal(FormWindowState.Maximized, board.WindowState);
-                Assert.Equal(FormBorderStyle.None, board.FormBorderStyle);
-                Assert.Equal("", info.Text);
                 Key(board, Keys.Escape);
                 Assert.Equal(FormWindowState.Normal, board.WindowState);
                 Assert.Equal(FormBorderStyle.FixedToolWindow, board.FormBorderStyle);
                 Assert.Equal("Press F11 =  Full screen.", info.Text);
+                Key(board, Keys.F11);
+                Assert.Equal(FormWindowState.Maximized, board.WindowState);
+                Assert.Equal(FormBorderStyle.None, board.FormBorderStyle);
+                Assert.Equal("", info.Text);
+                Key(board, Keys.F11);
+                Assert.Equal(FormWindowState.Normal, board.WindowState);
                 Key(board, Keys.Escape);
                 Assert.True(board.IsDisposed, board.Name + " closes");
             }

@@ -35,8 +35,11 @@ namespace Restpos_winform.Tests
             dash.Dispose();
         }
 
+        // The pickers sit on the "Apply New" tab; as for a user, their dates show once it is open.
         internal static void Pick(Form form, string from, string to)
         {
+            Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+            Ui.Pump();
             Ui.Find<DateTimePicker>(form, "dtfromDate").Value = DateTime.Parse(from);
             Ui.Find<DateTimePicker>(form, "dtToDate").Value = DateTime.Parse(to);
             Ui.Pump();
@@ -159,6 +162,7 @@ namespace Restpos_winform.Tests
                 RadioButton full = Ui.Find<RadioButton>(form, "rdbtnfullday"), half = Ui.Find<RadioButton>(form, "rdbtnhalfday");
                 Ui.Find<TextBox>(form, "txtsubject").Text = tag;
                 Ui.Find<TextBox>(form, "txtDescription").Text = "Errand";
+                Pick(form, "2027-02-01", "2027-02-02");
                 unpaid.Checked = true;
                 half.Checked = true;
                 Ui.Call(form, "btnAddnew_Click");
@@ -197,6 +201,7 @@ namespace Restpos_winform.Tests
             {
                 Ui.Find<TextBox>(form, "txtsubject").Text = tag;
                 Ui.Find<TextBox>(form, "txtDescription").Text = "Dentist appointment";
+                Pick(form, "2027-02-03", "2027-02-03");
                 Ui.Find<CheckBox>(form, "chksendemail").Checked = true;
                 Ui.Call(form, "btnAddnew_Click");
 

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using MetroFramework.Controls;
+using Restpos_winform.Dashboard_Folder;
 using Restpos_winform.POS;
 using Xunit;
 
@@ -28,13 +30,15 @@ namespace Restpos_winform.Tests
 
     public class ReturnTests
     {
-        // Dashboard_DataFlow.totalvalue's returns tile, for today on this terminal.
-        private static double ReturnsTile()
+        // The dashboard's returns tile (this terminal, the last 7 days), as a newly opened dashboard shows it.
+        private static int ReturnsTile()
         {
-            string today = DateTime.Now.ToString("yyyy-MM-dd");
-            return Convert.ToDouble(Db.Scalar("  select   isnull(SUM((total - disamt) + (taxamt)),0)   as 'totalreturn'  from    tbl_rpw_returnitems" +
-                "  where CONVERT(nvarchar(10),  logtime,120)   between  '" + today + "'  and '" + today + "'   " +
-                " and shopid = '" + UserInfo.TerminalID + "'    and status = 1 "));
+            Dashboard_DataFlow d = new Dashboard_DataFlow();
+            d.Show();
+            Ui.Pump();
+            int value = Ui.Find<MetroTile>(d, "mtileTotalreturn").TileCount;
+            d.Dispose();
+            return value;
         }
 
         private static double Stock(string code)
@@ -62,18 +66,20 @@ namespace Restpos_winform.Tests
         {
             Db.SignIn("admin");
             string salesid = PosSale.Make(false, "B002", "B002");
-            double stock = Stock("B002"), tile = ReturnsTile();
+            double stock = Stock("B002");
+            int tile = ReturnsTile();
 
             Return_product rp = Open(salesid);
             DataGridView grid = Ui.Find<DataGridView>(rp, "dtgrdSalesItems");
-            Assert.Single(grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow);
             Assert.Equal("Only 2 of this item can be returned (sold 2, returned 0).", Return(rp, "3"));
             Assert.Equal(stock, Stock("B002"));
 
             Assert.Equal("1 x Cheese Burger returned.", Return(rp, "1"));
             Assert.Equal(stock + 1, Stock("B002"));
-            // Half of the line (total 19.00, discount 0.95, tax 0.90 on the discounted 18.05), each rounded to cents.
-            Assert.InRange(ReturnsTile() - tile, 9.46, 9.49);
+            // Half of the line (total 19.00, discount 0.95, tax 0.90 on the discounted 18.05) is
+            // about 9.47; the tile shows whole numbers.
+            Assert.InRange(ReturnsTile() - tile, 9, 10);
             rp.Dispose();
         }
 

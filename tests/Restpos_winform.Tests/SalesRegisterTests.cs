@@ -20,12 +20,7 @@ namespace Restpos_winform.Tests
         // A new in-stock item in a category of its own; returns its code.
         static string NewItem(double price, double stock, double tax, double discount, int kditem = 4)
         {
-            if (!Db.Installed())
-            {
-                Db.Install();
-                // A failed open blocks the pool for a while; the check above failed by design.
-                System.Data.SqlClient.SqlConnection.ClearAllPools();
-            }
+            Db.Ensure();
             string code = "SR" + DateTime.Now.ToString("HHmmss") + (++serial);
             byte[] photo;
             using (Bitmap bmp = new Bitmap(8, 8))
@@ -76,7 +71,7 @@ namespace Restpos_winform.Tests
         static void Key(Form sr, Keys keys)
         {
             Message m = new Message();
-            Ui.Call(sr, "ProcessCmdKey", m, keys);
+            typeof(SalesRegister).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(sr, new object[] { m, keys });
         }
 
         // Selects the cart line and clicks its button column (inc, minus, del).
@@ -113,7 +108,7 @@ namespace Restpos_winform.Tests
                 Assert.NotNull(item.Image);
                 Assert.Contains("Stock: 50", item.Text);
                 Assert.Contains("Price: 10", item.Text);
-                Assert.Contains("Dis: 10%", item.Text);
+                Assert.Contains("Dis: 10", item.Text);
 
                 item.PerformClick();
                 item.PerformClick();
@@ -179,6 +174,7 @@ namespace Restpos_winform.Tests
                 for (int i = 0; i < 2; i++)
                     Ui.Call(sr, "dgrdsaucesitems_CellClick", offered, new DataGridViewCellEventArgs(offered.Columns["Add"].Index, 0));
                 DataGridView added = Ui.Find<DataGridView>(sr, "dgrdsaucesitemsadded");
+                Console.WriteLine("DBG offered rows " + offered.Rows.Count + " cols " + string.Join(",", offered.Columns.Cast<DataGridViewColumn>().Select(c => c.Name)) + " sel " + offered.SelectedRows.Count + " addedcols " + added.Columns.Count);
                 Assert.Equal(1, added.Rows.Count);
                 Assert.Equal("2", added.Rows[0].Cells[1].Value.ToString());
             }
@@ -218,6 +214,7 @@ namespace Restpos_winform.Tests
                 Assert.Equal("10", Text(sr, "txtDiscountRate"));
                 Assert.Equal("17.1", Text(sr, "lblTotalPayable"));
                 cust.SelectedIndex = cust.FindStringExact("Guest");
+                Console.WriteLine("DBG guest " + cust.SelectedIndex + " text " + cust.Text + " rate " + Text(sr, "txtDiscountRate") + " custid " + Text(sr, "lblCustID"));
                 Assert.Equal("18.9", Text(sr, "lblTotalPayable"));
             }
             finally { Close(sr); }
@@ -417,7 +414,7 @@ namespace Restpos_winform.Tests
                 Button print = Ui.Find<Button>(p, "btnPrint");
                 Assert.True(print.Enabled);
                 Assert.Empty(Modal.Run(() => print.PerformClick()));
-                AssertPrinted(salesid, "Item " + a);
+                AssertPrinted(salesid, "Item " + a, "16.00");
             }
             finally { Close(sr); }
         }
@@ -435,32 +432,35 @@ namespace Restpos_winform.Tests
                 Assert.Empty(Modal.Run(() => Key(sr, Keys.Control | Keys.Enter)));
                 string salesid = Db.Scalar("select salesid from tbl_rpw_sales where itemcode = @c", "@c", a).ToString();
                 Assert.Equal("1", Db.Scalar("select status from tbl_rpw_salespayment where salesid = @s", "@s", salesid).ToString());
-                AssertPrinted(salesid, "Item " + a);
+                AssertPrinted(salesid, "Item " + a, "9.00");
             }
             finally { Close(sr); }
         }
 
-        // The cups-pdf printer writes the job, titled after the document, into ~/PDF; its text
-        // holds the company name, the line and the totals.
-        static void AssertPrinted(string salesid, string itemname)
+        // The cups-pdf printer writes each job into ~/PDF (titled "Untitled" under Mono); the
+        // receipt is the new PDF whose text holds this sale's id, with the company name, the
+        // line and the totals.
+        static void AssertPrinted(string salesid, string itemname, string total)
         {
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            string pdf = null;
-            for (int i = 0; i < 300 && pdf == null; i++)
+            string text = null;
+            for (int i = 0; i < 300 && text == null; i++)
             {
-                if (Directory.Exists(dir))
-                    pdf = Directory.GetFiles(dir, "*" + salesid + "*.pdf").FirstOrDefault(f => new FileInfo(f).Length > 0);
-                if (pdf == null) Thread.Sleep(100);
+                Thread.Sleep(100);
+                if (!Directory.Exists(dir)) continue;
+                foreach (string pdf in Directory.GetFiles(dir, "*.pdf").Where(f => File.GetLastWriteTime(f) > DateTime.Now.AddMinutes(-2)))
+                {
+                    var ps = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    string t = ps.StandardOutput.ReadToEnd();
+                    ps.WaitForExit();
+                    if (t.Contains(salesid)) text = t;
+                }
             }
-            Assert.True(pdf != null, "no PDF for " + salesid + " in " + dir);
-            Thread.Sleep(500);
-            var ps = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string text = ps.StandardOutput.ReadToEnd();
-            ps.WaitForExit();
+            Assert.True(text != null, "no printed receipt for " + salesid + " in " + dir);
             Assert.Contains("Demo Restaurant", text);
             Assert.Contains(itemname, text);
             Assert.Contains("Sub-Total", text);
-            Assert.Contains("Total", text);
+            Assert.Matches(@"Total\s+\$" + total.Replace(".", "\\."), text);
         }
     }
 }

@@ -91,10 +91,15 @@ namespace Restpos_winform.Tests
     /// <summary>The test database: installed once through the program's own setup wizard.</summary>
     public static class Db
     {
+        public static string ConnectionString
+        {
+            get { return System.Configuration.ConfigurationManager.ConnectionStrings["Restpos_winform.Properties.Settings.Restpos_winformConstr"].ConnectionString; }
+        }
+
         public static bool Installed()
         {
             try { return Table("select count(*) from tbl_users").Rows.Count == 1; }
-            catch (SqlException) { return false; }
+            catch (SqlException) { SqlConnection.ClearAllPools(); return false; }
         }
 
         /// <summary>Runs Database_Setup as a new user does: test connection, create, start setup.</summary>
@@ -103,7 +108,8 @@ namespace Restpos_winform.Tests
             var messages = new List<string>();
             Database_Setup setup = new Database_Setup();
             setup.Show();
-            Ui.Find<ComboBox>(setup, "CmbServerName").Text = "127.0.0.1";
+            // The server the tests' config names (127.0.0.1, or 127.0.0.1,PORT with SQLPORT).
+            Ui.Find<ComboBox>(setup, "CmbServerName").Text = new SqlConnectionStringBuilder(ConnectionString).DataSource;
             Ui.Find<RadioButton>(setup, "rdsqlsrvauthentication").Checked = true;
             Ui.Find<TextBox>(setup, "txtUserID").Text = "sa";
             Ui.Find<TextBox>(setup, "txtpassword").Text = "sa";
@@ -113,6 +119,8 @@ namespace Restpos_winform.Tests
             // Setup and its FormClosing each open a Login; hide them without closing the program.
             foreach (Login l in Application.OpenForms.OfType<Login>().ToArray()) { l.Hide(); l.Dispose(); }
             if (!setup.IsDisposed) setup.Dispose();
+            // A failed open before the install leaves pooled "cannot open database" answers.
+            SqlConnection.ClearAllPools();
             return messages;
         }
 
@@ -124,7 +132,7 @@ namespace Restpos_winform.Tests
         public static DataTable Table(string sql, params object[] nameValues)
         {
             DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Restpos_winform.Properties.Settings.Restpos_winformConstr"].ConnectionString))
+            using (SqlConnection con = new SqlConnection(ConnectionString))
             {
                 SqlDataAdapter da = new SqlDataAdapter(sql, con);
                 for (int i = 0; i + 1 < nameValues.Length; i += 2)
