@@ -174,7 +174,6 @@ namespace Restpos_winform.Tests
                 for (int i = 0; i < 2; i++)
                     Ui.Call(sr, "dgrdsaucesitems_CellClick", offered, new DataGridViewCellEventArgs(offered.Columns["Add"].Index, 0));
                 DataGridView added = Ui.Find<DataGridView>(sr, "dgrdsaucesitemsadded");
-                Console.WriteLine("DBG offered rows " + offered.Rows.Count + " cols " + string.Join(",", offered.Columns.Cast<DataGridViewColumn>().Select(c => c.Name)) + " sel " + offered.SelectedRows.Count + " addedcols " + added.Columns.Count);
                 Assert.Equal(1, added.Rows.Count);
                 Assert.Equal("2", added.Rows[0].Cells[1].Value.ToString());
             }
@@ -214,7 +213,6 @@ namespace Restpos_winform.Tests
                 Assert.Equal("10", Text(sr, "txtDiscountRate"));
                 Assert.Equal("17.1", Text(sr, "lblTotalPayable"));
                 cust.SelectedIndex = cust.FindStringExact("Guest");
-                Console.WriteLine("DBG guest " + cust.SelectedIndex + " text " + cust.Text + " rate " + Text(sr, "txtDiscountRate") + " custid " + Text(sr, "lblCustID"));
                 Assert.Equal("18.9", Text(sr, "lblTotalPayable"));
             }
             finally { Close(sr); }
@@ -266,7 +264,7 @@ namespace Restpos_winform.Tests
 
                 DataGridView list = Ui.Find<DataGridView>(sr, "dtgrdHolditemList");
                 int r = list.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["salesid"].Value.ToString() == salesid).Index;
-                Ui.Call(sr, "dtgrdHolditemList_CellClick", list, new DataGridViewCellEventArgs(0, r));
+                Assert.Empty(Modal.Run(() => Ui.Call(sr, "dtgrdHolditemList_CellClick", list, new DataGridViewCellEventArgs(list.Columns["salesid"].Index, r))));
                 Assert.Equal("2", Cart(sr).Rows[0].Cells["Qty"].Value.ToString());
                 Assert.Equal("12", Text(sr, "lblTotalPayable"));
 
