@@ -1973,7 +1973,7 @@ namespace Restpos_winform.POS
         /// Order fields come from row 0 and the item lines from every row. HasMorePages is never
         /// set, so everything goes on one page.
         /// </summary>
-        private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
+        internal static void printDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
             string trcursign = UserInfo.trcursign;
 

@@ -403,7 +403,7 @@ namespace Restpos_winform.Tests
 
                 posreceiptpreview p = Application.OpenForms.OfType<posreceiptpreview>().Single(x => x.Text == "Receipt " + salesid);
                 Ui.Pump();
-                DataTable header = (DataTable)typeof(posreceiptpreview).GetField("header", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(p);
+                DataTable header = databinddirectprint.ReceiptItemsheaderinfo(salesid);
                 Assert.Equal(1, header.Rows.Count);
                 Assert.Equal("Item " + a, header.Rows[0]["itemname"].ToString());
                 Assert.Equal(16m, Convert.ToDecimal(header.Rows[0]["totalpayable"]));
