@@ -63,14 +63,8 @@ namespace Restpos_winform
 
             try
             {
-                DataTable dt = new DataTable();
-                using (SqlConnection con = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr))
-                {
-                    SqlDataAdapter da = new SqlDataAdapter(" select username, fullname, usertype from tbl_users where username = @username and password = @password and status = 1 ", con);
-                    da.SelectCommand.Parameters.AddWithValue("@username", txtusername.Text);
-                    da.SelectCommand.Parameters.AddWithValue("@password", txtpassword.Text);
-                    da.Fill(dt);
-                }
+                DataTable dt = DataAccess.GetDataTable(" select username, fullname, usertype from tbl_users where username = @username and password = @password and status = 1 ",
+                    new SqlParameter("@username", txtusername.Text), new SqlParameter("@password", txtpassword.Text));
                 if (dt.Rows.Count == 0)
                 {
                     MessageBox.Show("Wrong user name or password", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -97,16 +91,11 @@ namespace Restpos_winform
         // The 'IN' row marks a login; Dashboard_Users.workRecords writes the 'OUT' row.
         public void workRecords()
         {
-            using (SqlConnection con = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr))
-            {
-                con.Open();
-                SqlCommand cmd = new SqlCommand(" insert into tbl_workrecords (Username, datatype, logdate, logtime, logdatetime) values (@username, 'IN', @logdate, @logtime, @logdatetime) ", con);
-                cmd.Parameters.AddWithValue("@username", UserInfo.UserName);
-                cmd.Parameters.AddWithValue("@logdate", DateTime.Now.ToString("yyyy-MM-dd"));
-                cmd.Parameters.AddWithValue("@logtime", DateTime.Now.ToString("HH:mm:ss"));
-                cmd.Parameters.AddWithValue("@logdatetime", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-                cmd.ExecuteNonQuery();
-            }
+            DataAccess.ExecuteSQL(" insert into tbl_workrecords (Username, datatype, logdate, logtime, logdatetime) values (@username, 'IN', @logdate, @logtime, @logdatetime) ",
+                new SqlParameter("@username", UserInfo.UserName),
+                new SqlParameter("@logdate", DateTime.Now.ToString("yyyy-MM-dd")),
+                new SqlParameter("@logtime", DateTime.Now.ToString("HH:mm:ss")),
+                new SqlParameter("@logdatetime", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
         }
 
         private void lnkDatabaseSetup_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

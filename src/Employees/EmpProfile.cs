@@ -29,10 +29,7 @@ namespace Restpos_winform.Employees
             try
             {
                 string query = " select imagefile, empid, fullname, contactno, designation, department, salaryamount from tbl_employees where empid = @empid ";
-                SqlDataAdapter sda = new SqlDataAdapter(query, Properties.Settings.Default.Restpos_winformConstr);
-                sda.SelectCommand.Parameters.AddWithValue("@empid", (object)UserInfo.UserName ?? DBNull.Value);
-                DataTable dt = new DataTable();
-                sda.Fill(dt);
+                DataTable dt = DataAccess.GetDataTable(query, new SqlParameter("@empid", (object)UserInfo.UserName ?? DBNull.Value));
                 if (dt.Rows.Count > 0)
                 {
                     txtempid.Text = dt.Rows[0]["empid"].ToString();

@@ -18,24 +18,12 @@ namespace Restpos_winform
                 + " from tbl_rpw_sales s inner join tbl_rpw_salespayment p on s.salesid = p.salesid "
                 + " inner join tbl_rpw_terminallocation t on p.shopid = t.terminalid "
                 + " where s.salesid = @salesid order by s.id ";
-            return Fill(sql, salesid);
+            return DataAccess.GetDataTable(sql, new SqlParameter("@salesid", (object)salesid ?? System.DBNull.Value));
         }
 
         public static DataTable ReceiptSauces(string salesid)
         {
-            return Fill(" select saucename, qty from tbl_rpw_sauceitems where salesid = @salesid ", salesid);
-        }
-
-        private static DataTable Fill(string sql, string salesid)
-        {
-            DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr))
-            {
-                SqlDataAdapter da = new SqlDataAdapter(sql, con);
-                da.SelectCommand.Parameters.AddWithValue("@salesid", (object)salesid ?? System.DBNull.Value);
-                da.Fill(dt);
-            }
-            return dt;
+            return DataAccess.GetDataTable(" select saucename, qty from tbl_rpw_sauceitems where salesid = @salesid ", new SqlParameter("@salesid", (object)salesid ?? System.DBNull.Value));
         }
     }
 }

@@ -16,14 +16,8 @@ namespace Restpos_winform
         // One row per held order of this user.
         public static DataTable holdordersTable(string userName)
         {
-            DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr))
-            {
-                SqlDataAdapter da = new SqlDataAdapter(" select salesid, max(tokenno) as tokenno, max(tableno) as tableno, max(ordertime) as ordertime from tbl_rpw_holdsalesitem where serveby = @serveby group by salesid order by salesid desc ", con);
-                da.SelectCommand.Parameters.AddWithValue("@serveby", (object)userName ?? System.DBNull.Value);
-                da.Fill(dt);
-            }
-            return dt;
+            return DataAccess.GetDataTable(" select salesid, max(tokenno) as tokenno, max(tableno) as tableno, max(ordertime) as ordertime from tbl_rpw_holdsalesitem where serveby = @serveby group by salesid order by salesid desc ",
+                new SqlParameter("@serveby", (object)userName ?? System.DBNull.Value));
         }
     }
 }

@@ -22,14 +22,7 @@ namespace Restpos_winform
         // Column 0 is the customer id and column 1 the discount rate.
         public static DataTable customersFilterdb(string custname)
         {
-            DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr))
-            {
-                SqlDataAdapter da = new SqlDataAdapter(" select custid, discountrate from tbl_customers where custname = @custname ", con);
-                da.SelectCommand.Parameters.AddWithValue("@custname", custname);
-                da.Fill(dt);
-            }
-            return dt;
+            return DataAccess.GetDataTable(" select custid, discountrate from tbl_customers where custname = @custname ", new SqlParameter("@custname", (object)custname ?? System.DBNull.Value));
         }
     }
 }

@@ -29,13 +29,8 @@ namespace Restpos_winform.POS
 
         private DataTable saleslines(string id)
         {
-            SqlConnection conn = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr);
             string sql = " select id, itemcode, itemname, qty, total, disamt, taxamt from tbl_rpw_sales where salesid = @salesid order by id asc ";
-            SqlDataAdapter sda = new SqlDataAdapter(sql, conn);
-            sda.SelectCommand.Parameters.AddWithValue("@salesid", id);
-            DataTable dt = new DataTable();
-            sda.Fill(dt);
-            return dt;
+            return DataAccess.GetDataTable(sql, new SqlParameter("@salesid", (object)id ?? DBNull.Value));
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

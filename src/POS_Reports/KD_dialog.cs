@@ -26,19 +26,12 @@ namespace Restpos_winform.POS_Reports
             {
                 lblReceiptNo.Text = "Receipt: " + receiptNo;
 
-                SqlConnection conn = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr);
                 string sql = " select itemname as 'Item', qty as 'Qty', case kditem when 4 then 'Preparing' when 5 then 'Serving' when 6 then 'Now serving' end as 'State' from tbl_rpw_sales where salesid = @salesid and kditem in (4, 5, 6) order by id asc ";
-                SqlDataAdapter sda = new SqlDataAdapter(sql, conn);
-                sda.SelectCommand.Parameters.AddWithValue("@salesid", (object)receiptNo ?? DBNull.Value);
-                DataTable dt = new DataTable();
-                sda.Fill(dt);
+                DataTable dt = DataAccess.GetDataTable(sql, new SqlParameter("@salesid", (object)receiptNo ?? DBNull.Value));
                 dtgrdItems.DataSource = dt;
 
                 string sqltoken = " select tokenno from tbl_tokenno where salesid = @salesid ";
-                SqlDataAdapter sdt = new SqlDataAdapter(sqltoken, conn);
-                sdt.SelectCommand.Parameters.AddWithValue("@salesid", (object)receiptNo ?? DBNull.Value);
-                DataTable dtt = new DataTable();
-                sdt.Fill(dtt);
+                DataTable dtt = DataAccess.GetDataTable(sqltoken, new SqlParameter("@salesid", (object)receiptNo ?? DBNull.Value));
                 if (dtt.Rows.Count > 0)
                     lblToken.Text = dtt.Rows[0]["tokenno"].ToString();
             }
@@ -55,14 +48,8 @@ namespace Restpos_winform.POS_Reports
         {
             try
             {
-                using (SqlConnection conn = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr))
-                {
-                    SqlCommand cmd = new SqlCommand(" update tbl_rpw_sales set kditem = @kditem where salesid = @salesid and kditem in (4, 5, 6) ", conn);
-                    cmd.Parameters.AddWithValue("@kditem", kditem);
-                    cmd.Parameters.AddWithValue("@salesid", (object)receiptNo ?? DBNull.Value);
-                    conn.Open();
-                    cmd.ExecuteNonQuery();
-                }
+                DataAccess.ExecuteSQL(" update tbl_rpw_sales set kditem = @kditem where salesid = @salesid and kditem in (4, 5, 6) ",
+                    new SqlParameter("@kditem", kditem), new SqlParameter("@salesid", (object)receiptNo ?? DBNull.Value));
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }

@@ -33,12 +33,8 @@ namespace Restpos_winform.POS_Reports
             this.flowLayoutPanelOrders.Controls.Clear();
             try
             {
-                SqlConnection conn = new SqlConnection(Properties.Settings.Default.Restpos_winformConstr);
                 string sql = " SELECT ReceiptNo, tokenno, MIN(kditem) as kditem from vw_kitchendisplayorders  where shopid = @shopid and (kditem = 4 or kditem = 5) and qty != 0  group by ReceiptNo, tokenno  order by MIN(id) asc ";
-                SqlDataAdapter sda = new SqlDataAdapter(sql, conn);
-                sda.SelectCommand.Parameters.AddWithValue("@shopid", UserInfo.TerminalID + "");
-                DataTable dt = new DataTable();
-                sda.Fill(dt);
+                DataTable dt = DataAccess.GetDataTable(sql, new SqlParameter("@shopid", UserInfo.TerminalID + ""));
 
                 foreach (DataRow dr1 in dt.Rows)
                 {

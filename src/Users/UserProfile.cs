@@ -26,10 +26,7 @@ namespace Restpos_winform.Users
             try
             {
                 string query = " select username, fullname, usertype, status from tbl_users where username = @username ";
-                SqlDataAdapter sda = new SqlDataAdapter(query, Properties.Settings.Default.Restpos_winformConstr);
-                sda.SelectCommand.Parameters.AddWithValue("@username", (object)UserInfo.UserName ?? DBNull.Value);
-                DataTable dt = new DataTable();
-                sda.Fill(dt);
+                DataTable dt = DataAccess.GetDataTable(query, new SqlParameter("@username", (object)UserInfo.UserName ?? DBNull.Value));
                 if (dt.Rows.Count > 0)
                 {
                     txtusername.Text = dt.Rows[0]["username"].ToString();
