@@ -129,24 +129,23 @@ namespace Restpos_winform.Tests
             string config = Path.Combine(Application.StartupPath, "EmailConfig.xml");
             string original = File.ReadAllText(config);
             Dashboard_Users d = Staff.Dashboard("E01");
+            SmtpSink sink = new SmtpSink();
             try
             {
-                using (MailSink sink = new MailSink())
-                {
-                    File.WriteAllText(config, original.Replace("PORT=\"2525\"", "PORT=\"" + sink.Port + "\"")
-                        .Replace("EXPEMAIL=\"manager@localhost\"", "EXPEMAIL=\"leave@localhost\"")
-                        .Replace("LEAVEMAIL=\"manager@localhost\"", "LEAVEMAIL=\"claims@localhost\""));
+                File.WriteAllText(config, original.Replace("PORT=\"2525\"", "PORT=\"" + sink.Port + "\"")
+                    .Replace("EXPEMAIL=\"manager@localhost\"", "EXPEMAIL=\"leave@localhost\"")
+                    .Replace("LEAVEMAIL=\"manager@localhost\"", "LEAVEMAIL=\"claims@localhost\""));
 
-                    Assert.Equal(new[] { "Successfully Submitted!" }, Claim(d, file, title, true));
+                Assert.Equal(new[] { "Successfully Submitted!" }, Claim(d, file, title, true));
 
-                    Assert.True(sink.Done.WaitOne(5000), "mail reached the sink");
-                    Assert.Contains("<claims@localhost>", sink.Rcpt);
-                    Assert.Contains("Subject: E01 - " + title, sink.Data);
-                    Assert.Contains("Taxi to the supplier", sink.Data);
-                }
+                Assert.True(sink.Received.Wait(5000), "mail reached the sink");
+                Assert.Equal(new[] { "<claims@localhost>" }, sink.To);
+                Assert.Contains("Subject: E01 - " + title, sink.Data);
+                Assert.Contains("Taxi to the supplier", sink.Data);
             }
             finally
             {
+                sink.Stop();
                 File.WriteAllText(config, original);
                 Staff.Leave(d);
             }
@@ -216,56 +215,6 @@ namespace Restpos_winform.Tests
             Assert.Equal((new FileInfo(file).Length / 1000.0) + " KB", Ui.Find<Label>(v, "lblFileSize").Text);
             Assert.Equal("Applicant: Emma Wilson", Ui.Find<Label>(v, "lblempname").Text);
             v.Close();
-        }
-
-        /// <summary>A one-message SMTP server on a free loopback port: keeps the recipients and the message.</summary>
-        private sealed class MailSink : IDisposable
-        {
-            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            public readonly ManualResetEvent Done = new ManualResetEvent(false);
-            public string Rcpt = "", Data = "";
-            public int Port;
-
-            public MailSink()
-            {
-                listener.Start();
-                Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                new Thread(Serve) { IsBackground = true }.Start();
-            }
-
-            private void Serve()
-            {
-                try
-                {
-                    using (TcpClient c = listener.AcceptTcpClient())
-                    {
-                        NetworkStream s = c.GetStream();
-                        StreamReader r = new StreamReader(s, Encoding.ASCII);
-                        StreamWriter w = new StreamWriter(s, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
-                        w.WriteLine("220 sink");
-                        string line;
-                        while ((line = r.ReadLine()) != null)
-                        {
-                            string cmd = line.ToUpperInvariant();
-                            if (cmd.StartsWith("RCPT")) Rcpt += line;
-                            if (cmd == "DATA")
-                            {
-                                w.WriteLine("354 end with .");
-                                StringBuilder data = new StringBuilder();
-                                while ((line = r.ReadLine()) != null && line != ".") data.AppendLine(line);
-                                Data = data.ToString();
-                                w.WriteLine("250 queued");
-                                Done.Set();
-                            }
-                            else if (cmd == "QUIT") { w.WriteLine("221 bye"); break; }
-                            else w.WriteLine("250 ok");
-                        }
-                    }
-                }
-                catch (Exception) { }
-            }
-
-            public void Dispose() { listener.Stop(); }
         }
     }
 }

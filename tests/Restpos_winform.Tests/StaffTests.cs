@@ -29,27 +29,6 @@ namespace Restpos_winform.Tests
             Ui.Find<Control>(form, name).Text = text;
         }
 
-        // Answers the Open file dialog with the given path, as a user typing it and pressing Open.
-        static void ChooseFile(Action browse, string path)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    ComboBox name = Modal.All<ComboBox>(f).FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    Button open = Modal.All<Button>(f).FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
-                    if (!f.Modal || name == null || open == null) continue;
-                    timer.Stop();
-                    name.Text = path;
-                    open.PerformClick();
-                }
-            };
-            timer.Start();
-            try { browse(); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
-
         [Fact]
         public void Provident_fund_lists_adds_searches_opens_saves_and_deletes()
         {
@@ -191,7 +170,7 @@ namespace Restpos_winform.Tests
                 Assert.Contains("Emma Wilson", emp.AutoCompleteCustomSource.Cast<string>());
                 emp.Text = "Emma Wilson";
                 Assert.Equal("E03", Ui.Find<Control>(form, "lblempid").Text);
-                ChooseFile(() => Ui.Call(form, "btnbrowse_Click"), file);
+                Staff.Pick(() => Ui.Call(form, "btnbrowse_Click"), file);
                 Assert.Equal(file, Ui.Find<Control>(form, "txtAttachmentFileName").Text);
                 Assert.Equal(".png", Ui.Find<Control>(form, "lblExtension").Text);
                 Assert.Equal(new FileInfo(file).Length.ToString(), Ui.Find<Control>(form, "lblsize").Text);
