@@ -388,11 +388,12 @@ FROM tbl_tasks
 GO
 
 CREATE VIEW [dbo].[vw_kitchendisplayorders] AS
-SELECT s.id AS id, s.shopid AS shopid, s.kditem AS kditem, s.qty AS qty, s.salesid AS ReceiptNo,
-       s.itemname AS itemname, p.tokenno AS tokenno
+SELECT MIN(s.id) AS id, s.shopid AS shopid, s.kditem AS kditem, SUM(s.qty) AS qty, s.salesid AS ReceiptNo,
+       p.tokenno AS tokenno
 FROM tbl_rpw_sales s
 LEFT JOIN tbl_rpw_salespayment p ON s.salesid = p.salesid
 WHERE s.kditem <> 0
+GROUP BY s.salesid, s.shopid, s.kditem, p.tokenno
 GO
 
 -- Procedures
@@ -483,7 +484,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     INSERT INTO tbl_rpw_terminallocation (companyname, terminalid, location, terminaladdr, phone, emailaddress, vatrate, vatregistration, discountrate, footermsg, currencycode, currencysign, createdby)
-    VALUES (@location, @terminalid, @location, @terminaladdr, @phone, @emailaddress, @vatrate, @vatregistration, @discountrate, @footermsg, @currencycode, @currencysign, @createdby);
+    VALUES ((SELECT TOP 1 companyname FROM tbl_rpw_terminallocation ORDER BY id), @terminalid, @location, @terminaladdr, @phone, @emailaddress, @vatrate, @vatregistration, @discountrate, @footermsg, @currencycode, @currencysign, @createdby);
 END
 GO
 

@@ -303,8 +303,6 @@ namespace Restpos_winform.Dashboard_Folder
 
         private void lockScreenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The login type is set to "USR" before the lock screen is shown.
-            UserInfo.logintype = "USR";
             Lockscreen lockscreen = new Lockscreen();
             lockscreen.Show();
         }

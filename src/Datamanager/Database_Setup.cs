@@ -257,9 +257,7 @@ namespace Restpos_winform.Datamanager
               + "\n\n" + "Please close the Software and Restart again. And Login: " +
               "\n\n" + "User name: admin \nPassword: admin " , "Successful", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                // Closing this form also fires FormClosing, which opens a second Login.
-                Login dd = new Login();
-                dd.Show();
+                // Closing this form fires FormClosing, which opens the Login.
                 this.Close();
             }
             catch (Exception es)

@@ -223,6 +223,7 @@ namespace Restpos_winform.Employees
 
         private void txtassignEmp_TextChanged(object sender, EventArgs e)
         {
+            lblempid.Text = string.Empty;
             try
             {
 

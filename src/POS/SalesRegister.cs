@@ -381,10 +381,10 @@ namespace Restpos_winform.POS
         public void addtocartitem(string ItemCode, double itemqty, string options)
         {
             dgrvSalesItemList.Visible = true;
-            // For a new line, disamt = price * qty * Discount / 100 and taxamt = price * qty * Tax
-            // / 100, both on the undiscounted amount. Price 10, qty 2, Discount 10, Tax 5 gives
-            // disamt 2 and taxamt 1.
-            string itemquery = "Select ID, ItemCode, ItemName, PurchasePrice, RetailPrice, ItemQty,   ItemCategory, Tax, Discount, options, description, mdate, edate, kditem, weight, photo,  (((RetailPrice * " + itemqty.ToString() + " ) * Discount) / 100.00) as 'disamt' ,  (((RetailPrice * " + itemqty.ToString() + " ) * Tax) / 100.00) as 'taxamt'  FROM  tbl_rpw_Item where ItemCode = '" + SqlText(ItemCode) + "'  and ItemQty >= 1 ";
+            // For a new line, disamt = price * qty * Discount / 100 and taxamt = (price * qty -
+            // disamt) * Tax / 100, as the recalculations take it. Price 10, qty 2, Discount 10,
+            // Tax 5 gives disamt 2 and taxamt 0.9.
+            string itemquery = "Select ID, ItemCode, ItemName, PurchasePrice, RetailPrice, ItemQty,   ItemCategory, Tax, Discount, options, description, mdate, edate, kditem, weight, photo,  (((RetailPrice * " + itemqty.ToString() + " ) * Discount) / 100.00) as 'disamt' ,  ((((RetailPrice * " + itemqty.ToString() + " ) - ((RetailPrice * " + itemqty.ToString() + " ) * Discount) / 100.00) * Tax) / 100.00) as 'taxamt'  FROM  tbl_rpw_Item where ItemCode = '" + SqlText(ItemCode) + "'  and ItemQty >= 1 ";
             DataAccess.ExecuteSQL(itemquery);
             DataTable dt = DataAccess.GetDataTable(itemquery);
 
@@ -1254,8 +1254,7 @@ namespace Restpos_winform.POS
         {
             try
             {
-                // hh is the 12-hour clock.
-                string tabletime = DateTime.Now.ToString("hh:mm");
+                string tabletime = DateTime.Now.ToString("HH:mm");
                 string tableno = cmbotableno.Text;
                 string tokenno = txttokenno.Text;
                 string counterno = "3";

@@ -192,8 +192,8 @@ namespace Restpos_winform.Tasks
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            // The date and lblempid are not reset, so the next add reuses the last date and
-            // employee id until a new assignee name is typed.
+            // The date is not reset, so the next add reuses the last date. Clearing the assignee
+            // name clears lblempid too.
             lblID.Text = string.Empty;
             txttitle.Text = string.Empty;
             txtDescription.Text = string.Empty;
@@ -222,6 +222,7 @@ namespace Restpos_winform.Tasks
 
         private void txtassignEmp_TextChanged(object sender, EventArgs e)
         {
+            lblempid.Text = string.Empty;
             try
             {
                 string strempline = " SELECT  empid" +

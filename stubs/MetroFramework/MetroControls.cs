@@ -49,7 +49,8 @@ namespace MetroFramework.Controls
 
         public MetroColorStyle Style { get; set; }
 
-        public int TileCount { get; set; }
+        int tileCount;
+        public int TileCount { get { return tileCount; } set { tileCount = value; Invalidate(); } }
 
         public MetroTileTextSize TileTextFontSize { get; set; }
 

@@ -27,7 +27,7 @@ namespace Restpos_winform.Tests
         public void Order_moves_through_kitchen_display_and_queue_list()
         {
             Db.SignIn("admin");
-            string salesid = PosSale.Make(true, "B001", "D001");
+            string salesid = PosSale.Make(true, "B001", "B002", "D001");
             string token = Db.Scalar("select tokenno from tbl_tokenno where salesid = @s", "@s", salesid).ToString();
 
             Kitchen_display kd = new Kitchen_display();
@@ -63,8 +63,8 @@ namespace Restpos_winform.Tests
             Ui.Call(sn, "timer1_Tick");
             Assert.Null(Order(serving, salesid));
             Assert.Equal("_-_", now.Text);
-            // The cola was never for the kitchen; the burger line ends completed.
-            Assert.Equal(new long[] { 7, 0 }, Db.Table("select kditem from tbl_rpw_sales where salesid = @s order by id", "@s", salesid)
+            // One button per order for both burgers; the cola was never for the kitchen.
+            Assert.Equal(new long[] { 7, 7, 0 }, Db.Table("select kditem from tbl_rpw_sales where salesid = @s order by id", "@s", salesid)
                 .Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToInt64(r[0])).ToArray());
             kd.Dispose(); q.Dispose(); sn.Dispose();
         }

@@ -189,9 +189,9 @@ namespace Restpos_winform.Tests
             try
             {
                 Scan(sr, a);
-                // A new line: discount and tax both on the undiscounted amount.
+                // A new line: tax on the amount after the item discount, as every recalculation takes it.
                 Assert.Equal("1", Cart(sr).Rows[0].Cells["disamt"].Value.ToString());
-                Assert.Equal("0.5", Cart(sr).Rows[0].Cells["taxamt"].Value.ToString());
+                Assert.Equal("0.45", Cart(sr).Rows[0].Cells["taxamt"].Value.ToString());
                 Scan(sr, a);
                 Assert.Equal("18.9", Text(sr, "lblTotalPayable"));
 

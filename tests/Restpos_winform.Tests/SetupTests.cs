@@ -47,7 +47,7 @@ namespace Restpos_winform.Tests
             // The wizard closed and Login is back, now without the setup link.
             Assert.True(setup.IsDisposed);
             Login[] again = Application.OpenForms.OfType<Login>().Where(l => l.Visible).ToArray();
-            Assert.NotEmpty(again);
+            Assert.Single(again);
             Ui.Pump();
             Assert.False(Ui.Find<LinkLabel>(again[0], "lnkDatabaseSetup").Visible);
             Assert.Equal("DoGB", Ui.Find<ComboBox>(again[0], "cmbterminal").SelectedValue);

@@ -77,12 +77,14 @@ namespace Restpos_winform.Tests
             {
                 object before = Db.Scalar("select count(*) from tbl_providentfunds");
                 var said = new System.Collections.Generic.List<string>();
-                foreach (var field in new[] { new[] { "cmboPFtype", "Others" }, new[] { "txtassignEmp", "Liam Taylor" }, new[] { "txtEmpShare", "2" }, new[] { "txtOrgShare", "" } })
+                foreach (var field in new[] { new[] { "cmboPFtype", "Others" }, new[] { "txtassignEmp", "Liam Tailor" }, new[] { "txtEmpShare", "2" }, new[] { "txtOrgShare", "3" } })
                 {
                     said.AddRange(Modal.Run(() => Ui.Call(form, "btnAddnew_Click")));
                     Set(form, field[0], field[1]);
                 }
-                Assert.Equal(new[] { "Please Fill Type", "Please fill employee name", "Please fill employee Share percentage", "Please fill Company Share percentage" }, said);
+                // A name that matches nobody leaves no employee id.
+                said.AddRange(Modal.Run(() => Ui.Call(form, "btnAddnew_Click")));
+                Assert.Equal(new[] { "Please Fill Type", "Please fill employee name", "Please fill employee Share percentage", "Please fill Company Share percentage", "Selected Employee is not valid" }, said);
                 Assert.Equal(before, Db.Scalar("select count(*) from tbl_providentfunds"));
             }
             finally { form.Dispose(); }
