@@ -1,6 +1,6 @@
 // Stands in for the .NET Framework chart control (System.Windows.Forms.DataVisualization), whose
 // Mono build is an unimplemented shell: DataBind fills each series' points from a DataTable, and
-// OnPaint draws a plain rendering (columns, or a pie for Pie and Doughnut) with labels.
+// OnPaint draws a plain rendering (columns, or a doughnut) with labels.
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -82,7 +82,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (Series.Count == 0 || area.Width < 20 || area.Height < 20) return;
 
             Series first = Series[0];
-            if (first.ChartType == SeriesChartType.Pie || first.ChartType == SeriesChartType.Doughnut)
+            if (first.ChartType == SeriesChartType.Doughnut)
             {
                 DrawPie(g, first, area);
                 return;
@@ -140,12 +140,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.DrawString(LabelOf(p) + "  " + p.YValues[0].ToString("0.##"), Font, Brushes.Black, pie.Right + 24, area.Y + i * (Font.Height + 4) - 2);
                 start += sweep;
             }
-            if (s.ChartType == SeriesChartType.Doughnut)
-            {
-                Rectangle hole = pie;
-                hole.Inflate(-d / 4, -d / 4);
-                using (Brush b = new SolidBrush(BackColor)) g.FillEllipse(b, hole);
-            }
+            Rectangle hole = pie;
+            hole.Inflate(-d / 4, -d / 4);
+            using (Brush b = new SolidBrush(BackColor)) g.FillEllipse(b, hole);
         }
     }
 }

@@ -6,15 +6,15 @@ using System.Linq;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum SeriesChartType { Point, Line, Bar, Column, Area, Pie, Doughnut }
+    public enum SeriesChartType { Column, Doughnut }
 
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
+    public enum ChartDashStyle { Dot }
 
-    public enum Docking { Top, Right, Bottom, Left }
+    public enum Docking { Top }
 
-    public enum LightStyle { None, Simplistic, Realistic }
+    public enum LightStyle { Realistic }
 
-    public enum ChartColorPalette { None, BrightPastel, Fire }
+    public enum ChartColorPalette { Fire }
 
     public class ChartNamedElement
     {
@@ -71,7 +71,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Legend : ChartNamedElement
     {
-        public Docking Docking { get; set; } = Docking.Right;
+        public Docking Docking { get; set; }
         public string Title { get; set; }
         public Font TitleFont { get; set; }
         public StringAlignment TitleAlignment { get; set; } = StringAlignment.Center;

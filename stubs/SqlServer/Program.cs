@@ -11,6 +11,7 @@ namespace SqlServerStandIn
     static class Program
     {
         public static string DataDir;
+        public static string SaPassword = "sa";
 
         static int Main(string[] args)
         {
@@ -20,7 +21,8 @@ namespace SqlServerStandIn
             {
                 if (args[i] == "--port" && i + 1 < args.Length) port = int.Parse(args[++i]);
                 else if (args[i] == "--data" && i + 1 < args.Length) data = args[++i];
-                else { Console.Error.WriteLine("usage: SqlServer [--port N] [--data DIR]"); return 2; }
+                else if (args[i] == "--sa-password" && i + 1 < args.Length) SaPassword = args[++i];
+                else { Console.Error.WriteLine("usage: SqlServer [--port N] [--data DIR] [--sa-password P]"); return 2; }
             }
             DataDir = Path.GetFullPath(data);
             Directory.CreateDirectory(DataDir);

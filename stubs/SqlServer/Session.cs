@@ -1,4 +1,4 @@
-// Stands in for Microsoft SQL Server: runs T-SQL batches, procedures and RPC calls on SQLite.
+// Stands in for Microsoft SQL Server: runs T-SQL batches, procedures, scalar functions and sp_executesql calls on SQLite.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -42,7 +42,7 @@ namespace SqlServerStandIn
                 c.Open();
                 using (var cmd = c.CreateCommand())
                 {
-                    cmd.CommandText = "CREATE TABLE __procedures (name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT)";
+                    cmd.CommandText = "CREATE TABLE __procedures (name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT, returns TEXT)";
                     cmd.ExecuteNonQuery();
                 }
             }
@@ -62,6 +62,7 @@ namespace SqlServerStandIn
         public Dictionary<string, string> Types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public bool NoCount;
         public bool Returned;
+        public object Result;
         public bool InProc;
     }
 
@@ -87,10 +88,24 @@ namespace SqlServerStandIn
             db = database;
             conn = new SqliteConnection("Data Source=" + Databases.PathOf(database) + ";Pooling=False;Default Timeout=30");
             conn.Open();
-            conn.CreateFunction<string, string, string, long>("GetWorkingDays_NoWeekend_NoHoliday", WorkingDays, false);
+            conn.CreateFunction<string, string, string, long>("tsql_datediff", DateDiff, true);
+            conn.CreateFunction<string, long, string, string>("tsql_dateadd", DateAdd, true);
             conn.CreateFunction<string, byte[]>("tsql_readfile", ReadFile, false);
             conn.CreateFunction<string, string>("quotename", s => s == null ? null : "[" + s.Replace("]", "]]") + "]", true);
             schemaCache = null;
+            var functions = new List<string>();
+            using (var cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = "SELECT name FROM __procedures WHERE returns IS NOT NULL";
+                using (var r = cmd.ExecuteReader()) while (r.Read()) functions.Add(r.GetString(0));
+            }
+            foreach (var f in functions) RegisterFunction(f);
+        }
+
+        // A scalar function made by CREATE FUNCTION: SQLite calls back here, and its T-SQL body runs.
+        void RegisterFunction(string name)
+        {
+            conn.CreateFunction<object>(name, (object[] args) => CallRoutine(name, args), false);
         }
 
         public void Reset()
@@ -103,20 +118,23 @@ namespace SqlServerStandIn
 
         // ---------- native stand-ins for T-SQL objects ----------
 
-        static long WorkingDays(string start, string end, string holidays)
+        static DateTime ParseDate(string v)
         {
-            if (start == null || end == null) return 0;
-            DateTime s = DateTime.ParseExact(start.Substring(0, 10), "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            DateTime e = DateTime.ParseExact(end.Substring(0, 10), "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            var off = new HashSet<string>((holidays ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries));
-            long n = 0;
-            for (var d = s; d <= e; d = d.AddDays(1))
-            {
-                if (d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday) continue;
-                if (off.Contains(d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture))) continue;
-                n++;
-            }
-            return n;
+            return DateTime.ParseExact(v.Trim(), new[] { "yyyy-MM-dd", "yyyyMMdd", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm:ss.FFFFFFF" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
+        }
+
+        // DATEDIFF(day, start, end) and DATEADD(day, n, date); the translator hands on the unit.
+        static long DateDiff(string unit, string start, string end)
+        {
+            if (unit != "day") throw new TsqlException("The SQL Server stand-in handles DATEDIFF by day only.");
+            return (long)(ParseDate(end).Date - ParseDate(start).Date).TotalDays;
+        }
+
+        static string DateAdd(string unit, long n, string date)
+        {
+            if (unit != "day") throw new TsqlException("The SQL Server stand-in handles DATEADD by day only.");
+            DateTime d = ParseDate(date).AddDays(n);
+            return d.ToString(date.Trim().Length <= 10 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
         static string HostPath(string path) => path.Replace('\\', '/');
@@ -168,7 +186,7 @@ namespace SqlServerStandIn
             {
                 if (s.TryGetValue(tb, out var cols) && cols.TryGetValue(column, out var type))
                 {
-                    if (Translator.IsCharType(type) || type.ToUpperInvariant().Contains("CLOB")) return true;
+                    if (Translator.IsCharType(type)) return true;
                     found = false;
                 }
             }
@@ -191,7 +209,7 @@ namespace SqlServerStandIn
             Guarded(() =>
             {
                 RpcCall call = TdsConnection.ParseRpc(msg);
-                if (call.ProcId == 10 || string.Equals(call.ProcName, "sp_executesql", StringComparison.OrdinalIgnoreCase))
+                if (call.ProcId == 10)
                 {
                     if (call.Params.Count == 0) throw new TsqlException("Procedure or function 'sp_executesql' expects parameter '@statement', which was not supplied.", 201);
                     string stmt = call.Params[0].Value as string ?? "";
@@ -201,11 +219,6 @@ namespace SqlServerStandIn
                         ctx.Vars[name] = p.Value;
                     }
                     RunText(stmt, ctx);
-                }
-                else if (call.ProcName != null)
-                {
-                    var args = call.Params.Select(p => new KeyValuePair<string, object>(p.Key.Length == 0 ? null : p.Key.ToLowerInvariant(), p.Value)).ToList();
-                    CallProc(call.ProcName, args);
                 }
                 else throw new TsqlException("The SQL Server stand-in does not handle system procedure id " + call.ProcId + ".");
             }, ctx);
@@ -265,6 +278,7 @@ namespace SqlServerStandIn
         {
             if (i >= end) return i;
             if (s[i].Count == 1 && s[i][0].Is("BEGIN")) return BlockEnd(s, i, end) + 1;
+            if (s[i][0].Is("WHILE")) return UnitEnd(s, i + 1, end);
             if (s[i][0].Is("IF"))
             {
                 int j = UnitEnd(s, i + 1, end);
@@ -297,6 +311,13 @@ namespace SqlServerStandIn
                     if (cond) RunList(s, i + 1, thenEnd, ctx, src);
                     else if (hasElse) RunList(s, thenEnd + 1, elseEnd, ctx, src);
                     i = elseEnd; continue;
+                }
+                if (first.Is("WHILE"))
+                {
+                    int bodyEnd = UnitEnd(s, i + 1, to);
+                    while (!ctx.Returned && Convert.ToInt64(Scalar("SELECT CASE WHEN " + Translate(st, 1, st.Count, ctx) + " THEN 1 ELSE 0 END", st, ctx) ?? 0L) == 1)
+                        RunList(s, i + 1, bodyEnd, ctx, src);
+                    i = bodyEnd; continue;
                 }
                 RunStatement(st, ctx, src);
                 i++;
@@ -344,16 +365,10 @@ namespace SqlServerStandIn
             string u = f.Up;
             switch (u)
             {
-                case "END": case "ELSE": case "PRINT": case "GRANT": return;
-                case "RETURN": ctx.Returned = true; return;
-                case "BEGIN": return; // BEGIN TRAN
-                case "USE":
-                    {
-                        string name = Databases.Find(st[1].Text);
-                        if (name == null) throw new TsqlException("Database '" + st[1].Text + "' does not exist. Make sure that the name is entered correctly.", 911);
-                        Open(name);
-                        return;
-                    }
+                case "RETURN":
+                    if (st.Count > 1) ctx.Result = Scalar("SELECT " + Translate(st, 1, st.Count, ctx), st, ctx);
+                    ctx.Returned = true;
+                    return;
                 case "SET":
                     if (st.Count > 1 && st[1].Kind == K.Var)
                     {
@@ -363,18 +378,8 @@ namespace SqlServerStandIn
                     else if (st.Count > 2 && st[1].Is("NOCOUNT")) ctx.NoCount = st[2].Is("ON");
                     return;
                 case "DECLARE": Declare(st, ctx); return;
-                case "EXEC": case "EXECUTE": Exec(st, ctx); return;
+                case "EXEC": Exec(st, ctx); return;
                 case "CREATE": Create(st, ctx, src); return;
-                case "DROP":
-                    if (st.Count > 1 && (st[1].Is("PROC") || st[1].Is("PROCEDURE")))
-                    {
-                        string name = ObjectName(st, st.Count - 1);
-                        Exec("DELETE FROM __procedures WHERE name = @n", ("@n", name));
-                        return;
-                    }
-                    if (st.Count > 1 && st[1].Is("FUNCTION")) return;
-                    Ddl(Translate(st, 0, st.Count, ctx));
-                    return;
                 case "TRUNCATE":
                     {
                         string name = ObjectName(st, st.Count - 1);
@@ -384,19 +389,6 @@ namespace SqlServerStandIn
                         return;
                     }
                 case "BACKUP": Backup(st, ctx); return;
-                case "ALTER":
-                    Ddl(Translate(st, 0, st.Count, ctx));
-                    return;
-                case "SELECT":
-                    if (st.Count > 2 && st[1].Kind == K.Var && st[2].IsOp("="))
-                    {
-                        // SELECT @v = expr [FROM ...]
-                        var copy = new List<Tok>(st);
-                        copy.RemoveRange(1, 2);
-                        ctx.Vars[st[1].Text] = ConvertTo(Scalar(Translate(copy, 0, copy.Count, ctx), copy, ctx), Type(st[1].Text, ctx));
-                        return;
-                    }
-                    break;
             }
             Query(Translate(st, 0, st.Count, ctx), st, ctx, u == "INSERT" || u == "UPDATE" || u == "DELETE");
         }
@@ -454,24 +446,19 @@ namespace SqlServerStandIn
         {
             if (v == null || v is DBNull || type == null) return v;
             string u = type.ToUpperInvariant();
-            if (Translator.IsCharType(u) || u.Contains("DATE") || u == "TIME") return Values.ToText(v);
-            if (u.Contains("BINARY") || u == "IMAGE") return Values.ToBytes(v);
-            if (v is byte[]) return v;
-            if (u.Contains("INT") || u == "BIT")
+            if (Translator.IsCharType(u) || u == "DATE") return Values.ToText(v);
+            if (u == "INT")
             {
                 if (v is long) return v;
-                if (v is double d) return (long)Math.Truncate(d);
                 string s = Values.ToText(v).Trim();
                 if (s.Length == 0) return 0L;
-                if (long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out long l)) return u == "BIT" ? (l != 0 ? 1L : 0L) : l;
-                if (u == "BIT" && (s.Equals("true", StringComparison.OrdinalIgnoreCase) || s.Equals("false", StringComparison.OrdinalIgnoreCase))) return s.Equals("true", StringComparison.OrdinalIgnoreCase) ? 1L : 0L;
+                if (long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out long l)) return l;
                 throw new TsqlException("Conversion failed when converting the varchar value '" + s + "' to data type " + type.ToLowerInvariant() + ".", 245);
             }
-            if (u == "FLOAT" || u == "REAL" || u.Contains("MONEY") || u == "DECIMAL" || u == "NUMERIC")
+            if (u == "FLOAT")
             {
-                if (v is long || v is double) return v;
                 string s = Values.ToText(v).Trim();
-                if (s.Length == 0 && (u == "FLOAT" || u == "REAL" || u.Contains("MONEY"))) return 0L;
+                if (s.Length == 0) return 0L;
                 if (double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out double d)) return d;
                 throw new TsqlException("Error converting data type varchar to " + type.ToLowerInvariant() + ".", 8114);
             }
@@ -535,10 +522,9 @@ namespace SqlServerStandIn
             bool all(Func<object, bool> ok) => rows.All(r => r[i] is DBNull || ok(r[i]));
             bool isInt(object v) => v is long;
             bool isNum(object v) => v is long || v is double;
-            if (u.Contains("CHAR") || u.Contains("TEXT") || u.Contains("CLOB") || u.Contains("DATE") || u.Contains("TIME"))
+            if (u.Contains("CHAR") || u.Contains("TEXT"))
             { c.Type = WireType.NVarChar; return c; }
-            if (u.StartsWith("BIT") && all(v => v is long l && (l == 0 || l == 1))) { c.Type = WireType.Bit; return c; }
-            if ((u.StartsWith("DECIMAL") || u.StartsWith("NUMERIC")) && all(isNum))
+            if (u.StartsWith("DECIMAL") && all(isNum))
             {
                 c.Type = WireType.Decimal;
                 var parts = u.Split('_');
@@ -546,15 +532,12 @@ namespace SqlServerStandIn
                 if (parts.Length != 3 && all(v => v is double)) { c.Type = WireType.Float; }
                 return c;
             }
-            if (u.Contains("INT") && !u.Contains("BIGINT") && all(v => v is long l && l >= int.MinValue && l <= int.MaxValue)) { c.Type = WireType.Int4; return c; }
+            if (u.Contains("INT") && all(v => v is long l && l >= int.MinValue && l <= int.MaxValue)) { c.Type = WireType.Int4; return c; }
             if (u.Contains("INT") && all(isInt)) { c.Type = WireType.Int8; return c; }
-            if ((u.Contains("REAL") || u.Contains("FLOA") || u.Contains("DOUB")) && all(isNum)) { c.Type = WireType.Float; return c; }
+            if ((u.Contains("REAL") || u.Contains("FLOA")) && all(isNum)) { c.Type = WireType.Float; return c; }
             if (u.Contains("BINARY") && all(v => v is byte[])) { c.Type = WireType.VarBinary; return c; }
             // by values
-            if (rows.Any(r => r[i] is byte[])) c.Type = WireType.VarBinary;
-            else if (rows.Any(r => r[i] is string)) c.Type = WireType.NVarChar;
-            else if (rows.Any(r => r[i] is double)) c.Type = WireType.Float;
-            else if (rows.Any(r => r[i] is long)) c.Type = WireType.Int8;
+            if (rows.Any(r => r[i] is double) && !rows.Any(r => r[i] is string)) c.Type = WireType.Float;
             else c.Type = WireType.NVarChar;
             return c;
         }
@@ -572,68 +555,40 @@ namespace SqlServerStandIn
                 RunText(Values.ToText(text ?? ""), new Ctx { NoCount = ctx.NoCount, InProc = ctx.InProc });
                 return;
             }
-            int i = 1;
-            if (i + 2 < st.Count && st[i].Kind == K.Var && st[i + 1].IsOp("=")) i += 2; // EXEC @rc = proc
-            int nameEnd = i;
-            while (nameEnd + 2 < st.Count && st[nameEnd + 1].IsOp(".") && st[nameEnd + 2].IsName) nameEnd += 2;
-            string proc = st[nameEnd].Text;
-            var args = new List<KeyValuePair<string, object>>();
+            // EXEC proc 'a', 'b', ...: positional arguments
+            string proc = st[1].Text;
+            var args = new List<object>();
             var trArgs = new Translator(st, this, v => VarIsText(v, ctx));
-            if (nameEnd + 1 < st.Count)
-            {
-                foreach (var a in trArgs.Args(nameEnd + 1, st.Count))
-                {
-                    string pname = null;
-                    int s = a.Item1;
-                    if (a.Item2 - s >= 3 && st[s].Kind == K.Var && st[s + 1].IsOp("=")) { pname = st[s].Text; s += 2; }
-                    int e = a.Item2;
-                    if (e - 1 > s && (st[e - 1].Is("OUTPUT") || st[e - 1].Is("OUT"))) e--;
-                    object v = Scalar("SELECT " + trArgs.Range(s, e), st, ctx);
-                    args.Add(new KeyValuePair<string, object>(pname, v));
-                }
-            }
-            CallProc(proc, args);
+            if (st.Count > 2)
+                foreach (var a in trArgs.Args(2, st.Count))
+                    args.Add(Scalar("SELECT " + trArgs.Range(a.Item1, a.Item2), st, ctx));
+            CallRoutine(proc, args);
         }
 
-        void CallProc(string proc, List<KeyValuePair<string, object>> args)
+        // Runs a stored procedure, or a function's body for its RETURN value.
+        object CallRoutine(string proc, IList<object> args)
         {
-            string paramText = null, body = null;
+            string paramText = null, body = null, returns = null;
             using (var cmd = conn.CreateCommand())
             {
-                cmd.CommandText = "SELECT params, body FROM __procedures WHERE name = @n";
+                cmd.CommandText = "SELECT params, body, returns FROM __procedures WHERE name = @n";
                 cmd.Parameters.AddWithValue("@n", proc);
                 using (var r = cmd.ExecuteReader())
-                    if (r.Read()) { paramText = r.GetString(0); body = r.GetString(1); }
+                    if (r.Read()) { paramText = r.GetString(0); body = r.GetString(1); returns = r.IsDBNull(2) ? null : r.GetString(2); }
             }
             if (body == null) throw new TsqlException("Could not find stored procedure '" + proc + "'.", 2812);
             var ps = paramText.Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => { var x = l.Split(' '); return new ProcParam { Name = x[0], Type = x[1] }; }).ToList();
-            var defaults = paramText.Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split(' ', 3)).ToList();
+            if (args.Count > ps.Count) throw new TsqlException("Procedure or function " + proc + " has too many arguments specified.", 8144);
+            if (args.Count < ps.Count) throw new TsqlException("Procedure or function '" + proc + "' expects parameter '" + ps[args.Count].Name + "', which was not supplied.", 201);
             var pctx = new Ctx { InProc = true, NoCount = nocount };
-            for (int i = 0; i < ps.Count; i++) pctx.Types[ps[i].Name] = ps[i].Type;
-            int pos = 0;
-            var given = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            foreach (var a in args)
-            {
-                string name;
-                if (a.Key != null) name = a.Key;
-                else
-                {
-                    if (pos >= ps.Count) throw new TsqlException("Procedure or function " + proc + " has too many arguments specified.", 8144);
-                    name = ps[pos++].Name;
-                }
-                var p = ps.FirstOrDefault(x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase));
-                if (p == null) throw new TsqlException("@" + name.TrimStart('@') + " is not a parameter for procedure " + proc + ".", 8145);
-                pctx.Vars[p.Name] = ConvertTo(a.Value, p.Type);
-                given.Add(p.Name);
-            }
             for (int i = 0; i < ps.Count; i++)
             {
-                if (given.Contains(ps[i].Name)) continue;
-                if (defaults[i].Length == 3) { pctx.Vars[ps[i].Name] = ConvertTo(Scalar("SELECT " + defaults[i][2], new List<Tok>(), pctx), ps[i].Type); continue; }
-                throw new TsqlException("Procedure or function '" + proc + "' expects parameter '" + ps[i].Name + "', which was not supplied.", 201);
+                pctx.Types[ps[i].Name] = ps[i].Type;
+                pctx.Vars[ps[i].Name] = ConvertTo(args[i], ps[i].Type);
             }
             var stmts = Lexer.Split(Lexer.Tokenize(body));
             RunList(stmts, 0, stmts.Count, pctx, body);
+            return ConvertTo(pctx.Result, returns);
         }
 
         // ---------- CREATE ----------
@@ -641,7 +596,6 @@ namespace SqlServerStandIn
         void Create(List<Tok> st, Ctx ctx, string src)
         {
             int i = 1;
-            if (st[i].Is("OR") && st[i + 1].Is("ALTER")) i += 2;
             string what = st[i].Up;
             switch (what)
             {
@@ -653,28 +607,15 @@ namespace SqlServerStandIn
                     {
                         int asAt = st.FindIndex(i, x => x.Is("AS"));
                         string name = ObjectName(st, NameEnd(st, i + 1));
-                        if (i == 3) Exec("DROP VIEW IF EXISTS " + Translator.QuoteId(name));
                         Ddl("CREATE VIEW " + Translator.QuoteId(name) + " AS " + Translate(st, asAt + 1, st.Count, ctx));
                         return;
                     }
-                case "PROC":
                 case "PROCEDURE":
                     CreateProc(st, i + 1, src);
                     return;
                 case "FUNCTION":
-                case "TRIGGER":
-                    // Functions are provided natively (GetWorkingDays_NoWeekend_NoHoliday); the T-SQL body is not run.
+                    RegisterFunction(CreateProc(st, i + 1, src));
                     return;
-                case "UNIQUE": case "INDEX": case "NONCLUSTERED": case "CLUSTERED":
-                    {
-                        var keep = st.Where(x => !x.Is("CLUSTERED") && !x.Is("NONCLUSTERED")).ToList();
-                        int w = keep.FindIndex(x => x.Is("WITH"));
-                        if (w > 0) keep = keep.Take(w).ToList();
-                        int on = keep.FindLastIndex(x => x.Is("ON"));
-                        if (on > 0 && on + 1 < keep.Count && keep[on + 1].Text.Equals("PRIMARY", StringComparison.OrdinalIgnoreCase) && on + 2 == keep.Count) keep = keep.Take(on).ToList();
-                        Ddl(Translate(keep, 0, keep.Count, ctx));
-                        return;
-                    }
             }
             throw new TsqlException("The SQL Server stand-in does not handle CREATE " + what + ".", 50000);
         }
@@ -685,12 +626,14 @@ namespace SqlServerStandIn
             return i;
         }
 
-        void CreateProc(List<Tok> st, int i, string src)
+        // Keeps a procedure or scalar function (RETURNS type) with its parameters and T-SQL body.
+        string CreateProc(List<Tok> st, int i, string src)
         {
             int ne = NameEnd(st, i);
             string name = st[ne].Text;
             int j = ne + 1;
             var lines = new List<string>();
+            string returns = null;
             bool paren = j < st.Count && st[j].IsOp("(");
             if (paren) j++;
             while (j < st.Count && !st[j].Is("AS") && !(paren && st[j].IsOp(")") && j + 1 < st.Count && st[j + 1].Is("AS")))
@@ -698,20 +641,12 @@ namespace SqlServerStandIn
                 if (st[j].Kind == K.Var)
                 {
                     string pn = st[j].Text; j++;
-                    if (st[j].Is("AS")) j++;
                     string type = st[j].Text; j++;
                     if (j < st.Count && st[j].IsOp("(")) { while (!st[j].IsOp(")")) j++; j++; }
-                    string def = null;
-                    if (j < st.Count && st[j].IsOp("="))
-                    {
-                        j++;
-                        int s = j;
-                        while (j < st.Count && !st[j].IsOp(",") && !st[j].Is("AS") && !st[j].Is("OUTPUT") && !st[j].Is("OUT") && !(paren && st[j].IsOp(")"))) j++;
-                        def = string.Join(" ", st.Skip(s).Take(j - s).Select(Translator.Render));
-                    }
-                    lines.Add(pn + " " + type + (def != null ? " " + def : ""));
+                    lines.Add(pn + " " + type);
                     continue;
                 }
+                if (st[j].Is("RETURNS")) returns = st[j + 1].Text;
                 j++;
             }
             if (paren && j < st.Count && st[j].IsOp(")")) j++;
@@ -719,9 +654,11 @@ namespace SqlServerStandIn
             int bodyStart = st[j].End;
             int bodyEnd = st[st.Count - 1].End;
             string body = src.Substring(bodyStart, bodyEnd - bodyStart);
-            Exec("INSERT OR REPLACE INTO __procedures (name, params, body) VALUES (@n, @p, @b)", ("@n", name), ("@p", string.Join("\n", lines)), ("@b", body));
+            Exec("INSERT OR REPLACE INTO __procedures (name, params, body, returns) VALUES (@n, @p, @b, @r)", ("@n", name), ("@p", string.Join("\n", lines)), ("@b", body), ("@r", returns));
+            return name;
         }
 
+        // CREATE TABLE name (col type [IDENTITY(1,1) PRIMARY KEY] [NOT NULL | NULL] [DEFAULT (value)], ...)
         void CreateTable(List<Tok> st, int i, Ctx ctx)
         {
             int ne = NameEnd(st, i);
@@ -729,113 +666,31 @@ namespace SqlServerStandIn
             var tr = new Translator(st, this, v => VarIsText(v, ctx));
             int open = ne + 1;
             if (open >= st.Count || !st[open].IsOp("(")) throw new TsqlException("Incorrect syntax near '" + table + "'.", 102);
-            int close = tr.Match(open);
-            var elems = tr.Args(open + 1, close);
-            var cols = new List<string>();
-            var tail = new List<string>();
-            string identity = null;
-            long seed = 1;
-            var pkCols = new List<string>();
-            // first pass: find identity and primary key columns
-            foreach (var e in elems)
-            {
-                var f = st[e.Item1];
-                if (f.Is("CONSTRAINT") || f.Is("PRIMARY") || f.Is("UNIQUE") || f.Is("FOREIGN") || f.Is("CHECK") || f.Is("INDEX"))
-                {
-                    int pk = IndexOf(st, e.Item1, e.Item2, "PRIMARY");
-                    if (pk >= 0)
-                    {
-                        int po = IndexOfOp(st, pk, e.Item2, "(");
-                        int pc = tr.Match(po);
-                        foreach (var a in tr.Args(po + 1, pc)) pkCols.Add(st[a.Item1].Text);
-                    }
-                    continue;
-                }
-                int id = IndexOf(st, e.Item1, e.Item2, "IDENTITY");
-                if (id >= 0)
-                {
-                    identity = f.Text;
-                    if (id + 2 < e.Item2 && st[id + 1].IsOp("(") && st[id + 2].Kind == K.Num) seed = long.Parse(st[id + 2].Text, CultureInfo.InvariantCulture);
-                }
-                if (IndexOf(st, e.Item1, e.Item2, "PRIMARY") >= 0) pkCols.Add(f.Text);
-            }
-            bool identityIsKey = identity != null && (pkCols.Count == 0 || (pkCols.Count == 1 && string.Equals(pkCols[0], identity, StringComparison.OrdinalIgnoreCase)));
-            foreach (var e in elems)
-            {
-                var f = st[e.Item1];
-                if (f.Is("CONSTRAINT") || f.Is("PRIMARY") || f.Is("UNIQUE") || f.Is("FOREIGN") || f.Is("CHECK") || f.Is("INDEX"))
-                {
-                    int pk = IndexOf(st, e.Item1, e.Item2, "PRIMARY");
-                    int uq = IndexOf(st, e.Item1, e.Item2, "UNIQUE");
-                    if ((pk >= 0 && !identityIsKey) || uq >= 0)
-                    {
-                        int po = IndexOfOp(st, e.Item1, e.Item2, "(");
-                        int pc = tr.Match(po);
-                        var names = tr.Args(po + 1, pc).Select(a => Translator.QuoteId(st[a.Item1].Text));
-                        tail.Add((pk >= 0 && identity == null ? "PRIMARY KEY (" : "UNIQUE (") + string.Join(", ", names) + ")");
-                    }
-                    continue;
-                }
-                cols.Add(ColumnDef(st, e.Item1, e.Item2, tr, identity, identityIsKey, pkCols.Count == 1 && identity == null));
-            }
-            Ddl("CREATE TABLE " + Translator.QuoteId(table) + " (" + string.Join(", ", cols.Concat(tail)) + ")");
-            if (identity != null && seed != 1)
-                Exec("INSERT INTO sqlite_sequence (name, seq) VALUES (@n, @s)", ("@n", table), ("@s", seed - 1));
-        }
-
-        static int IndexOf(List<Tok> st, int from, int to, string word)
-        {
-            int d = 0;
-            for (int j = from; j < to; j++)
-            {
-                if (st[j].IsOp("(")) d++; else if (st[j].IsOp(")")) d--;
-                else if (d == 0 && st[j].Is(word)) return j;
-            }
-            return -1;
-        }
-
-        static int IndexOfOp(List<Tok> st, int from, int to, string op)
-        {
-            for (int j = from; j < to; j++) if (st[j].IsOp(op)) return j;
-            throw new TsqlException("Incorrect syntax in CREATE TABLE.", 102);
+            var cols = tr.Args(open + 1, tr.Match(open)).Select(e => ColumnDef(st, e.Item1, e.Item2, tr));
+            Ddl("CREATE TABLE " + Translator.QuoteId(table) + " (" + string.Join(", ", cols) + ")");
         }
 
         // Maps a T-SQL type to a SQLite column type that keeps what the result typing needs.
-        public static string MapType(string type, List<string> args, out bool text)
+        public static string MapType(string type, List<string> args)
         {
             string u = type.ToUpperInvariant();
-            text = false;
             switch (u)
             {
-                case "INT": case "INTEGER": case "SMALLINT": case "TINYINT": return "INT";
-                case "BIGINT": return "BIGINT";
-                case "BIT": return "BIT";
-                case "DECIMAL": case "NUMERIC":
-                    {
-                        string p = args.Count > 0 ? args[0] : "18", s = args.Count > 1 ? args[1] : "0";
-                        return "DECIMAL_" + p + "_" + s;
-                    }
-                case "MONEY": case "SMALLMONEY": return "DECIMAL_19_4";
-                case "FLOAT": case "REAL": return "FLOAT";
-                case "DATE": return "DATE";
-                case "DATETIME": case "DATETIME2": case "SMALLDATETIME": case "DATETIMEOFFSET": return "DATETIME";
-                case "TIME": return "TIME";
-                case "VARBINARY": case "BINARY": case "IMAGE": return "VARBINARY_BLOB";
-                case "UNIQUEIDENTIFIER": text = true; return "UNIQUEIDENTIFIER_TEXT";
+                case "INT": return "INT";
+                case "DECIMAL": return "DECIMAL_" + args[0] + "_" + args[1];
+                case "FLOAT": return "FLOAT";
+                case "DATETIME": return "DATETIME";
+                case "VARBINARY": return "VARBINARY_BLOB";
             }
             if (Translator.IsCharType(u))
-            {
-                text = true;
-                return args.Count > 0 && args[0] != null && args[0].ToUpperInvariant() != "MAX" ? u + "(" + args[0] + ")" : u;
-            }
+                return args.Count > 0 && args[0].ToUpperInvariant() != "MAX" ? u + "(" + args[0] + ")" : u;
             throw new TsqlException("Column, parameter, or variable: cannot find data type " + type + ".", 2715);
         }
 
-        string ColumnDef(List<Tok> st, int from, int to, Translator tr, string identity, bool identityIsKey, bool singlePk)
+        string ColumnDef(List<Tok> st, int from, int to, Translator tr)
         {
             string name = st[from].Text;
             int j = from + 1;
-            if (j < to && st[j].Is("AS")) throw new TsqlException("The SQL Server stand-in does not handle computed columns.", 50000);
             string type = st[j].Text; j++;
             var args = new List<string>();
             if (j < to && st[j].IsOp("("))
@@ -844,41 +699,21 @@ namespace SqlServerStandIn
                 args = tr.Args(j + 1, c).Select(a => st[a.Item1].Text).ToList();
                 j = c + 1;
             }
-            bool text;
-            bool isIdentity = string.Equals(name, identity, StringComparison.OrdinalIgnoreCase);
-            string sqlType = isIdentity && identityIsKey ? "INTEGER" : MapType(type, args, out text);
-            text = Translator.IsCharType(type);
-            var sb = new StringBuilder(Translator.QuoteId(name) + " " + sqlType);
-            if (text) sb.Append(" COLLATE NOCASE");
-            if (isIdentity && identityIsKey) sb.Append(" PRIMARY KEY AUTOINCREMENT");
+            bool identity = st.Skip(j).Take(to - j).Any(x => x.Is("IDENTITY"));
+            var sb = new StringBuilder(Translator.QuoteId(name) + " " + (identity ? "INTEGER PRIMARY KEY AUTOINCREMENT" : MapType(type, args)));
+            if (Translator.IsCharType(type)) sb.Append(" COLLATE NOCASE");
             while (j < to)
             {
                 var k = st[j];
-                if (k.Is("IDENTITY")) { j++; if (j < to && st[j].IsOp("(")) j = tr.Match(j) + 1; continue; }
-                if (k.Is("NOT") && j + 1 < to && st[j + 1].Is("NULL")) { if (!(isIdentity && identityIsKey)) sb.Append(" NOT NULL"); j += 2; continue; }
-                if (k.Is("NULL")) { j++; continue; }
-                if (k.Is("CONSTRAINT")) { j += 2; continue; }
-                if (k.Is("PRIMARY")) { j += 2; if (j < to && (st[j].Is("CLUSTERED") || st[j].Is("NONCLUSTERED"))) j++; if (!isIdentity && singlePk) sb.Append(" PRIMARY KEY"); continue; }
-                if (k.Is("UNIQUE")) { sb.Append(" UNIQUE"); j++; if (j < to && (st[j].Is("CLUSTERED") || st[j].Is("NONCLUSTERED"))) j++; continue; }
-                if (k.Is("COLLATE")) { j += 2; continue; }
+                if (k.Is("NOT") && j + 1 < to && st[j + 1].Is("NULL")) { if (!identity) sb.Append(" NOT NULL"); j += 2; continue; }
                 if (k.Is("DEFAULT"))
                 {
-                    j++;
-                    int s = j;
-                    if (st[j].IsOp("(")) j = tr.Match(j) + 1;
-                    else { if (st[j].IsOp("-")) j++; j++; if (j < to && st[j].IsOp("(")) j = tr.Match(j) + 1; }
+                    int s = ++j;
+                    j = tr.Match(j) + 1;
                     sb.Append(" DEFAULT (" + tr.Range(s, j) + ")");
                     continue;
                 }
-                if (k.Is("REFERENCES"))
-                {
-                    j += 2;
-                    while (j < to && (st[j].IsOp(".") || st[j].IsName && !st[j].Is("ON") && !st[j].Is("NOT") && !st[j].Is("DEFAULT"))) j++;
-                    if (j < to && st[j].IsOp("(")) j = tr.Match(j) + 1;
-                    continue;
-                }
-                if (k.Is("CHECK")) { j++; if (j < to && st[j].IsOp("(")) j = tr.Match(j) + 1; continue; }
-                j++; // ROWGUIDCOL, SPARSE, ASC ...
+                j++; // IDENTITY(1,1), PRIMARY KEY, NULL
             }
             return sb.ToString();
         }

@@ -10,7 +10,7 @@ using System.Text;
 namespace SqlServerStandIn
 {
     // Result column wire types.
-    enum WireType { Int4, Int8, Float, Bit, Decimal, NVarChar, VarBinary }
+    enum WireType { Int4, Int8, Float, Decimal, NVarChar, VarBinary }
 
     class ResultColumn
     {
@@ -81,7 +81,6 @@ namespace SqlServerStandIn
                     case WireType.Int4: B(0x26); B(4); break;
                     case WireType.Int8: B(0x26); B(8); break;
                     case WireType.Float: B(0x6D); B(8); break;
-                    case WireType.Bit: B(0x68); B(1); break;
                     case WireType.Decimal: B(0x6A); B(17); B(38); B(c.Scale); break;
                     case WireType.NVarChar: B(0xE7); U16(0xFFFF); Bytes(Collation); break;
                     case WireType.VarBinary: B(0xA5); U16(0xFFFF); break;
@@ -106,16 +105,13 @@ namespace SqlServerStandIn
                     case WireType.Int8:
                         if (isNull) B(0); else { B(8); U64(Convert.ToInt64(v, CultureInfo.InvariantCulture)); }
                         break;
-                    case WireType.Bit:
-                        if (isNull) B(0); else { B(1); B(Convert.ToInt64(v, CultureInfo.InvariantCulture) != 0 ? 1 : 0); }
-                        break;
                     case WireType.Float:
                         if (isNull) B(0); else { B(8); U64(BitConverter.DoubleToInt64Bits(Convert.ToDouble(v, CultureInfo.InvariantCulture))); }
                         break;
                     case WireType.Decimal:
                         if (isNull) { B(0); break; }
                         {
-                            decimal d = Values.ToDecimal(v);
+                            decimal d = Convert.ToDecimal(v, CultureInfo.InvariantCulture);
                             d = Math.Round(d, c.Scale, MidpointRounding.AwayFromZero);
                             BigInteger unscaled = new BigInteger(Math.Abs(d) * Pow10(c.Scale));
                             byte[] mag = unscaled.ToByteArray();
@@ -127,7 +123,7 @@ namespace SqlServerStandIn
                         if (isNull) U64(-1); else Plp(Encoding.Unicode.GetBytes(Values.ToText(v)));
                         break;
                     case WireType.VarBinary:
-                        if (isNull) U64(-1); else Plp(Values.ToBytes(v));
+                        if (isNull) U64(-1); else Plp((byte[])v);
                         break;
                 }
             }
@@ -151,19 +147,6 @@ namespace SqlServerStandIn
             if (v is double d) return d.ToString("R", CultureInfo.InvariantCulture);
             if (v is byte[] b) return Encoding.UTF8.GetString(b);
             return Convert.ToString(v, CultureInfo.InvariantCulture);
-        }
-
-        public static byte[] ToBytes(object v)
-        {
-            if (v is byte[] b) return b;
-            return Encoding.UTF8.GetBytes(ToText(v));
-        }
-
-        public static decimal ToDecimal(object v)
-        {
-            if (v is string s) return decimal.Parse(s, NumberStyles.Float, CultureInfo.InvariantCulture);
-            if (v is double d) return (decimal)d;
-            return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
         }
     }
 
@@ -198,9 +181,6 @@ namespace SqlServerStandIn
                             else if (type == 0x01) session.RunBatch(BatchText(msg), w);
                             else session.RunRpc(msg, w);
                             Send(0x04, w.Buf.ToArray());
-                            break;
-                        case 0x06:
-                            var a = new TokenWriter(); a.Done(0xFD, 0x20, 0, 0); Send(0x04, a.Buf.ToArray());
                             break;
                         default:
                             var e = new TokenWriter();
@@ -298,7 +278,18 @@ namespace SqlServerStandIn
             int requested = (int)BitConverter.ToUInt32(m, 8);
             if (requested >= 512 && requested <= 32767) packetSize = requested;
             string db = Encoding.Unicode.GetString(m, U16(m, 68), U16(m, 70) * 2);
+            string user = Encoding.Unicode.GetString(m, U16(m, 40), U16(m, 42) * 2);
+            // LOGIN7 sends the password with each byte's nibbles swapped and XORed with 0xA5.
+            var pw = new byte[U16(m, 46) * 2];
+            for (int i = 0; i < pw.Length; i++) { int b = m[U16(m, 44) + i] ^ 0xA5; pw[i] = (byte)(((b & 0x0F) << 4) | (b >> 4)); }
             var w = new TokenWriter();
+            if (!string.Equals(user, "sa", StringComparison.OrdinalIgnoreCase) || Encoding.Unicode.GetString(pw) != Program.SaPassword)
+            {
+                w.Error(18456, "Login failed for user '" + user + "'.", 14);
+                w.Done(0xFD, 0x02, 0, 0);
+                Send(0x04, w.Buf.ToArray());
+                return false;
+            }
             string name = db.Length == 0 ? "master" : db;
             string canonical = Databases.Find(name);
             if (canonical == null)
@@ -339,13 +330,11 @@ namespace SqlServerStandIn
         {
             int p = SkipAllHeaders(m);
             var call = new RpcCall();
-            int nameLen = U16(m, p); p += 2;
-            if (nameLen == 0xFFFF) { call.ProcId = U16(m, p); p += 2; }
-            else { call.ProcName = Encoding.Unicode.GetString(m, p, nameLen * 2); p += nameLen * 2; }
+            if (U16(m, p) != 0xFFFF) throw new TsqlException("The SQL Server stand-in does not handle RPC by procedure name.");
+            call.ProcId = U16(m, p + 2); p += 4;
             p += 2; // option flags
             while (p < m.Length)
             {
-                if (m[p] == 0x80 || m[p] == 0xFF || m[p] == 0xFE) break; // next batch: not used here
                 int nl = m[p++];
                 string pname = Encoding.Unicode.GetString(m, p, nl * 2); p += nl * 2;
                 p++; // status flags
@@ -354,36 +343,13 @@ namespace SqlServerStandIn
                 switch (t)
                 {
                     case 0xE7: // NVARCHAR
-                    case 0xA7: // VARCHAR
                     case 0xA5: // VARBINARY
-                    case 0xAD: // BINARY
-                    case 0xEF: // NCHAR
-                    case 0xAF: // CHAR
                         {
-                            int max = U16(m, p); p += 2;
-                            bool text = t != 0xA5 && t != 0xAD;
-                            if (text) p += 5;
-                            byte[] data;
-                            if (max == 0xFFFF) data = ReadPlp(m, ref p);
-                            else
-                            {
-                                int len = U16(m, p); p += 2;
-                                if (len == 0xFFFF) data = null;
-                                else { data = new byte[len]; Buffer.BlockCopy(m, p, data, 0, len); p += len; }
-                            }
-                            if (data == null) value = DBNull.Value;
-                            else if (t == 0xE7 || t == 0xEF) value = Encoding.Unicode.GetString(data);
-                            else if (text) value = Encoding.Latin1.GetString(data);
-                            else value = data;
-                            break;
-                        }
-                    case 0x63: // NTEXT
-                    case 0x23: // TEXT
-                        {
-                            p += 4; p += 5;
-                            int len = (int)BitConverter.ToUInt32(m, p); p += 4;
-                            if (len == -1 || len == unchecked((int)0xFFFFFFFF)) value = DBNull.Value;
-                            else { value = t == 0x63 ? Encoding.Unicode.GetString(m, p, len) : Encoding.Latin1.GetString(m, p, len); p += len; }
+                            p += 2;
+                            if (t == 0xE7) p += 5;
+                            int len = U16(m, p); p += 2;
+                            if (len == 0xFFFF) value = DBNull.Value;
+                            else { value = t == 0xE7 ? Encoding.Unicode.GetString(m, p, len) : m.AsSpan(p, len).ToArray(); p += len; }
                             break;
                         }
                     case 0x26: // INTN
@@ -408,29 +374,6 @@ namespace SqlServerStandIn
                             else { value = BitConverter.ToDouble(m, p); p += 8; }
                             break;
                         }
-                    case 0x68: // BITN
-                        {
-                            p++; int len = m[p++];
-                            if (len == 0) value = DBNull.Value; else { value = (long)(m[p] != 0 ? 1 : 0); p += len; }
-                            break;
-                        }
-                    case 0x6A: // DECIMALN
-                    case 0x6C: // NUMERICN
-                        {
-                            p++; p++; int scale = m[p++];
-                            int len = m[p++];
-                            if (len == 0) value = DBNull.Value;
-                            else
-                            {
-                                bool pos = m[p] == 1;
-                                var mag = new byte[len];
-                                Buffer.BlockCopy(m, p + 1, mag, 0, len - 1);
-                                var bi = new BigInteger(mag);
-                                double d = (double)bi / Math.Pow(10, scale);
-                                value = pos ? d : -d; p += len;
-                            }
-                            break;
-                        }
                     default:
                         throw new TsqlException("The SQL Server stand-in does not handle parameter type 0x" + t.ToString("X2") + ".");
                 }
@@ -438,26 +381,11 @@ namespace SqlServerStandIn
             }
             return call;
         }
-
-        static byte[] ReadPlp(byte[] m, ref int p)
-        {
-            ulong total = BitConverter.ToUInt64(m, p); p += 8;
-            if (total == 0xFFFFFFFFFFFFFFFF) return null;
-            var ms = new MemoryStream();
-            while (true)
-            {
-                int chunk = (int)BitConverter.ToUInt32(m, p); p += 4;
-                if (chunk == 0) break;
-                ms.Write(m, p, chunk); p += chunk;
-            }
-            return ms.ToArray();
-        }
     }
 
     class RpcCall
     {
         public int ProcId = -1;
-        public string ProcName;
         public List<KeyValuePair<string, object>> Params = new List<KeyValuePair<string, object>>();
     }
 

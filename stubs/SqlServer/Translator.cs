@@ -32,17 +32,6 @@ namespace SqlServerStandIn
                 char c = s[i];
                 if (char.IsWhiteSpace(c)) { i++; continue; }
                 if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; continue; }
-                if (c == '/' && i + 1 < n && s[i + 1] == '*')
-                {
-                    int depth = 0;
-                    while (i < n)
-                    {
-                        if (i + 1 < n && s[i] == '/' && s[i + 1] == '*') { depth++; i += 2; }
-                        else if (i + 1 < n && s[i] == '*' && s[i + 1] == '/') { depth--; i += 2; if (depth == 0) break; }
-                        else i++;
-                    }
-                    continue;
-                }
                 int start = i;
                 if ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\'') { i++; c = '\''; }
                 if (c == '\'')
@@ -82,10 +71,6 @@ namespace SqlServerStandIn
                 {
                     while (i < n && char.IsDigit(s[i])) i++;
                     if (i < n && s[i] == '.') { i++; while (i < n && char.IsDigit(s[i])) i++; }
-                    if (i < n && (s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || ((s[i + 1] == '-' || s[i + 1] == '+') && i + 2 < n && char.IsDigit(s[i + 2]))))
-                    {
-                        i += 2; while (i < n && char.IsDigit(s[i])) i++;
-                    }
                     list.Add(new Tok { Kind = K.Num, Text = s.Substring(start, i - start), Pos = start, End = i });
                     continue;
                 }
@@ -105,7 +90,7 @@ namespace SqlServerStandIn
                 if (i + 1 < n)
                 {
                     string two = s.Substring(i, 2);
-                    if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "!<" || two == "!>" || two == "||")
+                    if (two == "<=" || two == ">=" || two == "<>" || two == "!=")
                     {
                         i += 2;
                         list.Add(new Tok { Kind = K.Op, Text = two, Pos = start, End = i });
@@ -120,8 +105,8 @@ namespace SqlServerStandIn
 
         static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
-            "INSERT", "UPDATE", "DELETE", "SELECT", "SET", "CREATE", "TRUNCATE", "EXEC", "EXECUTE", "DECLARE",
-            "BACKUP", "DROP", "ALTER", "IF", "ELSE", "BEGIN", "END", "PRINT", "RETURN", "USE", "WHILE", "GRANT"
+            "INSERT", "UPDATE", "DELETE", "SELECT", "SET", "CREATE", "TRUNCATE", "EXEC", "DECLARE",
+            "BACKUP", "IF", "ELSE", "BEGIN", "END", "RETURN", "WHILE"
         };
 
         // Splits a batch into statements; BEGIN, END and ELSE come out as statements of their own.
@@ -148,15 +133,10 @@ namespace SqlServerStandIn
                     if (cur.Count == 0 && t.Is("CREATE") && i + 1 < toks.Count)
                     {
                         int j = i + 1;
-                        if (toks[j].Is("OR") && j + 2 < toks.Count) j += 2;
-                        if (toks[j].Is("VIEW") || toks[j].Is("PROC") || toks[j].Is("PROCEDURE") || toks[j].Is("FUNCTION") || toks[j].Is("TRIGGER"))
+                        if (toks[j].Is("VIEW") || toks[j].Is("PROCEDURE") || toks[j].Is("FUNCTION"))
                             wholeRest = true;
                     }
-                    if (t.Is("BEGIN") || t.Is("END") || t.Is("ELSE"))
-                    {
-                        bool tran = t.Is("BEGIN") && i + 1 < toks.Count && (toks[i + 1].Is("TRAN") || toks[i + 1].Is("TRANSACTION"));
-                        if (!tran) { cur.Add(t); Flush(); continue; }
-                    }
+                    if (t.Is("BEGIN") || t.Is("END") || t.Is("ELSE")) { cur.Add(t); Flush(); continue; }
                 }
                 cur.Add(t);
             }
@@ -167,16 +147,9 @@ namespace SqlServerStandIn
         static bool Continues(List<Tok> cur, Tok t, Tok prev)
         {
             var first = cur[0];
-            if (t.Is("SELECT"))
-            {
-                if (prev != null && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT"))) return true;
-                if (first.Is("INSERT") && !cur.Any(x => x.Is("VALUES") || x.Is("SELECT"))) return true;
-                if (first.Is("IF") || first.Is("WHILE")) return false;
-                return false;
-            }
+            // INSERT INTO t (...) SELECT ..., and UPDATE t SET ...
+            if (t.Is("SELECT")) return first.Is("INSERT") && !cur.Any(x => x.Is("VALUES") || x.Is("SELECT"));
             if (t.Is("SET")) return first.Is("UPDATE") && !cur.Any(x => x.Is("SET"));
-            if (t.Is("DELETE") || t.Is("UPDATE")) return prev != null && prev.Is("ON");
-            if (t.Is("EXEC") || t.Is("EXECUTE")) return false;
             return false;
         }
     }
@@ -227,30 +200,21 @@ namespace SqlServerStandIn
                     int close = Match(i + 1);
                     string u = k.Up;
                     if (u == "ISNULL") { Emit(sb, "IFNULL"); i++; continue; }
-                    if (u == "LEN") { Emit(sb, "length"); i++; continue; }
-                    if (u == "SUBSTRING") { Emit(sb, "substr"); i++; continue; }
                     if (u == "GETDATE" && close == i + 2) { Emit(sb, "datetime('now','localtime')"); i = close + 1; continue; }
                     if (u == "CONVERT") { Emit(sb, Convert(i + 2, close)); i = close + 1; continue; }
-                    if (u == "CAST") { Emit(sb, Cast(i + 2, close)); i = close + 1; continue; }
                     if (u == "OPENROWSET") { Emit(sb, OpenRowset(i + 2, close)); i = close + 1; continue; }
-                    if (u == "GETWORKINGDAYS_NOWEEKEND_NOHOLIDAY")
+                    if (u == "DATEDIFF" || u == "DATEADD")
                     {
-                        Emit(sb, "GetWorkingDays_NoWeekend_NoHoliday(" + Range(i + 2, close) + ", (SELECT group_concat(substr(holidaydate,1,10)) FROM tbl_holidays))");
+                        var a = Args(i + 2, close);
+                        Emit(sb, "tsql_" + u.ToLowerInvariant() + "(" + Quote(t[a[0].Item1].Text.ToLowerInvariant()) + ", " + Range(a[1].Item1, a[1].Item2) + ", " + Range(a[2].Item1, a[2].Item2) + ")");
                         i = close + 1; continue;
                     }
                 }
                 if (k.Is("SELECT"))
                 {
                     Emit(sb, "SELECT"); i++;
-                    if (i < to && (t[i].Is("DISTINCT") || t[i].Is("ALL"))) { Emit(sb, t[i].Up); i++; }
-                    if (i < to && t[i].Is("TOP"))
-                    {
-                        i++;
-                        string n;
-                        if (t[i].IsOp("(")) { int c = Match(i); n = Range(i + 1, c); i = c + 1; }
-                        else { n = t[i].Text; i++; }
-                        limits.Pop(); limits.Push(n);
-                    }
+                    if (i < to && t[i].Is("DISTINCT")) { Emit(sb, t[i].Up); i++; }
+                    if (i < to && t[i].Is("TOP")) { limits.Pop(); limits.Push(t[i + 1].Text); i += 2; }
                     continue;
                 }
                 if (k.IsOp("(")) { Emit(sb, "("); limits.Push(null); i++; continue; }
@@ -261,9 +225,7 @@ namespace SqlServerStandIn
                     Emit(sb, ")"); i++; continue;
                 }
                 if (k.Is("AS") && i + 1 < to && t[i + 1].Kind == K.Str) { Emit(sb, "AS " + QuoteId(t[i + 1].Text)); i += 2; continue; }
-                if (k.IsOp("+") && i > from && i + 1 < to && IsBinaryPlus(i) && (LeftText(i - 1) || RightText(i + 1))) { Emit(sb, "||"); i++; continue; }
-                if (k.Is("INSERT") && i + 1 < to && !t[i + 1].Is("INTO")) { Emit(sb, "INSERT INTO"); i++; continue; }
-                if (k.Is("DELETE") && i + 1 < to && !t[i + 1].Is("FROM")) { Emit(sb, "DELETE FROM"); i++; continue; }
+                if (k.IsOp("+") && i > from && i + 1 < to && IsBinaryPlus(i) && (IsText(i - 1) || IsText(i + 1))) { Emit(sb, "||"); i++; continue; }
                 Emit(sb, Render(k));
                 i++;
             }
@@ -283,7 +245,7 @@ namespace SqlServerStandIn
             {
                 case K.Str: return Quote(k.Text);
                 case K.QId: return QuoteId(k.Text);
-                case K.Hex: return "X'" + (k.Text.Length % 2 == 1 ? "0" : "") + k.Text + "'";
+                case K.Hex: return "X'" + k.Text + "'";
                 default: return k.Text;
             }
         }
@@ -297,17 +259,6 @@ namespace SqlServerStandIn
                 else if (t[j].IsOp(")")) { d--; if (d == 0) return j; }
             }
             throw new TsqlException("Incorrect syntax: missing ')'.", 102);
-        }
-
-        int MatchBack(int close)
-        {
-            int d = 0;
-            for (int j = close; j >= 0; j--)
-            {
-                if (t[j].IsOp(")")) d++;
-                else if (t[j].IsOp("(")) { d--; if (d == 0) return j; }
-            }
-            return -1;
         }
 
         // Splits the range at top-level commas.
@@ -328,48 +279,16 @@ namespace SqlServerStandIn
         public static bool IsCharType(string type)
         {
             string u = type.ToUpperInvariant();
-            return u.Contains("CHAR") || u.Contains("TEXT") || u == "SYSNAME";
+            return u.Contains("CHAR") || u.Contains("TEXT");
         }
 
-        string TypeName(int from, int to) => from < to ? t[from].Text : "";
-
-        int? TypeLength(int from, int to)
-        {
-            if (from + 2 < to && t[from + 1].IsOp("(") && t[from + 2].Kind == K.Num) return int.Parse(t[from + 2].Text, CultureInfo.InvariantCulture);
-            return null;
-        }
-
+        // CONVERT(nvarchar(n), x, style) as the program sends it: the first n characters of x as text.
         string Convert(int from, int close)
         {
             var a = Args(from, close);
-            if (a.Count < 2) throw new TsqlException("The convert function requires 2 to 3 arguments.", 174);
-            string type = TypeName(a[0].Item1, a[0].Item2);
-            string expr = Range(a[1].Item1, a[1].Item2);
-            return CastTo(expr, type, TypeLength(a[0].Item1, a[0].Item2));
-        }
-
-        string Cast(int from, int close)
-        {
-            int asAt = -1, d = 0;
-            for (int j = from; j < close; j++)
-            {
-                if (t[j].IsOp("(")) d++; else if (t[j].IsOp(")")) d--;
-                else if (d == 0 && t[j].Is("AS")) asAt = j;
-            }
-            if (asAt < 0) throw new TsqlException("Incorrect syntax near 'CAST'.", 102);
-            return CastTo(Range(from, asAt), TypeName(asAt + 1, close), TypeLength(asAt + 1, close));
-        }
-
-        static string CastTo(string expr, string type, int? len)
-        {
-            string u = type.ToUpperInvariant();
-            if (IsCharType(u))
-                return len.HasValue ? "substr(CAST(" + expr + " AS TEXT),1," + len.Value + ")" : "CAST(" + expr + " AS TEXT)";
-            if (u.Contains("INT") || u == "BIT") return "CAST(" + expr + " AS INTEGER)";
-            if (u == "DECIMAL" || u == "NUMERIC" || u == "FLOAT" || u == "REAL" || u == "MONEY") return "CAST(" + expr + " AS REAL)";
-            if (u == "DATE") return "substr(" + expr + ",1,10)";
-            if (u.Contains("BINARY")) return "CAST(" + expr + " AS BLOB)";
-            return expr;
+            int f = a[0].Item1;
+            if (a.Count < 2 || !IsCharType(t[f].Text) || !t[f + 1].IsOp("(")) throw new TsqlException("The SQL Server stand-in converts to nvarchar(n) only.");
+            return "substr(CAST(" + Range(a[1].Item1, a[1].Item2) + " AS TEXT),1," + t[f + 2].Text + ")";
         }
 
         string OpenRowset(int from, int close)
@@ -398,63 +317,15 @@ namespace SqlServerStandIn
 
         bool ColText(string name) => schema.ColumnIsText(name, Tables()) == true;
 
-        // Is the operand ending at j text?
-        bool LeftText(int j)
+        // Is the operand next to a '+' at j text (a string, a text variable or a text column)?
+        bool IsText(int j)
         {
             var k = t[j];
             switch (k.Kind)
             {
                 case K.Str: return true;
-                case K.Num: case K.Hex: return false;
                 case K.Var: return varIsText(k.Text) == true;
                 case K.Word: case K.QId: return ColText(k.Text);
-                case K.Op:
-                    if (k.Text == ")")
-                    {
-                        int open = MatchBack(j);
-                        if (open > 0 && t[open - 1].Kind == K.Word) return FuncText(open - 1, open, j);
-                        return open >= 0 && j - 1 > open && LeftText(j - 1);
-                    }
-                    return false;
-            }
-            return false;
-        }
-
-        // Is the operand starting at j text?
-        bool RightText(int j)
-        {
-            var k = t[j];
-            switch (k.Kind)
-            {
-                case K.Str: return true;
-                case K.Num: case K.Hex: return false;
-                case K.Var: return varIsText(k.Text) == true;
-                case K.Word: case K.QId:
-                    if (j + 1 < t.Count && t[j + 1].IsOp("(") && k.Kind == K.Word) return FuncText(j, j + 1, Match(j + 1));
-                    if (j + 2 < t.Count && t[j + 1].IsOp(".") && t[j + 2].IsName) return RightText(j + 2);
-                    return ColText(k.Text);
-                case K.Op:
-                    if (k.Text == "(" && j + 1 < t.Count) return RightText(j + 1);
-                    return false;
-            }
-            return false;
-        }
-
-        bool FuncText(int name, int open, int close)
-        {
-            string u = t[name].Up;
-            switch (u)
-            {
-                case "CONVERT": return open + 1 < close && IsCharType(t[open + 1].Text);
-                case "CAST":
-                    for (int j = close - 1; j > open; j--) if (t[j].Is("AS")) return IsCharType(t[j + 1].Text);
-                    return false;
-                case "ISNULL": case "IFNULL": case "COALESCE":
-                    foreach (var a in Args(open + 1, close)) if (a.Item2 > a.Item1 && (RightText(a.Item1) || LeftText(a.Item2 - 1))) return true;
-                    return false;
-                case "QUOTENAME": case "SUBSTRING": case "LEFT": case "RIGHT": case "UPPER": case "LOWER":
-                case "LTRIM": case "RTRIM": case "REPLACE": case "SUBSTR": case "TRIM":
-                    return true;
             }
             return false;
         }

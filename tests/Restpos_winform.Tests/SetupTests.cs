@@ -31,6 +31,9 @@ namespace Restpos_winform.Tests
             Ui.Find<ComboBox>(setup, "CmbServerName").Text = Server;
             Ui.Find<RadioButton>(setup, "rdsqlsrvauthentication").Checked = true;
             Ui.Find<TextBox>(setup, "txtUserID").Text = "sa";
+            Ui.Find<TextBox>(setup, "txtpassword").Text = "wrong";
+            Assert.StartsWith("Failure: Login failed for user 'sa'.", Modal.Run(() => Ui.Call(setup, "btntestConnection_Click")).Single());
+            Assert.Single(tabs.TabPages);
             Ui.Find<TextBox>(setup, "txtpassword").Text = "sa";
 
             Assert.Equal(new[] { "SQL Connection tested Successfully" }, Modal.Run(() => Ui.Call(setup, "btntestConnection_Click")));
