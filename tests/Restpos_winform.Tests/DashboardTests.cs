@@ -20,26 +20,6 @@ namespace Restpos_winform.Tests
             return code;
         }
 
-        // Sells qty of the item through the sales register as the cashier does: scan, type the Qty, pay, then the save button's handler.
-        private static string Sell(string code, int qty, string save = "btnSaveOnly_Click")
-        {
-            SalesRegister sr = new SalesRegister();
-            sr.Show();
-            Ui.Pump();
-            Ui.Find<TextBox>(sr, "txtBarcodeReaderBox").Text = code;
-            DataGridView cart = Ui.Find<DataGridView>(sr, "dgrvSalesItemList");
-            cart.Rows[0].Selected = true;
-            cart.Rows[0].Cells[2].Value = qty;
-            Ui.Call(sr, "dgrvSalesItemList_CellEndEdit", cart, new DataGridViewCellEventArgs(2, 0));
-            string payable = Ui.Find<Label>(sr, "lblTotalPayable").Text;
-            Ui.Find<TextBox>(sr, "txtPaidAmount").Text = payable;
-            Modal.Run(() => Ui.Call(sr, save), "OK");
-            foreach (Form f in Application.OpenForms.OfType<posreceiptpreview>().ToArray()) f.Close();
-            sr.Close();
-            sr.Dispose();
-            return payable;
-        }
-
         private static int Tile(Form f, string name) { return Ui.Find<MetroTile>(f, name).TileCount; }
 
         private static double Point(Form f, string chart, string series, string label)
@@ -80,8 +60,7 @@ namespace Restpos_winform.Tests
             double daySales = Point(d, "chartSalesProfit", "Salevaule", today);
             Leave(d);
 
-            Assert.Equal("1000", Sell(code, 1000));
-            string salesid = Db.Scalar("select salesid from tbl_rpw_sales where itemcode = @c", "@c", code).ToString();
+            string salesid = PosSale.Make(false, 1000, code);
             Return_product r = new Return_product();
             r.Show();
             Ui.Find<TextBox>(r, "txtSalesID").Text = salesid;
@@ -127,9 +106,9 @@ namespace Restpos_winform.Tests
             int paid = Tile(d, "mtiletotalsales");
             Leave(d);
 
-            Sell(kitchen, 700, "btnSendtokitchen_Click");
+            PosSale.Make(true, 700, kitchen);
             UserInfo.TerminalID = "ELSEWHERE";
-            try { Sell(elsewhere, 800); }
+            try { PosSale.Make(false, 800, elsewhere); }
             finally { Db.SignIn("admin"); }
             Assert.Equal("9", Db.Scalar("select status from tbl_rpw_salespayment where salesid = (select salesid from tbl_rpw_sales where itemcode = @c)", "@c", kitchen).ToString());
             Assert.Equal("ELSEWHERE", Db.Scalar("select shopid from tbl_rpw_sales where itemcode = @c", "@c", elsewhere));

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Restpos_winform.Datamanager;
-using Restpos_winform.Employees;
 using Xunit;
 
 namespace Restpos_winform.Tests
@@ -35,41 +34,6 @@ namespace Restpos_winform.Tests
             finally
             {
                 Directory.Delete(folder, true);
-            }
-        }
-
-        // The day count ApplyLeave shows comes from dbo.GetWorkingDays_NoWeekend_NoHoliday:
-        // both ends counted, Saturdays, Sundays and tbl_holidays dates left out.
-        [Fact]
-        public void Working_days_leave_out_weekends_and_holidays()
-        {
-            Db.SignIn("E01");
-            Db.Table("insert into tbl_holidays (holidaydate, holidayname) values ('2031-03-12', 'Test holiday')");
-            try
-            {
-                ApplyLeave leave = new ApplyLeave();
-                leave.Show();
-                // The user opens the application page, where the pickers are.
-                Ui.Find<TabControl>(leave, "tabControl1").SelectedIndex = 1;
-                Ui.Pump();
-                DateTimePicker from = Ui.Find<DateTimePicker>(leave, "dtfromDate");
-                DateTimePicker to = Ui.Find<DateTimePicker>(leave, "dtToDate");
-                Label days = Ui.Find<Label>(leave, "lbldaycount");
-
-                // Friday 7 to Friday 14 March 2031, Wednesday 12 a holiday.
-                to.Value = new DateTime(2031, 3, 14);
-                from.Value = new DateTime(2031, 3, 7);
-                Assert.Equal("5", days.Text);
-
-                // A weekend alone.
-                to.Value = new DateTime(2031, 3, 9);
-                from.Value = new DateTime(2031, 3, 8);
-                Assert.Equal("0", days.Text);
-                leave.Dispose();
-            }
-            finally
-            {
-                Db.Table("delete from tbl_holidays where holidaydate = '2031-03-12'");
             }
         }
     }

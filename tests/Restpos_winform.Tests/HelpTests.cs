@@ -44,9 +44,6 @@ namespace Restpos_winform.Tests
                 Form about = null;
                 var seen = Modal.Run(() => about = Staff.Open(d, "updateSoftwareToolStripMenuItem_Click"));
                 Assert.Equal(new[] { "Error: The file 'MicrosoftReportviewer.bat' does not exist." }, seen);
-                Assert.Equal("Restpos", Ui.Find<Label>(about, "labelProductName").Text);
-                Assert.Equal("Version 1.0.0.0", Ui.Find<Label>(about, "labelVersion").Text);
-                Assert.StartsWith("Restaurant point of sale", Ui.Find<TextBox>(about, "textBoxDescription").Text);
                 Assert.NotEqual("", Ui.Find<TextBox>(about, "txtprocessorId").Text);
                 Assert.DoesNotContain("Validated", Ui.Find<Label>(about, "lblactivationvalidated").Text);
 

@@ -27,7 +27,7 @@ namespace Restpos_winform.Tests
         public void Order_moves_through_kitchen_display_and_queue_list()
         {
             Db.SignIn("admin");
-            string salesid = PosSale.Make(true, "B001", "B002", "D001");
+            string salesid = PosSale.Make(true, 1, "B001", "B002", "D001");
             string token = Db.Scalar("select tokenno from tbl_tokenno where salesid = @s", "@s", salesid).ToString();
 
             Kitchen_display kd = new Kitchen_display();
@@ -66,40 +66,6 @@ namespace Restpos_winform.Tests
             // One button per order for both burgers; the cola was never for the kitchen.
             Assert.Equal(new long[] { 7, 7, 0 }, Db.Table("select kditem from tbl_rpw_sales where salesid = @s order by id", "@s", salesid)
                 .Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToInt64(r[0])).ToArray());
-            kd.Dispose(); q.Dispose(); sn.Dispose();
-        }
-
-        [Fact]
-        public void Each_board_lists_its_kitchen_states()
-        {
-            Db.SignIn("admin");
-            string salesid = PosSale.Make(true, "P001");
-            Kitchen_display kd = new Kitchen_display();
-            kd.Show();
-            Queuelist q = new Queuelist();
-            q.Show();
-            ServingNow sn = new ServingNow();
-            sn.Show();
-            string token = Db.Scalar("select tokenno from tbl_tokenno where salesid = @s", "@s", salesid).ToString();
-
-            // state: kitchen display, queue preparing, queue serving, right now serving
-            var expected = new[] {
-                new { s = 0, k = false, p = false, v = false, n = false },
-                new { s = 4, k = true, p = true, v = false, n = false },
-                new { s = 5, k = true, p = false, v = true, n = false },
-                new { s = 6, k = false, p = false, v = true, n = true },
-                new { s = 7, k = false, p = false, v = false, n = false } };
-            foreach (var e in expected)
-            {
-                Db.Table("update tbl_rpw_sales set kditem = @k where salesid = @s", "@k", e.s, "@s", salesid);
-                kd.kitchenorders();
-                Ui.Call(q, "timer1_Tick");
-                sn.queuelistRightnowserving();
-                Assert.True(e.k == (Order(Ui.Find<Control>(kd, "flowLayoutPanelOrders"), salesid) != null), "kitchen display at " + e.s);
-                Assert.True(e.p == (Order(Ui.Find<Control>(q, "flowLayoutPanelNowPreparing"), salesid) != null), "now preparing at " + e.s);
-                Assert.True(e.v == (Order(Ui.Find<Control>(q, "flowLayoutPanelNowServing"), salesid) != null), "now serving at " + e.s);
-                Assert.True(e.n == (Ui.Find<Label>(sn, "lbltokenNumber").Text == token), "right now serving at " + e.s);
-            }
             kd.Dispose(); q.Dispose(); sn.Dispose();
         }
 

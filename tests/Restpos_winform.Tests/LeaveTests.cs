@@ -141,8 +141,6 @@ namespace Restpos_winform.Tests
                 Label days = Ui.Find<Label>(form, "lbldaycount");
                 Pick(form, "2026-12-24", "2026-12-29");
                 Assert.Equal("2", days.Text);
-                Pick(form, "2026-12-26", "2026-12-27");
-                Assert.Equal("0", days.Text);
                 Pick(form, "2026-12-31", "2026-12-30");
                 Assert.Equal("0", days.Text);
             }

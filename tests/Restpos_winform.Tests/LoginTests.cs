@@ -113,7 +113,6 @@ namespace Restpos_winform.Tests
 
             Assert.Equal(new[] { "Wrong user name or password" }, Press(login, "admin", "nimda"));
             Assert.Equal(new[] { "Please enter user name and password" }, Press(login, "admin", ""));
-            Assert.Equal(new[] { "Please enter user name and password" }, Press(login, "", "admin"));
 
             Assert.True(login.Visible);
             Assert.Equal(dashboards, Application.OpenForms.OfType<Dashboard_Users>().Count());

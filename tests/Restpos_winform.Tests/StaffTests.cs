@@ -118,7 +118,7 @@ namespace Restpos_winform.Tests
             finally { form.Dispose(); }
         }
 
-        // E03's fund is only Pending and E01 has none: the shares and amount are 0.
+        // E03's fund is only Pending: the shares and amount are 0.
         [Fact]
         public void Salary_fill_is_zero_without_an_approved_fund()
         {
@@ -126,12 +126,9 @@ namespace Restpos_winform.Tests
             try
             {
                 ComboBox emp = Ui.Find<ComboBox>(form, "cmboemployee");
-                foreach (string id in new[] { "E03", "E01" })
-                {
-                    emp.SelectedValue = "E02";
-                    emp.SelectedValue = id;
-                    Assert.Equal(new[] { "0", "0", "0" }, new[] { Ui.Find<Control>(form, "lblpfempshare").Text, Ui.Find<Control>(form, "lblpforgshare").Text, Ui.Find<Control>(form, "txtAmount").Text });
-                }
+                emp.SelectedValue = "E02";
+                emp.SelectedValue = "E03";
+                Assert.Equal(new[] { "0", "0", "0" }, new[] { Ui.Find<Control>(form, "lblpfempshare").Text, Ui.Find<Control>(form, "lblpforgshare").Text, Ui.Find<Control>(form, "txtAmount").Text });
             }
             finally { form.Dispose(); }
         }

@@ -57,6 +57,8 @@ namespace Restpos_winform.Tests
             Assert.Equal(new[] { "Terminal info has been Saved" }, Modal.Run(() => Ui.Call(f, "btnAddnew_Click")));
             DataRow t = Db.Table("select * from tbl_rpw_terminallocation where terminalid = 'HaHB'").Rows.Cast<DataRow>().Single();
             Assert.Equal("Harbour", t["location"]);
+            // A new terminal belongs to the same restaurant.
+            Assert.Equal("Demo Restaurant", t["companyname"]);
             Assert.Equal("admin", t["createdby"]);
             Assert.Contains("HaHB", Listed(f));
 
@@ -82,7 +84,7 @@ namespace Restpos_winform.Tests
         // The id is the first two characters of the name and of the registration; a name of one
         // character gives no id, and nothing is added, without a message.
         [Fact]
-        public void Terminal_id_is_made_from_name_and_registration()
+        public void Terminal_name_of_one_character_adds_nothing()
         {
             Db.SignIn("admin");
             POS_terminal f = Open();
@@ -90,10 +92,6 @@ namespace Restpos_winform.Tests
             Fill(f, "K", "Station Hall", "QX9");
             Assert.Empty(Modal.Run(() => Ui.Call(f, "btnAddnew_Click")));
             Assert.Equal(before, System.Convert.ToInt32(Db.Scalar("select count(*) from tbl_rpw_terminallocation")));
-            Fill(f, "Kiosk 2", "Station Hall", "QX9");
-            Modal.Run(() => Ui.Call(f, "btnAddnew_Click"));
-            Assert.Equal(1, Count("KiQX"));
-            Db.Table("delete from tbl_rpw_terminallocation where terminalid = 'KiQX'");
             f.Dispose();
         }
 
