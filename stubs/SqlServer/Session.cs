@@ -303,9 +303,8 @@ namespace SqlServerStandIn
                 }
                 if (first.Is("IF"))
                 {
-                    bool cond = Convert.ToInt64(Scalar("SELECT CASE WHEN " + Translate(st, 1, st.Count, ctx) + " THEN 1 ELSE 0 END", st, ctx) ?? 0L) == 1;
+                    bool cond = Condition(st, ctx);
                     int thenEnd = UnitEnd(s, i + 1, to);
-                    int next = thenEnd;
                     bool hasElse = thenEnd < to && s[thenEnd].Count == 1 && s[thenEnd][0].Is("ELSE");
                     int elseEnd = hasElse ? UnitEnd(s, thenEnd + 1, to) : thenEnd;
                     if (cond) RunList(s, i + 1, thenEnd, ctx, src);
@@ -315,13 +314,19 @@ namespace SqlServerStandIn
                 if (first.Is("WHILE"))
                 {
                     int bodyEnd = UnitEnd(s, i + 1, to);
-                    while (!ctx.Returned && Convert.ToInt64(Scalar("SELECT CASE WHEN " + Translate(st, 1, st.Count, ctx) + " THEN 1 ELSE 0 END", st, ctx) ?? 0L) == 1)
+                    while (!ctx.Returned && Condition(st, ctx))
                         RunList(s, i + 1, bodyEnd, ctx, src);
                     i = bodyEnd; continue;
                 }
                 RunStatement(st, ctx, src);
                 i++;
             }
+        }
+
+        // The search condition after IF or WHILE, evaluated now.
+        bool Condition(List<Tok> st, Ctx ctx)
+        {
+            return Convert.ToInt64(Scalar("SELECT CASE WHEN " + Translate(st, 1, st.Count, ctx) + " THEN 1 ELSE 0 END", st, ctx) ?? 0L) == 1;
         }
 
         string Translate(List<Tok> st, int from, int to, Ctx ctx)
@@ -490,7 +495,7 @@ namespace SqlServerStandIn
                     var cols = new List<ResultColumn>();
                     for (int i = 0; i < n; i++)
                     {
-                        if (hints[i] == null) { try { hints[i] = DeclType(r, i); } catch (Exception) { hints[i] = ""; } }
+                        if (hints[i] == null) { try { hints[i] = r.GetDataTypeName(i); } catch (Exception) { hints[i] = ""; } }
                         // An expression without an alias has no name, as in SQL Server.
                         string name = r.GetName(i);
                         if (name.IndexOfAny(new[] { '(', ' ', '\'', '*', '+', '|' }) >= 0) name = "";
@@ -506,12 +511,6 @@ namespace SqlServerStandIn
                     if (dml) w.Done(ctx.InProc ? 0xFF : 0xFD, ctx.NoCount ? 0x01 : 0x11, 0, Math.Max(0, r.RecordsAffected));
                 }
             }
-        }
-
-        static string DeclType(SqliteDataReader r, int i)
-        {
-            string s = r.GetDataTypeName(i);
-            return s;
         }
 
         static ResultColumn TypeColumn(string name, string hint, List<object[]> rows, int i)
