@@ -84,11 +84,12 @@ namespace Restpos_winform.Dashboard_Folder
 
         {
             // Sales per day is total minus discount. Profit multiplies the per-unit profit by
-            // quantity, so a row with profit 2.5 and Qty 4 adds 10.
+            // quantity, so a row with profit 2.5 and Qty 4 adds 10. The first eight days of the
+            // range are shown, in date order.
             string selectsales1 = "select top 8  CONVERT(nvarchar(10),logtime,120) as 'Date',  SUM(total - disamt) as Sales, SUM(profit * Qty) as Profit from tbl_rpw_sales" +
                 " where   CONVERT(nvarchar(10),logtime,120)   between  '" + SqlText(startdate) + "'  and '" + SqlText(enddate) + "'   " +
 " and (status = 1  or status = 9)  and shopid = '" + SqlText(cmboShopid.SelectedValue?.ToString()) + "'      " +
-"  GROUP BY   CONVERT(nvarchar(10),logtime,120) ";
+"  GROUP BY   CONVERT(nvarchar(10),logtime,120)  order by  CONVERT(nvarchar(10),logtime,120) ";
             DataAccess.ExecuteSQL(selectsales1);
             DataTable dtsales1 = new DataTable();
             dtsales1 = DataAccess.GetDataTable(selectsales1);
@@ -186,9 +187,6 @@ namespace Restpos_winform.Dashboard_Folder
             mtileTotalstock.TileCount = stockvalue;
         }
 
-        /// <summary>
-        /// Any failure is swallowed, so the tiles and charts keep their previous values.
-        /// </summary>
         private void cmboShopid_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
@@ -201,9 +199,9 @@ namespace Restpos_winform.Dashboard_Folder
                 SalesProfitChartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
                 this.Refresh();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -227,9 +225,9 @@ namespace Restpos_winform.Dashboard_Folder
 
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -248,9 +246,9 @@ namespace Restpos_winform.Dashboard_Folder
 
                 this.Refresh();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

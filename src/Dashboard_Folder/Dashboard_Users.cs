@@ -74,8 +74,9 @@ namespace Restpos_winform.Dashboard_Folder
                 toolStripStatuslblUserFullName.Text = UserInfo.UserFullName;
                 toolStripStatusUsername.Text = UserInfo.UserName;
             }
-            catch
+            catch (Exception ex)
             {
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -104,6 +105,8 @@ namespace Restpos_winform.Dashboard_Folder
             ch.SelectCommand.Parameters.AddWithValue("@frm_name", sender.ToString());
             DataTable dt = new DataTable();
             ch.Fill(dt);
+            // A page whose text has no submenu row opens nothing.
+            if (dt.Rows.Count == 0) return;
             // This loads the running executable itself, so only forms compiled into this program
             // can be opened from the role menu.
             Assembly asm = Assembly.LoadFile(Application.ExecutablePath);

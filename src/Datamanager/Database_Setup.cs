@@ -29,7 +29,7 @@ namespace Restpos_winform.Datamanager
                 {
                   
                     using (SqlConnection conn = new SqlConnection(
-                     "Data Source='" + this.CmbServerName.Text + "'; User ID='" + this.txtUserID.Text + "';Password='" + this.txtpassword.Text + "'"))
+                     new SqlConnectionStringBuilder { DataSource = this.CmbServerName.Text, UserID = this.txtUserID.Text, Password = this.txtpassword.Text }.ConnectionString))
                     {
                         conn.Open();
                         // Open throws on failure rather than returning closed, so the else branch
@@ -62,7 +62,7 @@ namespace Restpos_winform.Datamanager
                 else
                 {
                     using (SqlConnection conn = new SqlConnection(
-                     "Data Source='" + this.CmbServerName.Text + "'; Integrated Security=true"))
+                     new SqlConnectionStringBuilder { DataSource = this.CmbServerName.Text, IntegratedSecurity = true }.ConnectionString))
                     {
                         conn.Open();
                         if (conn.State == ConnectionState.Open)
@@ -175,15 +175,15 @@ namespace Restpos_winform.Datamanager
                 string connectionString ="";
                 if (rdsqlsrvauthentication.Checked)
                 {
-                    connectionString = "Data Source='" + this.CmbServerName.Text + "' ; User ID='" + this.txtUserID.Text + "' ; Password='" + this.txtpassword.Text + "' ";
+                    connectionString = new SqlConnectionStringBuilder { DataSource = this.CmbServerName.Text, UserID = this.txtUserID.Text, Password = this.txtpassword.Text }.ConnectionString;
                 }
                 else
                 {
-                    connectionString = "Data Source='" + this.CmbServerName.Text + "'; Integrated Security=true ";
+                    connectionString = new SqlConnectionStringBuilder { DataSource = this.CmbServerName.Text, IntegratedSecurity = true }.ConnectionString;
                 }
                 // Connects with no catalog, to the server's default database, since the target
                 // database may not exist yet.
-                SqlConnection con = new SqlConnection(connectionString);
+                using SqlConnection con = new SqlConnection(connectionString);
 
                 con.Open();
                 // The name is passed as a parameter and wrapped by QUOTENAME inside dynamic SQL,
@@ -192,7 +192,7 @@ namespace Restpos_winform.Datamanager
                 string cmd = " IF NOT EXISTS (SELECT name FROM master.dbo.sysdatabases " +
                          "WHERE name = @name) BEGIN DECLARE @sql nvarchar(300) = N'CREATE DATABASE ' + QUOTENAME(@name); EXEC(@sql) END";
 
-                SqlCommand command = new SqlCommand(cmd, con);
+                using SqlCommand command = new SqlCommand(cmd, con);
                 command.Parameters.AddWithValue("@name", this.txtdatabasename.Text);
                 command.ExecuteNonQuery();
                 con.Close();
@@ -216,18 +216,17 @@ namespace Restpos_winform.Datamanager
                 string connectionString = "";
                 if (rdsqlsrvauthentication.Checked)
                 {
-                    connectionString = "Data Source='" + this.CmbServerName.Text + "' ; Initial Catalog='" + this.txtdatabasename.Text + "' ; User ID='" + this.txtUserID.Text + "' ; Password='" + this.txtpassword.Text + "' ";
+                    connectionString = new SqlConnectionStringBuilder { DataSource = this.CmbServerName.Text, InitialCatalog = this.txtdatabasename.Text, UserID = this.txtUserID.Text, Password = this.txtpassword.Text }.ConnectionString;
                 }
                 else
                 {
-                    connectionString = "Data Source='" + this.CmbServerName.Text + "' ; Initial Catalog='" + this.txtdatabasename.Text + "'; Integrated Security=true";
+                    connectionString = new SqlConnectionStringBuilder { DataSource = this.CmbServerName.Text, InitialCatalog = this.txtdatabasename.Text, IntegratedSecurity = true }.ConnectionString;
                 }
                 
                 
-                // The script is split on every "GO" substring, not only batch separators, so "GO"
-                // inside a name or string also splits it; each piece runs as its own command, in
-                // file order.
-                string[] readText = script.Split(new string[] { "GO" }, StringSplitOptions.None);
+                // The script is split on its batch separators, lines holding only GO; each piece
+                // runs as its own command, in file order.
+                string[] readText = System.Text.RegularExpressions.Regex.Split(script, @"^[ \t]*GO[ \t]*\r?$", System.Text.RegularExpressions.RegexOptions.Multiline);
                 // The connection names the new database as its catalog, so btnCreateDB must have
                 // succeeded first or Open throws.
                 using (SqlConnection conn = new SqlConnection(connectionString))

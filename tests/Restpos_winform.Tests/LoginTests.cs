@@ -83,6 +83,13 @@ namespace Restpos_winform.Tests
                     child.Dispose();
                 }
             }
+
+            // A page renamed in the submenu table after the menu was built opens nothing.
+            ToolStripMenuItem sales = dash.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Sales");
+            Db.Table("update tbl_mnu_submenu set frm_name = 'Serving Board' where frm_name = 'Serving Now'");
+            try { sales.DropDownItems.Cast<ToolStripItem>().Single(c => c.Text == "Serving Now").PerformClick(); }
+            finally { Db.Table("update tbl_mnu_submenu set frm_name = 'Serving Now' where frm_name = 'Serving Board'"); }
+            Assert.Empty(dash.MdiChildren);
             Done(dash);
         }
 

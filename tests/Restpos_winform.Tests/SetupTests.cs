@@ -78,4 +78,32 @@ namespace Restpos_winform.Tests
             setup.Dispose();
         }
     }
+
+    // Runs after "1 Setup", on the installed database.
+    public class SetupScriptTests
+    {
+        private static readonly string Server = new SqlConnectionStringBuilder(Db.ConnectionString).DataSource;
+
+        // Only a line holding GO ends a batch; GO inside a word stays in its statement.
+        [Fact]
+        public void Setup_splits_the_script_only_on_GO_lines()
+        {
+            Db.Ensure();
+            Database_Setup setup = new Database_Setup();
+            setup.Show();
+            Ui.Find<ComboBox>(setup, "CmbServerName").Text = Server;
+            Ui.Find<RadioButton>(setup, "rdsqlsrvauthentication").Checked = true;
+            Ui.Find<TextBox>(setup, "txtUserID").Text = "sa";
+            Ui.Find<TextBox>(setup, "txtpassword").Text = "sa";
+            Modal.Run(() => Ui.Call(setup, "btntestConnection_Click"));
+            typeof(Database_Setup).GetField("script", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(setup,
+                "CREATE TABLE [dbo].[tbl_setup_check] ([CATEGORY] nvarchar(20))\r\nGO\r\nINSERT INTO tbl_setup_check (CATEGORY) VALUES ('GOLD')\r\nGO\r\n");
+
+            string said = Modal.Run(() => Ui.Call(setup, "btnSetupstart_Click")).Single();
+            foreach (Login l in Application.OpenForms.OfType<Login>().ToArray()) { l.Hide(); l.Dispose(); }
+            if (!setup.IsDisposed) setup.Dispose();
+            Assert.StartsWith("Successfully Setup Database", said);
+            Assert.Equal("GOLD", Db.Scalar("select CATEGORY from tbl_setup_check"));
+        }
+    }
 }
