@@ -27,7 +27,14 @@ namespace Restpos_winform.Tasks
 
         public void list_images(string searchvalue)
         {
-            // Rebuilt from scratch on every search keystroke.
+            // Rebuilt from scratch on every search keystroke. The old buttons are disposed with
+            // their fonts and images, which Clear alone leaves alive.
+            foreach (Button old in flowLayoutPanelchatlogs.Controls.OfType<Button>().ToArray())
+            {
+                old.Font.Dispose();
+                old.Image.Dispose();
+                old.Dispose();
+            }
             flowLayoutPanelchatlogs.Controls.Clear();
 
             try
@@ -45,19 +52,19 @@ namespace Restpos_winform.Tasks
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     DataRow row = dt.Rows[i];
-                    byte[] data = (byte[])row["imagefile"];
+                    byte[] data = row["imagefile"] as byte[];
 
 
 
                     System.Windows.Forms.Button b = new System.Windows.Forms.Button();
 
-                    MemoryStream ms = new MemoryStream(data);
+                    MemoryStream ms = new MemoryStream(data ?? new byte[0]);
 
                     ImageList imagelist = new ImageList();
 
                     if (data == null)
                     {
-                        imagelist.Images.Add(System.Drawing.Image.FromStream(null));
+                        imagelist.Images.Add(new Bitmap(50, 53));
                     }
                     else
                     {
@@ -92,12 +99,16 @@ namespace Restpos_winform.Tasks
                         flowLayoutPanelchatlogs.Controls.Add(b);
                         j += 1;
                     }
+                    // The button holds its own copy of the image.
+                    imagelist.Dispose();
 
                 }
 
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
 
@@ -122,12 +133,11 @@ namespace Restpos_winform.Tasks
             {
                 string p_sql;
 
-                // With "order by id asc", top 99 returns the oldest 99 messages between the two
-                // users, in both directions.
-                p_sql = "  select  top 99 senderempid + ': ' + message  as 'message' FROM tbl_chatlogs    where " +
+                // The newest 99 messages between the two users, in both directions, oldest first.
+                p_sql = " select message from (select  top 99 id, senderempid + ': ' + message  as 'message' FROM tbl_chatlogs    where " +
                   "(senderempid = '" + SqlText(UserInfo.UserName) + "' and  receiverempid = '" + SqlText(lbluid.Text) + "') " +
                   " OR    (receiverempid = '" + SqlText(UserInfo.UserName) + "' and  senderempid = '" + SqlText(lbluid.Text) + "')    " +
-                  " order by id asc ";
+                  " order by id desc) t order by id asc ";
                 DataAccess.ExecuteSQL(p_sql);
                 DataTable dt = DataAccess.GetDataTable(p_sql);
                 lstboxchatlogs.DisplayMember = "message";
@@ -191,8 +201,10 @@ namespace Restpos_winform.Tasks
 
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
 

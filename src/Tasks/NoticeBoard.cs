@@ -56,8 +56,9 @@ namespace Restpos_winform.Tasks
                 Dataload();
 
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -92,7 +93,10 @@ namespace Restpos_winform.Tasks
                 dtgrdTasklist.DataSource = dt;
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
     }

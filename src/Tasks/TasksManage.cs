@@ -82,8 +82,9 @@ namespace Restpos_winform.Tasks
                 this.Dataload();
                 this.searchappend();
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -138,8 +139,9 @@ namespace Restpos_winform.Tasks
                     Dataload();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -166,8 +168,9 @@ namespace Restpos_winform.Tasks
                    Dataload();
                }
            }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -249,8 +252,9 @@ namespace Restpos_winform.Tasks
                 dtgrdTasklist.DataSource = dtempname;
 
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

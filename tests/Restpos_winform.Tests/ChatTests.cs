@@ -59,11 +59,13 @@ namespace Restpos_winform.Tests
             finally { Staff.Leave(d); }
         }
 
-        // Both sides see the whole conversation; an apostrophe is stored as a backtick.
+        // Both sides see the newest messages, past 99 older ones; an apostrophe is stored as a backtick.
         [Fact]
         public void A_message_sent_with_Enter_is_seen_by_the_other_employee_and_the_reply_by_the_first()
         {
             string id = Guid.NewGuid().ToString("N").Substring(0, 6);
+            Db.Table("insert into tbl_chatlogs (senderempid, receiverempid, message) values " +
+                string.Join(", ", Enumerable.Range(1, 99).Select(i => "('E02', 'E01', 'Earlier " + i + "')")));
             Dashboard_Users sarah = Staff.Dashboard("E01");
             Form chat;
             try

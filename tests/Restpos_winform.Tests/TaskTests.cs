@@ -26,6 +26,9 @@ namespace Restpos_winform.Tests
                 Assert.Contains("Kitchen stock check", Column(grid, 2));
                 Ui.Find<TextBox>(t, "txttitle").Text = title;
                 Ui.Find<TextBox>(t, "txtDescription").Text = "All glasses before opening.";
+                Ui.Find<TextBox>(t, "txtassignEmp").Text = "Liam Taylor";
+                Ui.Find<TextBox>(t, "txtassignEmp").Text = "Liam Taylo";
+                Assert.Equal("", Ui.Find<Label>(t, "lblempid").Text);
                 Ui.Find<TextBox>(t, "txtassignEmp").Text = "Emma Wilson";
                 Assert.Equal("E03", Ui.Find<Label>(t, "lblempid").Text);
                 Ui.Call(t, "btnAddnew_Click");
