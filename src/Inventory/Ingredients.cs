@@ -149,7 +149,7 @@ namespace Restpos_winform.Inventory
                     DataBind();
                 }
             }
-            catch { }
+            catch (Exception ex) { MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void btnAddnew_Click(object sender, EventArgs e)
@@ -199,7 +199,7 @@ namespace Restpos_winform.Inventory
                     DataBind();
                 }
             }
-            catch { }
+            catch (Exception ex) { MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         /// <summary>

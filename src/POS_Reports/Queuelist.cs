@@ -80,7 +80,9 @@ namespace Restpos_winform.POS_Reports
         public void queuelistserving()
         {
             // The panel is rebuilt on every call. Clearing happens before the try block, so a
-            // failed query leaves this list empty until the next refresh.
+            // failed query leaves this list empty until the next refresh. The old buttons and
+            // their fonts are disposed as they are removed.
+            foreach (Control c in this.flowLayoutPanelNowServing.Controls.Cast<Control>().ToArray()) { Font f = c.Font; c.Dispose(); f.Dispose(); }
             this.flowLayoutPanelNowServing.Controls.Clear();
             int i = 0;
             try
@@ -121,6 +123,7 @@ namespace Restpos_winform.POS_Reports
         }
         public void queuelistPreparing()
         {
+            foreach (Control c in this.flowLayoutPanelNowPreparing.Controls.Cast<Control>().ToArray()) { Font f = c.Font; c.Dispose(); f.Dispose(); }
             this.flowLayoutPanelNowPreparing.Controls.Clear();
             int i = 0;
             try
@@ -162,8 +165,8 @@ namespace Restpos_winform.POS_Reports
             Button btn = sender as Button;
 
             // Tag holds the ReceiptNo that was set when the button was built.
-            KD_dialog k = new KD_dialog(btn.Tag.ToString());
-            k.ShowDialog();
+            using (KD_dialog k = new KD_dialog(btn.Tag.ToString()))
+                k.ShowDialog();
 
         }
        

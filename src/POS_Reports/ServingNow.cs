@@ -80,6 +80,8 @@ namespace Restpos_winform.POS_Reports
             }
             catch
             {
+                // A failed query shows no token rather than keeping the last one as if current.
+                lbltokenNumber.Text = "_-_";
             }
         }
 

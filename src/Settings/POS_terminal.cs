@@ -174,8 +174,9 @@ namespace Restpos_winform.Settings
                     Dataload();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -215,12 +216,11 @@ namespace Restpos_winform.Settings
                 }
                 else
                 {
-                    // The generated id is the first two characters of the terminal name followed
-                    // by the first two of the registration number, e.g. "Downtown" with "GB123"
-                    // gives "DoGB". Substring throws when either field is shorter than two
-                    // characters, and the empty catch then swallows it, so nothing is added and no
-                    // message appears.
-                    string tid = txtterminalname.Text.Substring(0, 2) + txtregistrationno.Text.Substring(0, 2);
+                    // The generated id is the first two characters (or the one there is) of the
+                    // terminal name and of the registration number, followed by the time of the add
+                    // as for sales ids, e.g. "Downtown" with "GB123" gives "DoGB2607151430125", so
+                    // two terminals sharing those characters still get distinct ids.
+                    string tid = string.Concat(txtterminalname.Text.Take(2)) + string.Concat(txtregistrationno.Text.Take(2)) + DateTime.Now.ToString("yyMMddHHmmssf");
                     string sql = @" EXEC SP_POS_Add_Terminal  '" + SqlText(tid) + "', '" + SqlText(txtterminalname.Text) + "','" + SqlText(txtTerminalAddress.Text) + "',  '" + SqlText(txtPhone.Text) + "',  '" + SqlText(txtemailaddr.Text) + "', '" + SqlText(txttaxrate.Text) + "', '" + SqlText(txtregistrationno.Text) + "',  '" + SqlText(txtdiscountrate.Text) + @"',   '" + SqlText(txtfootermsg.Text) + @"',  '" + SqlText(txtcurrencycode.Text) + @"',   '" + SqlText(txtcurrencysign.Text) + @"', '" + SqlText(UserInfo.UserName) + "'   ";
                     DataAccess.ExecuteSQL(sql);
                     lblmsg.Visible = true;
@@ -230,8 +230,9 @@ namespace Restpos_winform.Settings
                     tabCtrlpanel.SelectedIndex = 0;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -268,8 +269,10 @@ namespace Restpos_winform.Settings
                 string sql = @" Delete from tbl_rpw_terminallocation  where  terminalid = '" + SqlText(lblterminalid.Text) + "' ";
                 DataAccess.ExecuteSQL(sql);
                 // Only the terminal id label is cleared. The other fields keep the deleted
-                // terminal's values until Clear is pressed.
+                // terminal's values until Clear is pressed; Save is disabled, as it would now
+                // update no row.
                 lblterminalid.Text = string.Empty;
+                btnSave.Enabled = false;
                 Dataload();
                 tabCtrlpanel.SelectedIndex = 0;
             }

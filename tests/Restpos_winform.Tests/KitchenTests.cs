@@ -45,17 +45,25 @@ namespace Restpos_winform.Tests
             Assert.Equal("\n" + token, Order(preparing, salesid).Text);
             Assert.Null(Order(serving, salesid));
 
+            Button wasPreparing = Order(preparing, salesid);
+            System.Drawing.Font wasPreparingFont = wasPreparing.Font;
             Move(kd, Order(kitchen, salesid), "Serving");
             Ui.Call(q, "timer1_Tick");
             Assert.Equal(token + "\nServing", Order(kitchen, salesid).Text);
             Assert.Null(Order(preparing, salesid));
             Assert.NotNull(Order(serving, salesid));
+            // Each refresh disposes the buttons it removes and their fonts (a disposed font has no
+            // handle to give).
+            Assert.True(wasPreparing.IsDisposed);
+            Assert.Throws<System.ArgumentException>(() => wasPreparingFont.ToHfont());
+            Button wasServing = Order(serving, salesid);
 
             Move(kd, Order(kitchen, salesid), "Now Serving");
             Ui.Call(q, "timer1_Tick");
             Ui.Call(sn, "timer1_Tick");
             Assert.Null(Order(kitchen, salesid));
             Assert.NotNull(Order(serving, salesid));
+            Assert.True(wasServing.IsDisposed);
             Assert.Equal(token, now.Text);
 
             Move(q, Order(serving, salesid), "Completed");
