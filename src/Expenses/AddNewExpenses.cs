@@ -51,8 +51,9 @@ namespace Restpos_winform.Expenses
                 searchappend();
                 this.txtAmount.Focus();
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -106,16 +107,16 @@ namespace Restpos_winform.Expenses
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
 
         private void btnbrowse_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            using OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
             openFileDialog1.CheckFileExists = true;
             openFileDialog1.CheckPathExists = true;
@@ -147,7 +148,7 @@ namespace Restpos_winform.Expenses
 
                 if (e.KeyChar == 8)
                     handled = false;
-                else if (outsidetwotwo)
+                else if (outsidetwotwo && txtAmount.SelectionLength == 0)
                     handled = true;
                 else if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                     handled = true;
@@ -171,9 +172,10 @@ namespace Restpos_winform.Expenses
                 DataTable dtverify = DataAccess.GetDataTable(sqlverify);
                 lblempid.Text = dtverify.Rows.Count > 0 ? dtverify.Rows[0].ItemArray[0].ToString() : "-";
             }
-            catch
+            catch (Exception ex)
             {
-
+                lblempid.Text = "-";
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -59,8 +59,9 @@ namespace Restpos_winform.Expenses
                 Expensetype();
                 txtAmount.Focus();
             }
-            catch
+            catch (Exception ex)
             {
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion      
@@ -171,8 +172,9 @@ namespace Restpos_winform.Expenses
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -183,7 +185,7 @@ namespace Restpos_winform.Expenses
         private void btnbrowse_Click(object sender, EventArgs e)
         {
 
-            OpenFileDialog open = new OpenFileDialog();
+            using OpenFileDialog open = new OpenFileDialog();
 
             open.CheckFileExists = true;
             open.CheckPathExists = true;
@@ -221,7 +223,7 @@ namespace Restpos_winform.Expenses
                 {
                     handleKeyPress = false;
                 }
-                else if (result == true)
+                else if (result == true && txtAmount.SelectionLength == 0)
                 {
                     handleKeyPress = true;
                 }

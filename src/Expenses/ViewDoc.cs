@@ -77,25 +77,24 @@ namespace Restpos_winform.Expenses
         {
             try
             {
-                // Every document is written to this one fixed path, so each opening overwrites the
-                // previous file.
+                // Every document is written to this one fixed path plus its extension, so each
+                // opening overwrites the previous file of that type.
                 string tempPath = Application.StartupPath + @"\DocFile_";
                 string Sqlquerys =
                     " select attachment, extension from  tbl_expenses  where id = '" + this.lblID.Text.Replace("'", "''") + "' ";
 
                 DataAccess.ExecuteSQL(Sqlquerys);
                 DataTable dt = DataAccess.GetDataTable(Sqlquerys);
-                // Throws when no row has this id; the empty catch below then leaves the window
-                // blank.
+                // Throws when no row has this id; the catch below then shows the error.
                 DataRow dr = dt.Rows[0];
-                string ReadFileExtension = dr["extension"].ToString();
+                string ReadFileExtension = dr["extension"].ToString().ToLowerInvariant();
 
-                // Only these four extension spellings open in the browser; any other value,
-                // including ".PDF" variants like ".Doc", is treated as an image and offered for
-                // printing.
-                if (ReadFileExtension == ".pdf" || ReadFileExtension == ".PDF" ||
+                // Pdf and Word documents, in any letter case, open in the browser; any other value
+                // is treated as an image and offered for printing.
+                if (ReadFileExtension == ".pdf" ||
                     ReadFileExtension == ".doc" || ReadFileExtension == ".docx")
                 {
+                    tempPath += ReadFileExtension;
                     byte[] byteBLOBData = (byte[])dr["attachment"];
                     using (var fs = new FileStream(tempPath, FileMode.Create, FileAccess.ReadWrite))
                     {
@@ -115,7 +114,7 @@ namespace Restpos_winform.Expenses
                 }
                 else
                 {
-                    byte[] barrImg = (byte[])dr["attachment"];
+                    byte[] barrImg = dr["attachment"] as byte[];
                     if (barrImg == null)
                     {
                         this.picfile.Image = null;
@@ -139,11 +138,13 @@ namespace Restpos_winform.Expenses
                 }
 
                 // Runs after the attachment is shown, and only if loading the attachment threw
-                // nothing; any failure above leaves the claim labels at their designer text.
+                // nothing; any failure above is shown and leaves the claim labels at their
+                // designer text.
                 this.DetailsfileDatabind();
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -183,8 +184,9 @@ namespace Restpos_winform.Expenses
                     " update tbl_expenses set status = '" + this.cmbostatus.Text.Replace("'", "''") + "'     where id = '" + this.lblID.Text.Replace("'", "''") + "'";
                 DataAccess.ExecuteSQL(Sqlquery);
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

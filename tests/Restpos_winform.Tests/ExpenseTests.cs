@@ -195,26 +195,79 @@ namespace Restpos_winform.Tests
             v.Close();
         }
 
-        // A .pdf goes to the browser control through DocFile_, with no picture and no print button.
+        // A pdf or Word file, its extension in any letter case, goes to the browser control through
+        // DocFile_ with that extension, with no picture and no print button.
         [Fact]
-        public void ViewDoc_hands_a_pdf_claim_to_the_browser_through_DocFile()
+        public void ViewDoc_hands_a_pdf_or_Word_claim_to_the_browser_through_DocFile()
         {
-            string file = Path.Combine(Path.GetTempPath(), "claim" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".pdf");
-            File.WriteAllText(file, "%PDF-1.4\n1 0 obj << /Type /Catalog >> endobj\ntrailer << /Root 1 0 R >>\n%%EOF\n");
-            string title = "Invoice " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            int id = NewClaim("E03", file, title);
-            Assert.Equal(".pdf", Db.Scalar("select extension from tbl_expenses where id = @id", "@id", id));
+            foreach (string ext in new[] { ".pdf", ".Pdf", ".DOCX" })
+            {
+                string file = Path.Combine(Path.GetTempPath(), "claim" + Guid.NewGuid().ToString("N").Substring(0, 8) + ext);
+                File.WriteAllText(file, "%PDF-1.4\n1 0 obj << /Type /Catalog >> endobj\ntrailer << /Root 1 0 R >>\n%%EOF\n");
+                string title = "Invoice " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                int id = NewClaim("E03", file, title);
+                Assert.Equal(ext, Db.Scalar("select extension from tbl_expenses where id = @id", "@id", id));
+                string doc = Path.Combine(Application.StartupPath, "DocFile_" + ext.ToLowerInvariant());
+                File.Delete(doc);
 
-            ViewDoc v = new ViewDoc(id.ToString());
-            v.Show();
-            Ui.Pump();
-            Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(Application.StartupPath, "DocFile_")));
-            Assert.Equal(DockStyle.Fill, Ui.Find<WebBrowser>(v, "webBrowser1").Dock);
-            Assert.False(Ui.Find<PictureBox>(v, "picfile").Visible);
-            Assert.False(Ui.Find<Button>(v, "btnprint").Visible);
-            Assert.Equal((new FileInfo(file).Length / 1000.0) + " KB", Ui.Find<Label>(v, "lblFileSize").Text);
-            Assert.Equal("Applicant: Emma Wilson", Ui.Find<Label>(v, "lblempname").Text);
+                ViewDoc v = new ViewDoc(id.ToString());
+                Assert.Empty(Modal.Run(() => { v.Show(); Ui.Pump(); }));
+                Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(doc));
+                Assert.Equal(DockStyle.Fill, Ui.Find<WebBrowser>(v, "webBrowser1").Dock);
+                Assert.False(Ui.Find<PictureBox>(v, "picfile").Visible);
+                Assert.False(Ui.Find<Button>(v, "btnprint").Visible);
+                Assert.Equal((new FileInfo(file).Length / 1000.0) + " KB", Ui.Find<Label>(v, "lblFileSize").Text);
+                Assert.Equal("Applicant: Emma Wilson", Ui.Find<Label>(v, "lblempname").Text);
+                v.Close();
+            }
+        }
+
+        // A claim stored without an attachment shows its details and no picture; an attachment that
+        // is neither a document nor a picture is reported.
+        [Fact]
+        public void ViewDoc_shows_a_claim_without_attachment_and_reports_an_attachment_it_cannot_show()
+        {
+            string title = "Parking " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Db.Table("insert into tbl_expenses (empid, empname, applydate, expensetype, expensetitle, amount, note, logby) values ('E02', 'David Brown', '2024-05-02', 'Travel', @t, 4, 'Parking', 'E02')", "@t", title);
+            ViewDoc v = new ViewDoc(Db.Scalar("select id from tbl_expenses where expensetitle = @t", "@t", title).ToString());
+            Assert.Empty(Modal.Run(() => { v.Show(); Ui.Pump(); }));
+            Assert.Equal("Applicant: David Brown", Ui.Find<Label>(v, "lblempname").Text);
+            Assert.Equal("Pending", Ui.Find<ComboBox>(v, "cmbostatus").Text);
+            Assert.Null(Ui.Find<PictureBox>(v, "picfile").Image);
             v.Close();
+
+            string file = Path.Combine(Path.GetTempPath(), "claim" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
+            File.WriteAllText(file, "Parking 4.00");
+            int id = NewClaim("E02", file, "Parking " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            v = new ViewDoc(id.ToString());
+            Assert.Single(Modal.Run(() => { v.Show(); Ui.Pump(); }));
+            v.Close();
+        }
+
+        // Saving a claim whose file has gone since Browse shows the error, not success, and saves nothing.
+        [Fact]
+        public void Saving_a_claim_whose_file_is_gone_shows_the_error_and_saves_nothing()
+        {
+            foreach (string user in new[] { "E01", "admin" })
+            {
+                string file = ImageFile(Color.Olive);
+                string title = "Lost " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                Db.SignIn(user);
+                Form f = user == "admin" ? new AddNewExpenses() : (Form)new ExpensesClaim();
+                f.Show();
+                Ui.Pump();
+                Staff.Pick(() => Ui.Call(f, "btnbrowse_Click"), file);
+                Ui.Find<ComboBox>(f, "cmbtype").Text = "Travel";
+                Ui.Find<TextBox>(f, "txtAmount").Text = "8";
+                Ui.Find<TextBox>(f, "txtexpensetitle").Text = title;
+                if (f is AddNewExpenses) Ui.Find<TextBox>(f, "txtassignEmp").Text = "Emma Wilson";
+                File.Delete(file);
+
+                string[] seen = Modal.Run(() => Ui.Call(f, "btnSave_Click")).ToArray();
+                f.Dispose();
+                Assert.Contains("Cannot bulk load", Assert.Single(seen));
+                Assert.Null(Db.Scalar("select id from tbl_expenses where expensetitle = @t", "@t", title));
+            }
         }
     }
 }
