@@ -227,6 +227,7 @@ namespace Restpos_winform.Tests
         [Fact]
         public void ViewDoc_shows_a_claim_without_attachment_and_reports_an_attachment_it_cannot_show()
         {
+            Db.Ensure();
             string title = "Parking " + Guid.NewGuid().ToString("N").Substring(0, 6);
             Db.Table("insert into tbl_expenses (empid, empname, applydate, expensetype, expensetitle, amount, note, logby) values ('E02', 'David Brown', '2024-05-02', 'Travel', @t, 4, 'Parking', 'E02')", "@t", title);
             ViewDoc v = new ViewDoc(Db.Scalar("select id from tbl_expenses where expensetitle = @t", "@t", title).ToString());
