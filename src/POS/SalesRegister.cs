@@ -165,6 +165,13 @@ namespace Restpos_winform.POS
         public void ItemList_with_images(string value)
         {
 
+            // The old buttons are disposed with their own font and image before the panel is cleared.
+            foreach (Button old in flowLayoutPanelItemList.Controls.OfType<Button>().ToArray())
+            {
+                old.Font.Dispose();
+                old.Image?.Dispose();
+                old.Dispose();
+            }
             flowLayoutPanelItemList.Controls.Clear();
 
             try
@@ -200,8 +207,14 @@ namespace Restpos_winform.POS
                         profileImage.ColorDepth = ColorDepth.Depth32Bit;
                         profileImage.TransparentColor = Color.Transparent;
                         profileImage.ImageSize = new System.Drawing.Size(78, 80);
-                        profileImage.Images.Add(Image.FromStream(mstream));
-                        b.Image = profileImage.Images[0];
+                        // An item with no photo stored (an empty value) is listed without an image.
+                        if (imgdata.Length > 0)
+                        {
+                            profileImage.Images.Add(Image.FromStream(mstream));
+                            b.Image = profileImage.Images[0];
+                        }
+                        // The button's image is a copy, so the list is no longer needed.
+                        profileImage.Dispose();
                         b.Margin = new Padding(3, 3, 3, 3);
                         b.Size = new System.Drawing.Size(208, 100);
                         b.Text.PadRight(4);
@@ -490,6 +503,9 @@ namespace Restpos_winform.POS
             // overwrites the payable with the new tax.
             DiscountCalculation();
             vatcal();
+            // The totals above leave out the overall rate, so the rate is reset to match them, as
+            // every other cart change does.
+            txtDiscountRate.Text = "0";
 
         }
         public int Finditem(string item)
@@ -850,11 +866,15 @@ namespace Restpos_winform.POS
         #region Shortcuts
 
         /// <summary>
-        /// Runs before the focused control sees the key. base is always called, so a shortcut
-        /// letter can still reach the focused box as typed text.
+        /// Runs before the focused control sees the key. A capital letter typed into a text or
+        /// combo box is text, not a shortcut; the paid box takes no letters, so the letter
+        /// shortcuts work from there and from the other controls.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
+            Control typedin = Control.FromChildHandle(msg.HWnd);
+            if ((typedin is TextBoxBase && typedin != txtPaidAmount || typedin is ComboBox) && keyData >= (Keys.Shift | Keys.A) && keyData <= (Keys.Shift | Keys.Z))
+                return base.ProcessCmdKey(ref msg, keyData);
 
             if (keyData == (Keys.Shift | Keys.C))
             {
@@ -929,6 +949,13 @@ namespace Restpos_winform.POS
                     // ignores the key.
                     int r = dgrvSalesItemList.CurrentCell.RowIndex;
 
+                    // As with the + button, the quantity does not rise past the stock.
+                    if (Convert.ToDouble(dgrvSalesItemList.Rows[r].Cells[2].Value) >= CheckStockQty(dgrvSalesItemList.Rows[r].Cells[4].Value.ToString()))
+                    {
+                        MetroFramework.MetroMessageBox.Show(this, "Quantity Exceed from Stcok Qty", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return base.ProcessCmdKey(ref msg, keyData);
+                    }
+
                     // Reads by position: 1 price, 8 tax %, 7 discount %, 5 discount amount, 6 tax
                     // amount.
                     double updatedrate = Convert.ToDouble(dgrvSalesItemList.Rows[r].Cells[1].Value);
@@ -955,6 +982,7 @@ namespace Restpos_winform.POS
                     //After cart is updated  calculate the  subtotal and  over all  total 
                     DiscountCalculation();
                     vatcal();
+                    txtDiscountRate.Text = "0";
 
                 }
                 catch
@@ -993,6 +1021,7 @@ namespace Restpos_winform.POS
                         //After cart is updated  calculate the  subtotal and  over all  total 
                         DiscountCalculation();
                         vatcal();
+                        txtDiscountRate.Text = "0";
                     }
 
                 }
@@ -1161,8 +1190,9 @@ namespace Restpos_winform.POS
                     double dis = Convert.ToDouble(txtDiscountRate.Text);
                     // Writing the parsed value back fires this handler once more when the text was
                     // formatted differently, for example "05" to "5". The second pass leaves the
-                    // text the same, so it stops there.
-                    txtDiscountRate.Text = dis.ToString();
+                    // text the same, so it stops there. A rate being typed is left as it is, so
+                    // "2." can go on to "2.5".
+                    if (!txtDiscountRate.Focused) txtDiscountRate.Text = dis.ToString();
                     // Starts again from lblTotal and lblTotalDisCount, which this handler never
                     // changes. Entering 10 and then 20 therefore gives 20%, not both.
                     double totalpayable = Convert.ToDouble(lblTotal.Text) - Convert.ToDouble(lblTotalDisCount.Text);
@@ -1202,10 +1232,10 @@ namespace Restpos_winform.POS
         #region insert item to  data based
         /// <summary>
         /// Each cart line becomes one procedure call, read by column position. A failure stops the
-        /// loop silently, and lines already sent stay saved. status "1" marks a finished sale and
-        /// "9" one sent to the kitchen.
+        /// loop, is shown and returns false, so the caller stops; lines already sent stay saved.
+        /// status "1" marks a finished sale and "9" one sent to the kitchen.
         /// </summary>
-        public void sales_item(string salesid, string status)
+        public bool sales_item(string salesid, string status)
         {
 
 
@@ -1236,10 +1266,12 @@ namespace Restpos_winform.POS
                                                    SqlText(salesid) + "','" + SqlText(itemcode) + "','" + SqlText(itemname) + "',  '" + SqlText(options) + "', '" + itemqty.ToString() + "', '" + rate.ToString() + "',  '" + dis.ToString() + "','" + disamt.ToString() + "', '" + taxapy.ToString() + "','" + taxamt.ToString() + "',  '" + itemamt.ToString() + "', '" + kdisplay.ToString() + "', '" + SqlText(status) + "', '" + SqlText(UserInfo.TerminalID?.ToString()) + "'  ";
                     DataAccess.ExecuteSQL(bb);
                 }
+                return true;
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
         #endregion
@@ -1248,9 +1280,10 @@ namespace Restpos_winform.POS
 
         /// <summary>
         /// Callers run this before sales_item. A value that fails to parse ends it before anything
-        /// is written, and the token is then not advanced.
+        /// is written, and the token is then not advanced. A failure is shown and false returned,
+        /// so the caller stops.
         /// </summary>
-        public void payment_item(string salesid, string status)
+        public bool payment_item(string salesid, string status)
         {
             try
             {
@@ -1281,11 +1314,12 @@ namespace Restpos_winform.POS
                 // the box.
                 tokennoInsert(salesid, tokenno);
                 tokennumberget();
-
+                return true;
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
         #endregion
@@ -1354,6 +1388,8 @@ namespace Restpos_winform.POS
 
                 tabControlitems.SelectedTab = tabPageHoldorder;
                 dgrvSalesItemList.Rows.Clear();
+                // Sauces are not held, so they are cleared rather than saved with the next sale.
+                dgrdsaucesitemsadded.Rows.Clear();
                 DiscountCalculation();
                 vatcal();
 
@@ -1432,8 +1468,8 @@ namespace Restpos_winform.POS
                 {
                     string getsalesid = DateTime.Now.ToString("yyMMddHHmmssf");
                     //save payment transaction information
-                    payment_item(getsalesid, "1");
-                    sales_item(getsalesid, "1");
+                    if (!payment_item(getsalesid, "1")) return;
+                    if (!sales_item(getsalesid, "1")) return;
 
                     //check if this transation is hold transation
 
@@ -1481,8 +1517,8 @@ namespace Restpos_winform.POS
             {
                 string getsalesid = DateTime.Now.ToString("yyMMddHHmmssf");
                 //save payment transaction information
-                payment_item(getsalesid, "9");
-                sales_item(getsalesid, "9");
+                if (!payment_item(getsalesid, "9")) return;
+                if (!sales_item(getsalesid, "9")) return;
                 //check if this transation is hold transation
 
                 if (parameter.resumesalesstatus == "1")
@@ -1541,8 +1577,8 @@ namespace Restpos_winform.POS
                     string getsalesid = DateTime.Now.ToString("yyMMddHHmmssf");
 
 
-                    payment_item(getsalesid, "1");
-                    sales_item(getsalesid, "1");
+                    if (!payment_item(getsalesid, "1")) return;
+                    if (!sales_item(getsalesid, "1")) return;
                     //check if this transation is hold transation
 
                     if (parameter.resumesalesstatus == "1")
@@ -1600,8 +1636,8 @@ namespace Restpos_winform.POS
                     string getsalesid = DateTime.Now.ToString("yyMMddHHmmssf");
 
 
-                    payment_item(getsalesid, "1");
-                    sales_item(getsalesid, "1");
+                    if (!payment_item(getsalesid, "1")) return;
+                    if (!sales_item(getsalesid, "1")) return;
                     //check if this transation is hold transation
 
                     if (parameter.resumesalesstatus == "1")
@@ -1749,8 +1785,11 @@ namespace Restpos_winform.POS
                         DialogResult dialog = MessageBox.Show("Do you want to Delete?", "Yes or No", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                         if (dialog == DialogResult.Yes)
                         {
-                            resumestatuschange(row.Cells["salesid"].Value.ToString());
+                            // The row is removed before resumestatuschange rebinds the list, after
+                            // which it no longer belongs to the grid.
+                            string salesid = row.Cells["salesid"].Value.ToString();
                             dtgrdHolditemList.Rows.Remove(row);
+                            resumestatuschange(salesid);
                             dgrvSalesItemList.Rows.Clear();
                             DiscountCalculation();
                             vatcal();

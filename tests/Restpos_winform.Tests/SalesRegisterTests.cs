@@ -68,9 +68,11 @@ namespace Restpos_winform.Tests
             return Modal.All<Button>(Ui.Find<FlowLayoutPanel>(sr, "flowLayoutPanelItemList")).First(b => code.Equals(b.Tag));
         }
 
-        static void Key(Form sr, Keys keys)
+        // A shortcut key; with typedin, the key as typed into that box.
+        static void Key(Form sr, Keys keys, Control typedin = null)
         {
             Message m = new Message();
+            if (typedin != null) m.HWnd = typedin.Handle;
             typeof(SalesRegister).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(sr, new object[] { m, keys });
         }
 
@@ -95,6 +97,11 @@ namespace Restpos_winform.Tests
         {
             string a = NewItem(10, 50, 5, 10);
             string b = NewItem(4, 50, 0, 0);
+            // c has no photo stored; d follows it in c's category.
+            string c = NewItem(3, 50, 0, 0);
+            string d = NewItem(3, 50, 0, 0);
+            Db.Table("update tbl_rpw_Item set photo = @ph where ItemCode = @c", "@ph", new byte[0], "@c", c);
+            Db.Table("update tbl_rpw_Item set ItemCategory = @cat where ItemCode = @d", "@cat", "Cat " + c, "@d", d);
             SalesRegister sr = Open();
             try
             {
@@ -140,6 +147,11 @@ namespace Restpos_winform.Tests
                 Scan(sr, b);
                 cart.ClearSelection();
                 cart.Rows[1].Selected = true;
+                // Capital letters typed into the scan box are text, not shortcuts.
+                TextBox scanbox = Ui.Find<TextBox>(sr, "txtBarcodeReaderBox");
+                Key(sr, Keys.Shift | Keys.D, scanbox);
+                Assert.Empty(Modal.Run(() => Key(sr, Keys.Shift | Keys.C, scanbox)));
+                Assert.Equal(2, cart.Rows.Count);
                 Key(sr, Keys.Shift | Keys.D);
                 Assert.Equal(1, cart.Rows.Count);
 
@@ -176,6 +188,15 @@ namespace Restpos_winform.Tests
                 DataGridView added = Ui.Find<DataGridView>(sr, "dgrdsaucesitemsadded");
                 Assert.Equal(1, added.Rows.Count);
                 Assert.Equal("2", added.Rows[0].Cells[1].Value.ToString());
+
+                // Another category: the old buttons are disposed, an item without a photo is
+                // listed without an image, and the item after it is listed too.
+                ShowCategory(sr, c);
+                Assert.True(item.IsDisposed);
+                var listed = Modal.All<Button>(Ui.Find<FlowLayoutPanel>(sr, "flowLayoutPanelItemList")).ToList();
+                Assert.Equal(new[] { c, d }, listed.Select(x => x.Tag.ToString()));
+                Assert.Null(listed[0].Image);
+                Assert.NotNull(listed[1].Image);
             }
             finally { Close(sr); }
         }
@@ -212,6 +233,13 @@ namespace Restpos_winform.Tests
                 Assert.Equal("17.1", Text(sr, "lblTotalPayable"));
                 cust.SelectedIndex = cust.FindStringExact("Guest");
                 Assert.Equal("18.9", Text(sr, "lblTotalPayable"));
+
+                // A scan after an overall rate: the rate and the totals agree again.
+                Ui.Find<TextBox>(sr, "txtDiscountRate").Text = "10";
+                Assert.Equal("17.1", Text(sr, "lblTotalPayable"));
+                Scan(sr, a);
+                Assert.Equal("0", Text(sr, "txtDiscountRate"));
+                Assert.Equal("28.35", Text(sr, "lblTotalPayable"));
             }
             finally { Close(sr); }
         }
@@ -326,6 +354,20 @@ namespace Restpos_winform.Tests
                 Assert.Equal(19.0, Convert.ToDouble(Db.Scalar("select ItemQty from tbl_rpw_Item where ItemCode = @c", "@c", b)));
                 Assert.Equal((int.Parse(token) + 1).ToString(), Text(sr, "txttokenno"));
                 Assert.Equal(0, Cart(sr).Rows.Count);
+
+                // A line that cannot be saved (its price cleared) is reported; the cart stays.
+                Scan(sr, a);
+                Scan(sr, b);
+                DataGridView cart = Cart(sr);
+                cart.ClearSelection();
+                cart.Rows[1].Selected = true;
+                cart.Rows[1].Cells["Price"].Value = "";
+                Ui.Call(sr, "dgrvSalesItemList_CellEndEdit", cart, new DataGridViewCellEventArgs(cart.Columns["Price"].Index, 1));
+                Paid(sr, "30");
+                var msgs = Modal.Run(() => Key(sr, Keys.Shift | Keys.S));
+                Assert.Single(msgs);
+                Assert.NotEqual("Transaction has been completed", msgs[0]);
+                Assert.Equal(2, cart.Rows.Count);
             }
             finally { Close(sr); }
         }
@@ -362,6 +404,14 @@ namespace Restpos_winform.Tests
             {
                 Scan(sr, a);
                 string token = Text(sr, "txttokenno");
+                // An emptied paid box cannot be saved: reported, nothing written, the cart stays.
+                Paid(sr, "");
+                var msgs = Modal.Run(() => Key(sr, Keys.Shift | Keys.K));
+                Assert.Single(msgs);
+                Assert.NotEqual("Order has been Send to Kitchen", msgs[0]);
+                Assert.Null(Db.Scalar("select salesid from tbl_rpw_sales where itemcode = @c", "@c", a));
+                Assert.Equal(1, Cart(sr).Rows.Count);
+                Paid(sr, "0");
                 Assert.Equal(new[] { "Order has been Send to Kitchen" }, Modal.Run(() => Key(sr, Keys.Shift | Keys.K)));
                 string salesid = Db.Scalar("select salesid from tbl_rpw_sales where itemcode = @c", "@c", a).ToString();
                 Assert.Equal("9", Db.Scalar("select status from tbl_rpw_salespayment where salesid = @s", "@s", salesid).ToString());
