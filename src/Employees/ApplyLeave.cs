@@ -57,8 +57,8 @@ namespace Restpos_winform.Employees
             dtgrdLeavesApplications.DataSource = dt0;
 
             // The widths are set by column index, so they depend on the column order of
-            // vw_leavelist_emp. A missing "ID" column throws, and the empty catch in the Load
-            // handler hides that.
+            // vw_leavelist_emp. A missing "ID" column throws, and the Load handler shows the
+            // error.
             dtgrdLeavesApplications.Columns["ID"].Width = 40;
             dtgrdLeavesApplications.Columns[1].Width = 75;
             dtgrdLeavesApplications.Columns[3].Width = 360;
@@ -75,8 +75,9 @@ namespace Restpos_winform.Employees
             {
                 Dataload();
             }
-            catch
+            catch (Exception ex)
             {
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
           }
 
@@ -213,8 +214,9 @@ namespace Restpos_winform.Employees
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
           }
 
@@ -281,8 +283,9 @@ namespace Restpos_winform.Employees
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }

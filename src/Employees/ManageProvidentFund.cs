@@ -43,8 +43,9 @@ namespace Restpos_winform.Employees
      
                 searchappend();
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -126,9 +127,9 @@ namespace Restpos_winform.Employees
                 }
               
             }
-            catch
+            catch (Exception ex)
             {
-               
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -172,9 +173,9 @@ namespace Restpos_winform.Employees
 
 
             }
-            catch
+            catch (Exception ex)
             {
-                
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

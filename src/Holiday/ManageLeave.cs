@@ -105,8 +105,9 @@ namespace Restpos_winform.Holiday
                 Dataload();
                 searchappend();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -244,8 +245,9 @@ namespace Restpos_winform.Holiday
                     Dataload();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -319,9 +321,9 @@ namespace Restpos_winform.Holiday
                     Dataload();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -118,9 +118,9 @@ namespace Restpos_winform.Tests
             finally { form.Dispose(); }
         }
 
-        // E03's fund is only Pending: the shares and amount are 0.
+        // E03's fund is only Pending: the shares are 0 and the amount is E03's salary.
         [Fact]
-        public void Salary_fill_is_zero_without_an_approved_fund()
+        public void Salary_fill_without_an_approved_fund_is_the_salary_and_no_shares()
         {
             AddSalary form = Open<AddSalary>();
             try
@@ -128,7 +128,8 @@ namespace Restpos_winform.Tests
                 ComboBox emp = Ui.Find<ComboBox>(form, "cmboemployee");
                 emp.SelectedValue = "E02";
                 emp.SelectedValue = "E03";
-                Assert.Equal(new[] { "0", "0", "0" }, new[] { Ui.Find<Control>(form, "lblpfempshare").Text, Ui.Find<Control>(form, "lblpforgshare").Text, Ui.Find<Control>(form, "txtAmount").Text });
+                Assert.Equal(new[] { "0", "0" }, new[] { Ui.Find<Control>(form, "lblpfempshare").Text, Ui.Find<Control>(form, "lblpforgshare").Text });
+                Assert.Equal(2500m, Convert.ToDecimal(Ui.Find<Control>(form, "txtAmount").Text));
             }
             finally { form.Dispose(); }
         }
@@ -142,12 +143,27 @@ namespace Restpos_winform.Tests
                 object before = Db.Scalar("select count(*) from tbl_salary");
                 var said = new System.Collections.Generic.List<string>();
                 Set(form, "txtAmount", "");
-                foreach (var field in new[] { new[] { "cmbtype", "Monthly" }, new[] { "txtAmount", "100" }, new[] { "cmboemployee", "Emma Wilson" }, new[] { "cmbomonth", "" } })
+                // A name that matches no employee, typed after one was picked, selects nobody.
+                foreach (var field in new[] { new[] { "cmbtype", "Monthly" }, new[] { "txtAmount", "100" }, new[] { "cmboemployee", "Emma Wilson" }, new[] { "cmboemployee", "Nobody Known" }, new[] { "cmboemployee", "Emma Wilson" }, new[] { "cmbomonth", "" } })
                 {
                     said.AddRange(Modal.Run(() => Ui.Call(form, "btnSave_Click")));
                     Set(form, field[0], field[1]);
                 }
-                Assert.Equal(new[] { "Please Select Salary type", "Please Fill Salary amount ", "Please Select Employee ", "Please Select salary month" }, said);
+                Assert.Equal(new[] { "Please Select Salary type", "Please Fill Salary amount ", "Please Select Employee ", "Please Select salary month", "Please Select Employee ", "Please Select salary month" }, said);
+                Assert.Equal(before, Db.Scalar("select count(*) from tbl_salary"));
+                // Typed into the box, a name that matches no entry leaves nothing selected.
+                ComboBox emp = Ui.Find<ComboBox>(form, "cmboemployee");
+                emp.SelectedIndex = -1;
+                emp.Text = "Nobody Known";
+                Assert.Equal(new[] { "Please Select Employee " }, Modal.Run(() => Ui.Call(form, "btnSave_Click")));
+                Assert.Equal(before, Db.Scalar("select count(*) from tbl_salary"));
+
+                // A pasted amount that is no number fails in the procedure: the error is shown and the entry kept.
+                emp.Text = "Emma Wilson";
+                Set(form, "cmbomonth", "January");
+                Set(form, "txtAmount", "1,200");
+                Assert.StartsWith("Error converting data type varchar to float.", Modal.Run(() => Ui.Call(form, "btnSave_Click")).Single());
+                Assert.Equal("1,200", Ui.Find<Control>(form, "txtAmount").Text);
                 Assert.Equal(before, Db.Scalar("select count(*) from tbl_salary"));
             }
             finally { form.Dispose(); }

@@ -35,9 +35,9 @@ namespace Restpos_winform.Users.Salary
                 searchappend();
                 cmboemployee.Text = string.Empty;
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -79,7 +79,7 @@ namespace Restpos_winform.Users.Salary
                     txtAmount.Focus();
                 }
 
-                else if (cmboemployee.Text == string.Empty)
+                else if (cmboemployee.Text == string.Empty || cmboemployee.SelectedItem == null || cmboemployee.Text != cmboemployee.GetItemText(cmboemployee.SelectedItem))
                 {
                     //Show Message
                     MetroMessageBox.Show(this, "Please Select Employee ", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -119,9 +119,9 @@ namespace Restpos_winform.Users.Salary
                     cmboemployee.Text = string.Empty;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -195,12 +195,12 @@ namespace Restpos_winform.Users.Salary
         {
             try
             {
-                string query = " select pf.empsharepercentage, pf.orgsharepercentage, emp.salaryamount FROM tbl_providentfunds pf "
-                    + " left join tbl_employees emp "
-                    + " on pf.empid = emp.empid "
+                string query = " select isnull(pf.empsharepercentage, '0'), isnull(pf.orgsharepercentage, '0'), emp.salaryamount FROM tbl_employees emp "
+                    + " left join tbl_providentfunds pf "
+                    + " on pf.empid = emp.empid and "
+                    + " pf.status = 'Approved' "
                     + " where "
-                    + " pf.empid = '" + SqlText(cmboemployee.SelectedValue?.ToString()) + "' and "
-                    + " pf.status = 'Approved' ";
+                    + " emp.empid = '" + SqlText(cmboemployee.SelectedValue?.ToString()) + "' ";
 
                 DataAccess.ExecuteSQL(query);
                 DataTable rows = DataAccess.GetDataTable(query);
