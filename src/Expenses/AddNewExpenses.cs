@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -95,9 +96,8 @@ namespace Restpos_winform.Expenses
                 {
                     string inserttruckweighmentquery = " Insert into tbl_expenses " +
                                                       " (attachment, empid, empname, applydate, expensetype, expensetitle, amount, note, logby, extension)  " +
-                                                      "SELECT BulkColumn, '" + SqlText(lblempid.Text) + "', '" + SqlText(txtassignEmp.Text) + "', '" + SqlText(dtEntrydatetime.Text) + "',   '" + SqlText(cmbtype.Text) + "', '" + SqlText(txtexpensetitle.Text) + "', '" + SqlText(txtAmount.Text) + "',  '" + SqlText(txtNote.Text) + "', '" + SqlText(UserInfo.UserName) + "', '" + SqlText(lblExtension.Text) + "'  " +
-                                                      "FROM Openrowset( Bulk '" + SqlText(picfile.ImageLocation) + "', Single_Blob) as img ";
-                    DataAccess.ExecuteSQL(inserttruckweighmentquery);
+                                                      "SELECT @attachment, '" + SqlText(lblempid.Text) + "', '" + SqlText(txtassignEmp.Text) + "', '" + SqlText(dtEntrydatetime.Text) + "',   '" + SqlText(cmbtype.Text) + "', '" + SqlText(txtexpensetitle.Text) + "', '" + SqlText(txtAmount.Text) + "',  '" + SqlText(txtNote.Text) + "', '" + SqlText(UserInfo.UserName) + "', '" + SqlText(lblExtension.Text) + "'  ";
+                    DataAccess.ExecuteSQL(inserttruckweighmentquery, new SqlParameter("@attachment", File.ReadAllBytes(picfile.ImageLocation)));
 
 
                     MetroFramework.MetroMessageBox.Show(this, "Successfully Inserted!", "Successful",

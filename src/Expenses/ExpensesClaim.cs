@@ -145,11 +145,11 @@ namespace Restpos_winform.Expenses
 
 
                     string insertBlobSQL = " Insert into tbl_expenses  (attachment, empid, empname, applydate, expensetype, expensetitle, amount, note, logby, extension)" +
-                        "  SELECT BulkColumn, '" + EscapeSql(UserInfo.UserName) + "', '" + EscapeSql(UserInfo.UserFullName) + "', '" + EscapeSql(dtEntrydatetime.Text) + "',   '" + EscapeSql(cmbtype.Text) + "', '" + EscapeSql(txtexpensetitle.Text) + "', '" + EscapeSql(txtAmount.Text) + "',  '" + EscapeSql(txtNote.Text) + "', '" + EscapeSql(UserInfo.UserName) + "', '" + EscapeSql(lblExtension.Text) + "'  FROM Openrowset( Bulk '" + EscapeSql(picfile.ImageLocation) + "', Single_Blob) as img ";
+                        "  SELECT @attachment, '" + EscapeSql(UserInfo.UserName) + "', '" + EscapeSql(UserInfo.UserFullName) + "', '" + EscapeSql(dtEntrydatetime.Text) + "',   '" + EscapeSql(cmbtype.Text) + "', '" + EscapeSql(txtexpensetitle.Text) + "', '" + EscapeSql(txtAmount.Text) + "',  '" + EscapeSql(txtNote.Text) + "', '" + EscapeSql(UserInfo.UserName) + "', '" + EscapeSql(lblExtension.Text) + "'  ";
 
 
 
-                    DataAccess.ExecuteSQL(insertBlobSQL);
+                    DataAccess.ExecuteSQL(insertBlobSQL, new SqlParameter("@attachment", File.ReadAllBytes(picfile.ImageLocation)));
 
                     if (chksendemail.Checked)
                     {

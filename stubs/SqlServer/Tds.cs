@@ -345,8 +345,19 @@ namespace SqlServerStandIn
                     case 0xE7: // NVARCHAR
                     case 0xA5: // VARBINARY
                         {
-                            p += 2;
+                            int max = U16(m, p); p += 2;
                             if (t == 0xE7) p += 5;
+                            if (max == 0xFFFF)
+                            {
+                                // (max) values come partly length-prefixed: an 8-byte total length (all ones
+                                // for null), then chunks each led by a 4-byte length, ended by an empty chunk.
+                                if (BitConverter.ToUInt64(m, p) == ulong.MaxValue) { value = DBNull.Value; p += 8; break; }
+                                var data = new MemoryStream(); p += 8;
+                                for (int cl; (cl = (int)BitConverter.ToUInt32(m, p)) != 0; p += 4 + cl) data.Write(m, p + 4, cl);
+                                p += 4;
+                                value = t == 0xE7 ? Encoding.Unicode.GetString(data.ToArray()) : data.ToArray();
+                                break;
+                            }
                             int len = U16(m, p); p += 2;
                             if (len == 0xFFFF) value = DBNull.Value;
                             else { value = t == 0xE7 ? Encoding.Unicode.GetString(m, p, len) : m.AsSpan(p, len).ToArray(); p += len; }

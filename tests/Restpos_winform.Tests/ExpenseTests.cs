@@ -196,16 +196,18 @@ namespace Restpos_winform.Tests
         }
 
         // A pdf or Word file, its extension in any letter case, goes to the browser control through
-        // DocFile_ with that extension, with no picture and no print button.
+        // DocFile_ with that extension, with no picture and no print button. The file is over 8000 bytes,
+        // so the client sends it as varbinary(max); it is stored whole.
         [Fact]
         public void ViewDoc_hands_a_pdf_or_Word_claim_to_the_browser_through_DocFile()
         {
             foreach (string ext in new[] { ".pdf", ".Pdf", ".DOCX" })
             {
                 string file = Path.Combine(Path.GetTempPath(), "claim" + Guid.NewGuid().ToString("N").Substring(0, 8) + ext);
-                File.WriteAllText(file, "%PDF-1.4\n1 0 obj << /Type /Catalog >> endobj\ntrailer << /Root 1 0 R >>\n%%EOF\n");
+                File.WriteAllText(file, "%PDF-1.4\n%" + new string('x', 9000) + "\n1 0 obj << /Type /Catalog >> endobj\ntrailer << /Root 1 0 R >>\n%%EOF\n");
                 string title = "Invoice " + Guid.NewGuid().ToString("N").Substring(0, 6);
                 int id = NewClaim("E03", file, title);
+                Assert.Equal(File.ReadAllBytes(file), (byte[])Db.Scalar("select attachment from tbl_expenses where id = @id", "@id", id));
                 Assert.Equal(ext, Db.Scalar("select extension from tbl_expenses where id = @id", "@id", id));
                 string doc = Path.Combine(Application.StartupPath, "DocFile_" + ext.ToLowerInvariant());
                 File.Delete(doc);
@@ -266,7 +268,7 @@ namespace Restpos_winform.Tests
 
                 string[] seen = Modal.Run(() => Ui.Call(f, "btnSave_Click")).ToArray();
                 f.Dispose();
-                Assert.Contains("Cannot bulk load", Assert.Single(seen));
+                Assert.Contains(Path.GetFileName(file), Assert.Single(seen));
                 Assert.Null(Db.Scalar("select id from tbl_expenses where expensetitle = @t", "@t", title));
             }
         }
