@@ -90,7 +90,6 @@ namespace SqlServerStandIn
             conn.Open();
             conn.CreateFunction<string, string, string, long>("tsql_datediff", DateDiff, true);
             conn.CreateFunction<string, long, string, string>("tsql_dateadd", DateAdd, true);
-            conn.CreateFunction<string, byte[]>("tsql_readfile", ReadFile, false);
             conn.CreateFunction<string, string>("quotename", s => s == null ? null : "[" + s.Replace("]", "]]") + "]", true);
             schemaCache = null;
             var functions = new List<string>();
@@ -138,14 +137,6 @@ namespace SqlServerStandIn
         }
 
         static string HostPath(string path) => path.Replace('\\', '/');
-
-        static byte[] ReadFile(string path)
-        {
-            string p = HostPath(path ?? "");
-            if (!File.Exists(p))
-                throw new TsqlException("Cannot bulk load. The file \"" + path + "\" does not exist or you don't have file access rights.", 4860);
-            return File.ReadAllBytes(p);
-        }
 
         // ---------- schema facts for '+' ----------
 

@@ -202,7 +202,6 @@ namespace SqlServerStandIn
                     if (u == "ISNULL") { Emit(sb, "IFNULL"); i++; continue; }
                     if (u == "GETDATE" && close == i + 2) { Emit(sb, "datetime('now','localtime')"); i = close + 1; continue; }
                     if (u == "CONVERT") { Emit(sb, Convert(i + 2, close)); i = close + 1; continue; }
-                    if (u == "OPENROWSET") { Emit(sb, OpenRowset(i + 2, close)); i = close + 1; continue; }
                     if (u == "DATEDIFF" || u == "DATEADD")
                     {
                         var a = Args(i + 2, close);
@@ -289,15 +288,6 @@ namespace SqlServerStandIn
             int f = a[0].Item1;
             if (a.Count < 2 || !IsCharType(t[f].Text) || !t[f + 1].IsOp("(")) throw new TsqlException("The SQL Server stand-in converts to nvarchar(n) only.");
             return "substr(CAST(" + Range(a[1].Item1, a[1].Item2) + " AS TEXT),1," + t[f + 2].Text + ")";
-        }
-
-        string OpenRowset(int from, int close)
-        {
-            // OPENROWSET(BULK 'file', SINGLE_BLOB) → one row, one column BulkColumn with the file's bytes
-            int j = from;
-            if (j < close && t[j].Is("BULK")) j++;
-            if (j >= close || t[j].Kind != K.Str) throw new TsqlException("Incorrect syntax near 'OPENROWSET'.", 102);
-            return "(SELECT tsql_readfile(" + Quote(t[j].Text) + ") AS BulkColumn)";
         }
 
         bool IsBinaryPlus(int i)
