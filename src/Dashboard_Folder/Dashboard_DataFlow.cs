@@ -61,8 +61,7 @@ namespace Restpos_winform.Dashboard_Folder
 " where  CONVERT(nvarchar(10),logtime,120) between   '" + SqlText(startdate) + "'  and '" + SqlText(enddate) + "'   " +
 " and (status = 1 or status = 9)   and shopid = '" + SqlText(cmboShopid.SelectedValue?.ToString()) + "'    GROUP BY    itemname order by  qty desc ";
             DataAccess.ExecuteSQL(selectsales);
-            DataTable dtsales = new DataTable();
-            dtsales = DataAccess.GetDataTable(selectsales);
+            DataTable dtsales = DataAccess.GetDataTable(selectsales);
             chartSalesValue.DataSource = dtsales;
 
             // Set series members.
@@ -91,8 +90,7 @@ namespace Restpos_winform.Dashboard_Folder
 " and (status = 1  or status = 9)  and shopid = '" + SqlText(cmboShopid.SelectedValue?.ToString()) + "'      " +
 "  GROUP BY   CONVERT(nvarchar(10),logtime,120)  order by  CONVERT(nvarchar(10),logtime,120) ";
             DataAccess.ExecuteSQL(selectsales1);
-            DataTable dtsales1 = new DataTable();
-            dtsales1 = DataAccess.GetDataTable(selectsales1);
+            DataTable dtsales1 = DataAccess.GetDataTable(selectsales1);
             chartSalesProfit.DataSource = dtsales1;
 
             // Set series members.
@@ -126,8 +124,7 @@ namespace Restpos_winform.Dashboard_Folder
                 "  order by   SUM(si.Qty) desc  ";
 
             DataAccess.ExecuteSQL(selectcat);
-            DataTable dtcat = new DataTable();
-            dtcat = DataAccess.GetDataTable(selectcat);
+            DataTable dtcat = DataAccess.GetDataTable(selectcat);
             chartCategoryPie.DataSource = dtcat;
 
             chartCategoryPie.ChartAreas[0].AxisX.LabelStyle.Angle = -45;
@@ -151,8 +148,7 @@ namespace Restpos_winform.Dashboard_Folder
                 "  and status = 1   and shopid = '" + SqlText(cmboShopid.SelectedValue?.ToString()) + "'   ";
 
             DataAccess.ExecuteSQL(selectsales);
-            DataTable dtsales = new DataTable();
-            dtsales = DataAccess.GetDataTable(selectsales);
+            DataTable dtsales = DataAccess.GetDataTable(selectsales);
             double dblvalue = Convert.ToDouble(dtsales.Rows[0].ItemArray[0].ToString());
 
             // Convert.ToInt32 rounds half to even, so 12.5 shows as 12 and 13.5 as 14. TileCount
@@ -168,8 +164,7 @@ namespace Restpos_winform.Dashboard_Folder
                 " and shopid = '" + SqlText(cmboShopid.SelectedValue?.ToString()) + "'    and status = 1 ";
 
             DataAccess.ExecuteSQL(selectret);
-            DataTable dtret = new DataTable();
-            dtret = DataAccess.GetDataTable(selectret);
+            DataTable dtret = DataAccess.GetDataTable(selectret);
 
             double retdblvalue = Convert.ToDouble(dtret.Rows[0].ItemArray[0].ToString());
             int retvalue = Convert.ToInt32(retdblvalue);
@@ -179,8 +174,7 @@ namespace Restpos_winform.Dashboard_Folder
             // range.
             string Selectstackquantity = " select   isnull(SUM(ItemQty),0)   as 'totalquantity' from  tbl_rpw_Item where  status = 1 ";
             DataAccess.ExecuteSQL(Selectstackquantity);
-            DataTable dtstackquantity = new DataTable();
-            dtstackquantity = DataAccess.GetDataTable(Selectstackquantity);
+            DataTable dtstackquantity = DataAccess.GetDataTable(Selectstackquantity);
 
             double dblstockvalue = Convert.ToDouble(dtstackquantity.Rows[0].ItemArray[0].ToString());
             int stockvalue = Convert.ToInt32(dblstockvalue);
