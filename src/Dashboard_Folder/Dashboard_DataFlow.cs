@@ -85,13 +85,13 @@ namespace Restpos_winform.Dashboard_Folder
             // Sales per day is total minus discount. Profit multiplies the per-unit profit by
             // quantity, so a row with profit 2.5 and Qty 4 adds 10. The first eight days of the
             // range are shown, in date order.
-            string selectsales1 = "select top 8  CONVERT(nvarchar(10),logtime,120) as 'Date',  SUM(total - disamt) as Sales, SUM(profit * Qty) as Profit from tbl_rpw_sales" +
+            string selectprofit = "select top 8  CONVERT(nvarchar(10),logtime,120) as 'Date',  SUM(total - disamt) as Sales, SUM(profit * Qty) as Profit from tbl_rpw_sales" +
                 " where   CONVERT(nvarchar(10),logtime,120)   between  '" + SqlText(startdate) + "'  and '" + SqlText(enddate) + "'   " +
 " and (status = 1  or status = 9)  and shopid = '" + SqlText(cmboShopid.SelectedValue?.ToString()) + "'      " +
 "  GROUP BY   CONVERT(nvarchar(10),logtime,120)  order by  CONVERT(nvarchar(10),logtime,120) ";
-            DataAccess.ExecuteSQL(selectsales1);
-            DataTable dtsales1 = DataAccess.GetDataTable(selectsales1);
-            chartSalesProfit.DataSource = dtsales1;
+            DataAccess.ExecuteSQL(selectprofit);
+            DataTable dtprofit = DataAccess.GetDataTable(selectprofit);
+            chartSalesProfit.DataSource = dtprofit;
 
             // Set series members.
             chartSalesProfit.Series[0].LegendText = "Sales";
@@ -113,7 +113,7 @@ namespace Restpos_winform.Dashboard_Folder
         }
 
 
-        public void piechartdtabind(string startdate, string enddate)
+        public void piechartdatabind(string startdate, string enddate)
         {
             // The LEFT JOIN keeps sales whose item code has no item row. Those sales group under a
             // null category.
@@ -172,11 +172,11 @@ namespace Restpos_winform.Dashboard_Folder
 
             // Stock quantity covers all active items. It ignores both the chosen shop and the date
             // range.
-            string Selectstackquantity = " select   isnull(SUM(ItemQty),0)   as 'totalquantity' from  tbl_rpw_Item where  status = 1 ";
-            DataAccess.ExecuteSQL(Selectstackquantity);
-            DataTable dtstackquantity = DataAccess.GetDataTable(Selectstackquantity);
+            string selectstockquantity = " select   isnull(SUM(ItemQty),0)   as 'totalquantity' from  tbl_rpw_Item where  status = 1 ";
+            DataAccess.ExecuteSQL(selectstockquantity);
+            DataTable dtstockquantity = DataAccess.GetDataTable(selectstockquantity);
 
-            double dblstockvalue = Convert.ToDouble(dtstackquantity.Rows[0].ItemArray[0].ToString());
+            double dblstockvalue = Convert.ToDouble(dtstockquantity.Rows[0].ItemArray[0].ToString());
             int stockvalue = Convert.ToInt32(dblstockvalue);
             mtileTotalstock.TileCount = stockvalue;
         }
@@ -189,7 +189,7 @@ namespace Restpos_winform.Dashboard_Folder
                 // location.
                 totalvalue(this.dtStartDate.Text, this.dtEndDate.Text);
                 TotalsalesChartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
-                piechartdtabind(this.dtStartDate.Text, this.dtEndDate.Text);
+                piechartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
                 SalesProfitChartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
                 this.Refresh();
             }
@@ -214,7 +214,7 @@ namespace Restpos_winform.Dashboard_Folder
 
                 totalvalue(this.dtStartDate.Text, this.dtEndDate.Text);
                 TotalsalesChartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
-                piechartdtabind(this.dtStartDate.Text, this.dtEndDate.Text);
+                piechartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
                 SalesProfitChartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
 
 
@@ -234,7 +234,7 @@ namespace Restpos_winform.Dashboard_Folder
             try
             {
                 TotalsalesChartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
-                piechartdtabind(this.dtStartDate.Text, this.dtEndDate.Text);
+                piechartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
                 SalesProfitChartdatabind(this.dtStartDate.Text, this.dtEndDate.Text);
                 totalvalue(this.dtStartDate.Text, this.dtEndDate.Text);
 
