@@ -80,12 +80,12 @@ namespace Restpos_winform.Dashboard_Folder
             }
         }
 
-        public void SubMenu(ToolStripMenuItem mnu, string submenu)
+        public void SubMenu(ToolStripMenuItem mnu, string menuparval)
         {
             // Child pages are listed in menuorder and need status 1 for this user.
-            string chilobj = @" select Page from vw_pagerole  where menuparval = @menuparval and status = 1 and username = @username  order by menuorder ";
-            SqlDataAdapter ch = new SqlDataAdapter(chilobj, conn);
-            ch.SelectCommand.Parameters.AddWithValue("@menuparval", (object)submenu ?? DBNull.Value);
+            string childquery = @" select Page from vw_pagerole  where menuparval = @menuparval and status = 1 and username = @username  order by menuorder ";
+            SqlDataAdapter ch = new SqlDataAdapter(childquery, conn);
+            ch.SelectCommand.Parameters.AddWithValue("@menuparval", (object)menuparval ?? DBNull.Value);
             ch.SelectCommand.Parameters.AddWithValue("@username", (object)UserInfo.UserName ?? DBNull.Value);
             DataTable dt = new DataTable();
             ch.Fill(dt);
