@@ -34,7 +34,7 @@ namespace Restpos_winform.Datamanager
                 DataAccess.ExecuteSQL(sql);
                 // This runs the same BACKUP statement a second time, so a successful click writes
                 // the backup again under the same file name.
-                DataTable dt = DataAccess.GetDataTable(sql);
+                DataAccess.GetDataTable(sql);
                 progressBar1.Increment(99);
                 MetroFramework.MetroMessageBox.Show(this, "Successfully database backup has been Completed");
                 // Export is disabled after one success; reopening the form is needed for another

@@ -271,8 +271,8 @@ namespace Restpos_winform.Datamanager
         {
             // Any close of the wizard, including Escape-less window close or a finished setup,
             // opens the login screen.
-            Login dd = new Login();
-            dd.Show();
+            Login login = new Login();
+            login.Show();
         }
     }
 }

@@ -75,7 +75,7 @@ namespace Restpos_winform.Datamanager
                     }
 
 
-                    DataTable productslist = DataAccess.GetDataTable(truncate);
+                    DataAccess.GetDataTable(truncate);
               // The success message is reached only if the batch raised no exception.
               MetroFramework.MetroMessageBox.Show(this,"Successfully truncated !!! ", "Succeed", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
