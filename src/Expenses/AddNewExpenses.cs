@@ -94,10 +94,10 @@ namespace Restpos_winform.Expenses
                 }
                 else
                 {
-                    string inserttruckweighmentquery = " Insert into tbl_expenses " +
+                    string insertexpensequery = " Insert into tbl_expenses " +
                                                       " (attachment, empid, empname, applydate, expensetype, expensetitle, amount, note, logby, extension)  " +
                                                       "SELECT @attachment, '" + SqlText(lblempid.Text) + "', '" + SqlText(txtassignEmp.Text) + "', '" + SqlText(dtEntrydatetime.Text) + "',   '" + SqlText(cmbtype.Text) + "', '" + SqlText(txtexpensetitle.Text) + "', '" + SqlText(txtAmount.Text) + "',  '" + SqlText(txtNote.Text) + "', '" + SqlText(UserInfo.UserName) + "', '" + SqlText(lblExtension.Text) + "'  ";
-                    DataAccess.ExecuteSQL(inserttruckweighmentquery, new SqlParameter("@attachment", File.ReadAllBytes(picfile.ImageLocation)));
+                    DataAccess.ExecuteSQL(insertexpensequery, new SqlParameter("@attachment", File.ReadAllBytes(picfile.ImageLocation)));
 
 
                     MetroFramework.MetroMessageBox.Show(this, "Successfully Inserted!", "Successful",
@@ -144,11 +144,11 @@ namespace Restpos_winform.Expenses
             {
 
                 bool handled = false;
-                bool outsidetwotwo = Regex.IsMatch(txtAmount.Text.ToString(), "\\.\\d\\d");
+                bool hastwodecimals = Regex.IsMatch(txtAmount.Text.ToString(), "\\.\\d\\d");
 
                 if (e.KeyChar == 8)
                     handled = false;
-                else if (outsidetwotwo && txtAmount.SelectionLength == 0)
+                else if (hastwodecimals && txtAmount.SelectionLength == 0)
                     handled = true;
                 else if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                     handled = true;
