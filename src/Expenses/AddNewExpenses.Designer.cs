@@ -338,7 +338,7 @@ namespace Restpos_winform.Expenses
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Apply New Expense";
-            this.Load += new System.EventHandler(this.AddNewIncome_Load);
+            this.Load += new System.EventHandler(this.AddNewExpenses_Load);
             ((System.ComponentModel.ISupportInitialize)(this.picfile)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

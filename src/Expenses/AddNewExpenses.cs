@@ -41,7 +41,7 @@ namespace Restpos_winform.Expenses
 
 
 
-        private void AddNewIncome_Load(object sender, EventArgs e)
+        private void AddNewExpenses_Load(object sender, EventArgs e)
         {
             try
             {

@@ -306,7 +306,7 @@ namespace Restpos_winform.Expenses
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Apply Expense Claim";
-            this.Load += new System.EventHandler(this.AddNewIncome_Load);
+            this.Load += new System.EventHandler(this.ExpensesClaim_Load);
             ((System.ComponentModel.ISupportInitialize)(this.picfile)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -43,7 +43,7 @@ namespace Restpos_winform.Expenses
 
         #region Add New expns
 
-        private void AddNewIncome_Load(object sender, EventArgs e)
+        private void ExpensesClaim_Load(object sender, EventArgs e)
         {
 
             try
