@@ -127,7 +127,7 @@ namespace Restpos_winform.Expenses
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 txtAttachmentFileName.Text = openFileDialog1.FileName;
-                imgLoc = openFileDialog1.FileName.ToString();
+                imgLoc = openFileDialog1.FileName;
                 picfile.ImageLocation = imgLoc;
                 System.IO.FileInfo thisFile = new System.IO.FileInfo(openFileDialog1.FileName);
 
@@ -144,7 +144,7 @@ namespace Restpos_winform.Expenses
             {
 
                 bool handled = false;
-                bool hastwodecimals = Regex.IsMatch(txtAmount.Text.ToString(), "\\.\\d\\d");
+                bool hastwodecimals = Regex.IsMatch(txtAmount.Text, "\\.\\d\\d");
 
                 if (e.KeyChar == 8)
                     handled = false;

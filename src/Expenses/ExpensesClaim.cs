@@ -156,7 +156,7 @@ namespace Restpos_winform.Expenses
                         emailconfiginfoDataload();
                         string to = emailconfiginfo.expclaimemail;
                         string cc = "";
-                        string body = txtNote.Text.ToString();
+                        string body = txtNote.Text;
                         string subjectemail = UserInfo.UserName + " - " + txtexpensetitle.Text;
                         int port = emailconfiginfo.portno;
                         sendEmail sendmail = new sendEmail();
@@ -196,7 +196,7 @@ namespace Restpos_winform.Expenses
             if (open.ShowDialog() == DialogResult.OK)
             {
                 txtAttachmentFileName.Text = open.FileName;
-                imgLoc = open.FileName.ToString();
+                imgLoc = open.FileName;
 
                 picfile.ImageLocation = imgLoc;
 
@@ -216,7 +216,7 @@ namespace Restpos_winform.Expenses
             {
                 bool handleKeyPress = false;
 
-                bool result = Regex.IsMatch(txtAmount.Text.ToString(), @"\.\d\d");
+                bool result = Regex.IsMatch(txtAmount.Text, @"\.\d\d");
 
                 //check that input is a backspace key
                 if (e.KeyChar == (char)8)
