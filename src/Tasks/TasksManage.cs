@@ -33,7 +33,7 @@ namespace Restpos_winform.Tasks
         private System.Windows.Forms.Label lblempid;
         private MetroFramework.Controls.MetroTextBox txtsearch;
         private System.Windows.Forms.Label label1;
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
 
         public TasksManage()
         {
@@ -84,7 +84,7 @@ namespace Restpos_winform.Tasks
             }
             catch (Exception ex)
             {
-                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -118,12 +118,12 @@ namespace Restpos_winform.Tasks
                 // Title and description are required. The assignee and date are not checked.
                 if (txttitle.Text == string.Empty)
                 {
-                    MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Please Fill title", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MetroFramework.MetroMessageBox.Show(this, "Please Fill title", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     txttitle.Focus();
                 }
                 else if (txtDescription.Text == string.Empty)
                 {
-                    MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Please Fill Description", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MetroFramework.MetroMessageBox.Show(this, "Please Fill Description", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     txtDescription.Focus();
                 }
                 else
@@ -141,7 +141,7 @@ namespace Restpos_winform.Tasks
             }
             catch (Exception ex)
             {
-                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -151,12 +151,12 @@ namespace Restpos_winform.Tasks
            {
                if (txttitle.Text == string.Empty)
                {
-                   MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Please Fill title", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                   MetroFramework.MetroMessageBox.Show(this, "Please Fill title", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                    txttitle.Focus();
                }
                else if (txtDescription.Text == string.Empty)
                {
-                   MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Please Fill Description", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                   MetroFramework.MetroMessageBox.Show(this, "Please Fill Description", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                    txtDescription.Focus();
                }
                else
@@ -170,7 +170,7 @@ namespace Restpos_winform.Tasks
            }
             catch (Exception ex)
             {
-                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -210,7 +210,7 @@ namespace Restpos_winform.Tasks
         private void btnDelete_Click(object sender, EventArgs e)
         {
             // Button2 makes No the default, so pressing Enter does not delete.
-            DialogResult resultdelete = MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Do you want to Delete?", "Yes or No", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult resultdelete = MetroFramework.MetroMessageBox.Show(this, "Do you want to Delete?", "Yes or No", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (resultdelete == DialogResult.Yes)
             {
                 string strdelete = " Delete from tbl_tasks  where  ID = '" + SqlText(lblID.Text) + "' ";
@@ -254,7 +254,7 @@ namespace Restpos_winform.Tasks
             }
             catch (Exception ex)
             {
-                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
