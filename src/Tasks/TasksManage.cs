@@ -177,9 +177,9 @@ namespace Restpos_winform.Tasks
 
         public void searchappend()
         {
-            string serchempname = " SELECT  fullname   FROM tbl_employees";
-            DataAccess.ExecuteSQL(serchempname);
-            DataTable dtempname = DataAccess.GetDataTable(serchempname);
+            string searchempname = " SELECT  fullname   FROM tbl_employees";
+            DataAccess.ExecuteSQL(searchempname);
+            DataTable dtempname = DataAccess.GetDataTable(searchempname);
 
             AutoCompleteStringCollection allowedEntries1 = new AutoCompleteStringCollection();
 
@@ -246,10 +246,10 @@ namespace Restpos_winform.Tasks
             {
                 // This is a prefix match on title or assignee. Empty search text matches every
                 // row, and unlike Dataload the result has no top 15 limit.
-                string serchempname = " select * FROM vw_tasklist where Title like '"+SqlText(txtsearch.Text)+"%'  OR Assign like '"+SqlText(txtsearch.Text)+"%' order by id desc";
-                DataAccess.ExecuteSQL(serchempname);
-                DataTable dtempname = DataAccess.GetDataTable(serchempname);
-                dtgrdTasklist.DataSource = dtempname;
+                string sql = " select * FROM vw_tasklist where Title like '"+SqlText(txtsearch.Text)+"%'  OR Assign like '"+SqlText(txtsearch.Text)+"%' order by id desc";
+                DataAccess.ExecuteSQL(sql);
+                DataTable dt = DataAccess.GetDataTable(sql);
+                dtgrdTasklist.DataSource = dt;
 
             }
             catch (Exception ex)
