@@ -22,7 +22,7 @@ namespace Restpos_winform.Tasks
             this.lbluid = new System.Windows.Forms.Label();
             this.lstboxchatlogs = new System.Windows.Forms.ListBox();
             this.txtmessage = new MetroFramework.Controls.MetroTextBox();
-            this.timerchartlogautoupdate = new System.Windows.Forms.Timer(this.components);
+            this.timerchatlogautoupdate = new System.Windows.Forms.Timer(this.components);
             this.splitContainerListmain = new System.Windows.Forms.SplitContainer();
             this.txtsearch = new MetroFramework.Controls.MetroTextBox();
             this.flowLayoutPanelchatlogs = new System.Windows.Forms.FlowLayoutPanel();
@@ -128,11 +128,11 @@ namespace Restpos_winform.Tasks
             this.txtmessage.UseSelectable = true;
             this.txtmessage.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtmessage_KeyDown);
             // 
-            // timerchartlogautoupdate
+            // timerchatlogautoupdate
             // 
-            this.timerchartlogautoupdate.Enabled = true;
-            this.timerchartlogautoupdate.Interval = 3000;
-            this.timerchartlogautoupdate.Tick += new System.EventHandler(this.timerchartlogautoupdate_Tick);
+            this.timerchatlogautoupdate.Enabled = true;
+            this.timerchatlogautoupdate.Interval = 3000;
+            this.timerchatlogautoupdate.Tick += new System.EventHandler(this.timerchatlogautoupdate_Tick);
             // 
             // splitContainerListmain
             // 
@@ -238,7 +238,7 @@ namespace Restpos_winform.Tasks
         private System.Windows.Forms.SplitContainer splitContainerRoommain;
         private MetroFramework.Controls.MetroTextBox txtmessage;
         private System.Windows.Forms.ListBox lstboxchatlogs;
-        private System.Windows.Forms.Timer timerchartlogautoupdate;
+        private System.Windows.Forms.Timer timerchatlogautoupdate;
         private System.Windows.Forms.SplitContainer splitContainerListmain;
         private MetroFramework.Controls.MetroTextBox txtsearch;
         private System.Windows.Forms.SplitContainer splitContainerlistandroom;

@@ -212,7 +212,7 @@ namespace Restpos_winform.Tasks
         /// Runs every 3000 ms while the form is open. Any failure is swallowed so the refresh never
         /// interrupts typing.
         /// </summary>
-        private void timerchartlogautoupdate_Tick(object sender, EventArgs e)
+        private void timerchatlogautoupdate_Tick(object sender, EventArgs e)
         {
             try
             {
