@@ -115,10 +115,8 @@ namespace Restpos_winform.Tasks
         protected void b_Click(object sender, EventArgs e)
         {
             Button b = sender as Button;
-            string tagtext;
 
-            tagtext = b.Tag.ToString();
-            lbluid.Text = tagtext;
+            lbluid.Text = b.Tag.ToString();
 
             // Loads the conversation before the pane is shown, so it never appears empty first.
             Dataload();
@@ -182,10 +180,9 @@ namespace Restpos_winform.Tasks
                         if (e.KeyCode == Keys.Enter)
                         {
                             //send to db
-                            string tr_temp = txtmessage.Text.Trim();
                             // Apostrophes become backticks before the text goes into the EXEC
                             // string, so a stored message never holds a straight quote.
-                            string message = tr_temp.Replace('\'', '`');
+                            string message = txtmessage.Text.Trim().Replace('\'', '`');
                             p_sql = "EXEC sp_Insert_chatlogs  '" + message + "', '" + SqlText(UserInfo.UserName) + "', '" + SqlText(lbluid.Text) + "' ";
                             DataAccess.ExecuteSQL(p_sql);
                             // Clears the box before reloading, so the sent text is not left there
