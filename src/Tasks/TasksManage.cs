@@ -33,7 +33,7 @@ namespace Restpos_winform.Tasks
         private System.Windows.Forms.Label lblempid;
         private MetroFramework.Controls.MetroTextBox txtsearch;
         private System.Windows.Forms.Label label1;
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
 
         public TasksManage()
         {
@@ -84,7 +84,7 @@ namespace Restpos_winform.Tasks
             }
             catch (Exception ex)
             {
-                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -118,12 +118,12 @@ namespace Restpos_winform.Tasks
                 // Title and description are required. The assignee and date are not checked.
                 if (txttitle.Text == string.Empty)
                 {
-                    MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Please Fill title", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MetroFramework.MetroMessageBox.Show(this, "Please Fill title", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     txttitle.Focus();
                 }
                 else if (txtDescription.Text == string.Empty)
                 {
-                    MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Please Fill Description", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MetroFramework.MetroMessageBox.Show(this, "Please Fill Description", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     txtDescription.Focus();
                 }
                 else
@@ -141,7 +141,7 @@ namespace Restpos_winform.Tasks
             }
             catch (Exception ex)
             {
-                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -151,12 +151,12 @@ namespace Restpos_winform.Tasks
            {
                if (txttitle.Text == string.Empty)
                {
-                   MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Please Fill title", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                   MetroFramework.MetroMessageBox.Show(this, "Please Fill title", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                    txttitle.Focus();
                }
                else if (txtDescription.Text == string.Empty)
                {
-                   MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Please Fill Description", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                   MetroFramework.MetroMessageBox.Show(this, "Please Fill Description", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                    txtDescription.Focus();
                }
                else
@@ -170,16 +170,16 @@ namespace Restpos_winform.Tasks
            }
             catch (Exception ex)
             {
-                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
 
         public void searchappend()
         {
-            string serchempname = " SELECT  fullname   FROM tbl_employees";
-            DataAccess.ExecuteSQL(serchempname);
-            DataTable dtempname = DataAccess.GetDataTable(serchempname);
+            string searchempname = " SELECT  fullname   FROM tbl_employees";
+            DataAccess.ExecuteSQL(searchempname);
+            DataTable dtempname = DataAccess.GetDataTable(searchempname);
 
             AutoCompleteStringCollection allowedEntries1 = new AutoCompleteStringCollection();
 
@@ -210,7 +210,7 @@ namespace Restpos_winform.Tasks
         private void btnDelete_Click(object sender, EventArgs e)
         {
             // Button2 makes No the default, so pressing Enter does not delete.
-            DialogResult resultdelete = MetroFramework.MetroMessageBox.Show((IWin32Window)this, "Do you want to Delete?", "Yes or No", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult resultdelete = MetroFramework.MetroMessageBox.Show(this, "Do you want to Delete?", "Yes or No", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (resultdelete == DialogResult.Yes)
             {
                 string strdelete = " Delete from tbl_tasks  where  ID = '" + SqlText(lblID.Text) + "' ";
@@ -246,15 +246,15 @@ namespace Restpos_winform.Tasks
             {
                 // This is a prefix match on title or assignee. Empty search text matches every
                 // row, and unlike Dataload the result has no top 15 limit.
-                string serchempname = " select * FROM vw_tasklist where Title like '"+SqlText(txtsearch.Text)+"%'  OR Assign like '"+SqlText(txtsearch.Text)+"%' order by id desc";
-                DataAccess.ExecuteSQL(serchempname);
-                DataTable dtempname = DataAccess.GetDataTable(serchempname);
-                dtgrdTasklist.DataSource = dtempname;
+                string sql = " select * FROM vw_tasklist where Title like '"+SqlText(txtsearch.Text)+"%'  OR Assign like '"+SqlText(txtsearch.Text)+"%' order by id desc";
+                DataAccess.ExecuteSQL(sql);
+                DataTable dt = DataAccess.GetDataTable(sql);
+                dtgrdTasklist.DataSource = dt;
 
             }
             catch (Exception ex)
             {
-                MetroFramework.MetroMessageBox.Show((IWin32Window)this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MetroFramework.MetroMessageBox.Show(this, ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
