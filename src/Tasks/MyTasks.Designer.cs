@@ -229,7 +229,7 @@ namespace Restpos_winform.Tasks
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "My Tasks";
             this.TextAlign = MetroFramework.Forms.MetroFormTextAlign.Center;
-            this.Load += new System.EventHandler(this.PayeePayers_Load);
+            this.Load += new System.EventHandler(this.MyTasks_Load);
             this.splitContainerTasklist.Panel1.ResumeLayout(false);
             this.splitContainerTasklist.Panel2.ResumeLayout(false);
             this.splitContainerTasklist.Panel2.PerformLayout();

@@ -47,7 +47,7 @@ namespace Restpos_winform.Tasks
 
         }
 
-        private void PayeePayers_Load(object sender, EventArgs e)
+        private void MyTasks_Load(object sender, EventArgs e)
         {
             try
             {

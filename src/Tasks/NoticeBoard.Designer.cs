@@ -227,7 +227,7 @@ namespace Restpos_winform.Tasks
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Notice Board";
             this.TextAlign = MetroFramework.Forms.MetroFormTextAlign.Center;
-            this.Load += new System.EventHandler(this.PayeePayers_Load);
+            this.Load += new System.EventHandler(this.NoticeBoard_Load);
             this.splitContainerTasklist.Panel1.ResumeLayout(false);
             this.splitContainerTasklist.Panel2.ResumeLayout(false);
             this.splitContainerTasklist.Panel2.PerformLayout();

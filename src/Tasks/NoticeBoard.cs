@@ -48,7 +48,7 @@ namespace Restpos_winform.Tasks
 
         }
 
-        private void PayeePayers_Load(object sender, EventArgs e)
+        private void NoticeBoard_Load(object sender, EventArgs e)
         {
             try
             {

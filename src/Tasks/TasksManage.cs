@@ -73,7 +73,7 @@ namespace Restpos_winform.Tasks
             dtgrdTasklist.Columns[3].Width = 75;
         }
 
-        private void PayeePayers_Load(object sender, EventArgs e)
+        private void TasksManage_Load(object sender, EventArgs e)
         {
             try
             {
@@ -567,7 +567,7 @@ namespace Restpos_winform.Tasks
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Tasks";
             this.TextAlign = MetroFramework.Forms.MetroFormTextAlign.Center;
-            this.Load += new System.EventHandler(this.PayeePayers_Load);
+            this.Load += new System.EventHandler(this.TasksManage_Load);
             this.splitContainerTasklist.Panel1.ResumeLayout(false);
             this.splitContainerTasklist.Panel2.ResumeLayout(false);
             this.splitContainerTasklist.Panel2.PerformLayout();
