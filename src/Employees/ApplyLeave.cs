@@ -268,7 +268,7 @@ namespace Restpos_winform.Employees
                         emailconfiginfoDataload();
                         string email = emailconfiginfo.leaveemail;
                         string cc = "";
-                        string message = txtDescription.Text.ToString();
+                        string message = txtDescription.Text;
                         string subject = UserInfo.UserName + " - " + txtsubject.Text;
                         int smtpport = emailconfiginfo.portno;
                         sendEmail se = new sendEmail();

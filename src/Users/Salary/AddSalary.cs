@@ -130,9 +130,9 @@ namespace Restpos_winform.Users.Salary
             try
             {
                 bool isValid = false;
-                bool amountvalue = System.Text.RegularExpressions.Regex.IsMatch(txtAmount.Text.ToString(), @"\.\d\d");
+                bool amountvalue = System.Text.RegularExpressions.Regex.IsMatch(txtAmount.Text, @"\.\d\d");
 
-                if ((int)e.KeyChar == 8)
+                if (e.KeyChar == 8)
                 {
                     isValid = false;
 
@@ -163,9 +163,9 @@ namespace Restpos_winform.Users.Salary
             try
             {
                 bool isValid = false;
-                bool amountvalue = System.Text.RegularExpressions.Regex.IsMatch(txtTAXRate.Text.ToString(), @"\.\d\d");
+                bool amountvalue = System.Text.RegularExpressions.Regex.IsMatch(txtTAXRate.Text, @"\.\d\d");
 
-                if ((int)e.KeyChar == 8)
+                if (e.KeyChar == 8)
                 {
                     isValid = false;
 
