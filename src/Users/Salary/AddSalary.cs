@@ -43,17 +43,17 @@ namespace Restpos_winform.Users.Salary
 
         public void searchappend()
         {
-            string num = " SELECT  fullname, empid FROM tbl_employees ";
+            string query = " SELECT  fullname, empid FROM tbl_employees ";
 
-            DataAccess.ExecuteSQL(num);
-            DataTable amountrow = DataAccess.GetDataTable(num);
+            DataAccess.ExecuteSQL(query);
+            DataTable employees = DataAccess.GetDataTable(query);
             System.Windows.Forms.AutoCompleteStringCollection stringCollection = new System.Windows.Forms.AutoCompleteStringCollection();
-            for (int i = 0; i < amountrow.Rows.Count; i++)
+            for (int i = 0; i < employees.Rows.Count; i++)
             {
-                DataRow dr = amountrow.Rows[i];
+                DataRow dr = employees.Rows[i];
                 stringCollection.Add(dr["fullname"].ToString());
             }
-            cmboemployee.DataSource = amountrow;
+            cmboemployee.DataSource = employees;
             cmboemployee.DisplayMember = "fullname";
             cmboemployee.ValueMember = "empid";
             cmboemployee.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
@@ -129,28 +129,28 @@ namespace Restpos_winform.Users.Salary
         {
             try
             {
-                bool isValid = false;
-                bool amountvalue = System.Text.RegularExpressions.Regex.IsMatch(txtAmount.Text, @"\.\d\d");
+                bool handled = false;
+                bool twoDecimals = System.Text.RegularExpressions.Regex.IsMatch(txtAmount.Text, @"\.\d\d");
 
                 if (e.KeyChar == 8)
                 {
-                    isValid = false;
+                    handled = false;
 
                 }
-                else if (amountvalue)
+                else if (twoDecimals)
                 {
-                    isValid = true;
+                    handled = true;
                 }
                 else if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                 {
-                    isValid = true;
+                    handled = true;
                 }
                 else if (e.KeyChar == '.'
                     && ((sender as Control).Text.IndexOf('.') > -1))
                 {
-                    isValid = true;
+                    handled = true;
                 }
-                e.Handled = isValid;
+                e.Handled = handled;
             }
             catch
             {
@@ -162,28 +162,28 @@ namespace Restpos_winform.Users.Salary
         {
             try
             {
-                bool isValid = false;
-                bool amountvalue = System.Text.RegularExpressions.Regex.IsMatch(txtTAXRate.Text, @"\.\d\d");
+                bool handled = false;
+                bool twoDecimals = System.Text.RegularExpressions.Regex.IsMatch(txtTAXRate.Text, @"\.\d\d");
 
                 if (e.KeyChar == 8)
                 {
-                    isValid = false;
+                    handled = false;
 
                 }
-                else if (amountvalue)
+                else if (twoDecimals)
                 {
-                    isValid = true;
+                    handled = true;
                 }
                 else if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                 {
-                    isValid = true;
+                    handled = true;
                 }
                 else if (e.KeyChar == '.'
                     && ((sender as Control).Text.IndexOf('.') > -1))
                 {
-                    isValid = true;
+                    handled = true;
                 }
-                e.Handled = isValid;
+                e.Handled = handled;
             }
             catch
             {
