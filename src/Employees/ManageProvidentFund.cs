@@ -181,9 +181,9 @@ namespace Restpos_winform.Employees
 
         public void searchappend()
         {
-            string readSQl = " SELECT  fullname   as empname  FROM tbl_employees";
-            DataAccess.ExecuteSQL(readSQl);
-            DataTable dt1 = DataAccess.GetDataTable(readSQl);
+            string readSQL = " SELECT  fullname   as empname  FROM tbl_employees";
+            DataAccess.ExecuteSQL(readSQL);
+            DataTable dt1 = DataAccess.GetDataTable(readSQL);
             AutoCompleteStringCollection coll = new AutoCompleteStringCollection();
             DataRow row;
             for (int i = 0; i < dt1.Rows.Count; i++)
@@ -229,9 +229,9 @@ namespace Restpos_winform.Employees
             {
 
             
-            string empid = " SELECT  empid FROM tbl_employees where fullname = '" + txtassignEmp.Text.Replace("'", "''") + "' ";
-            DataAccess.ExecuteSQL(empid);
-            DataTable dt1 = DataAccess.GetDataTable(empid);
+            string query = " SELECT  empid FROM tbl_employees where fullname = '" + txtassignEmp.Text.Replace("'", "''") + "' ";
+            DataAccess.ExecuteSQL(query);
+            DataTable dt1 = DataAccess.GetDataTable(query);
 
             lblempid.Text = dt1.Rows[0].ItemArray[0].ToString();
             }
