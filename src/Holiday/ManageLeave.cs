@@ -116,11 +116,11 @@ namespace Restpos_winform.Holiday
             try
             {
 
-                DataGridViewRow abc = dtgrdLeavesApplications.Rows[e.RowIndex];
+                DataGridViewRow row = dtgrdLeavesApplications.Rows[e.RowIndex];
 
                 // Cell 0 must be the view's ID column. It is also the key used later by Save and
                 // Delete.
-                lblID.Text = abc.Cells[0].Value.ToString();
+                lblID.Text = row.Cells[0].Value.ToString();
 
                 string sql = " select * FROM tbl_leave where id = '" + Sql(lblID.Text) + "' ";
                 DataAccess.ExecuteSQL(sql);
@@ -217,14 +217,14 @@ namespace Restpos_winform.Holiday
                     {
                         payType = rdbtnunpaid.Text;
                     }
-                    string Daytype;
+                    string dayType;
                     if (rdbtnfullday.Checked)
                     {
-                        Daytype = rdbtnfullday.Text;
+                        dayType = rdbtnfullday.Text;
                     }
                     else
                     {
-                        Daytype = rdbtnhalfday.Text;
+                        dayType = rdbtnhalfday.Text;
                     }
 
                     // This rewrites the record whose id is shown in lblID. Pay and day type are
@@ -233,7 +233,7 @@ namespace Restpos_winform.Holiday
                                  "   leavename     = '" + Sql(txtsubject.Text) + "', " +
                                  "   leavetype     = '" + Sql(cmboleavetype.Text) + "', " +
                                  "   Leavepaytype  = '" + Sql(payType) + "', " +
-                                 "   Leavedaytype  = '" + Sql(Daytype) + "', " +
+                                 "   Leavedaytype  = '" + Sql(dayType) + "', " +
                                  "   datefrom      = '" + Sql(dtfromDate.Text) + "', " +
                                  "   dateto        = '" + Sql(dtToDate.Text) + "', " +
                                  "   totalleave    = '" + Sql(lbldaycount.Text) + "', " +
@@ -291,14 +291,14 @@ namespace Restpos_winform.Holiday
                     {
                         payType = rdbtnunpaid.Text;
                     }
-                    string Daytype;
+                    string dayType;
                     if (rdbtnfullday.Checked)
                     {
-                        Daytype = rdbtnfullday.Text;
+                        dayType = rdbtnfullday.Text;
                     }
                     else
                     {
-                        Daytype = rdbtnhalfday.Text;
+                        dayType = rdbtnhalfday.Text;
                     }
 
                     // The arguments are positional, so their order must match sp_Insert_leave's
@@ -310,7 +310,7 @@ namespace Restpos_winform.Holiday
                                  "                          '" + Sql(txtsubject.Text) + "'," +
                                  "                          '" + Sql(cmboleavetype.Text) + "',  " +
                                  "                          '" + Sql(payType) + "', " +
-                                 "                          '" + Sql(Daytype) + "', " +
+                                 "                          '" + Sql(dayType) + "', " +
                                  "                          '" + Sql(dtfromDate.Text) + "', " +
                                  "                          '" + Sql(dtToDate.Text) + "', " +
                                  "                          '" + Sql(lbldaycount.Text) + "' , " +
