@@ -150,8 +150,8 @@ namespace Restpos_winform.Holiday
                 {
                     rdbtnhalfday.Checked = true;
                 }
-                // Setting either date raises ValueChanged, which recalculates lbldaycount. Line
-                // 131 runs afterwards, so the stored total wins.
+                // Setting either date raises ValueChanged, which recalculates lbldaycount. The
+                // stored total is set afterwards, so it wins.
                 dtfromDate.Text = dtData.Rows[0].ItemArray[8].ToString();
                 dtToDate.Text = dtData.Rows[0].ItemArray[9].ToString();
                 lbldaycount.Text = dtData.Rows[0].ItemArray[10].ToString();
