@@ -95,7 +95,7 @@ namespace Restpos_winform.Employees
             this.dtgrdLeavesApplications.Size = new System.Drawing.Size(904, 296);
             this.dtgrdLeavesApplications.TabIndex = 1;
             this.toolTip1.SetToolTip(this.dtgrdLeavesApplications, "Click on the row to view details");
-            this.dtgrdLeavesApplications.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdPaymentList_CellClick_1);
+            this.dtgrdLeavesApplications.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdLeavesApplications_CellClick);
             // 
             // toolTip1
             // 
@@ -462,7 +462,7 @@ namespace Restpos_winform.Employees
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Manage My Leave";
             this.TextAlign = MetroFramework.Forms.MetroFormTextAlign.Center;
-            this.Load += new System.EventHandler(this.PayeePayers_Load);
+            this.Load += new System.EventHandler(this.ApplyLeave_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dtgrdLeavesApplications)).EndInit();
             this.splitContainerFullPage.Panel1.ResumeLayout(false);
             this.splitContainerFullPage.Panel2.ResumeLayout(false);

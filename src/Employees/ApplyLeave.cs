@@ -69,7 +69,7 @@ namespace Restpos_winform.Employees
         }
         
        
-          private void PayeePayers_Load(object sender, EventArgs e)
+          private void ApplyLeave_Load(object sender, EventArgs e)
         {
             try
             {
@@ -81,7 +81,7 @@ namespace Restpos_winform.Employees
             }
           }
 
-        private void dtgrdPaymentList_CellClick_1(object sender, DataGridViewCellEventArgs e)
+        private void dtgrdLeavesApplications_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {

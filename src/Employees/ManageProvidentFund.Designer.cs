@@ -86,7 +86,7 @@ namespace Restpos_winform.Employees
             this.dtgrdList.Size = new System.Drawing.Size(701, 472);
             this.dtgrdList.TabIndex = 1;
             this.toolTip1.SetToolTip(this.dtgrdList, "Click on the row to view details");
-            this.dtgrdList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdPaymentList_CellClick_1);
+            this.dtgrdList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdList_CellClick);
             // 
             // toolTip1
             // 
@@ -358,7 +358,7 @@ namespace Restpos_winform.Employees
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Manage Provident Funds";
             this.TextAlign = MetroFramework.Forms.MetroFormTextAlign.Center;
-            this.Load += new System.EventHandler(this.PayeePayers_Load);
+            this.Load += new System.EventHandler(this.ManageProvidentFund_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dtgrdList)).EndInit();
             this.splitContainerFullPage.Panel1.ResumeLayout(false);
             this.splitContainerFullPage.Panel2.ResumeLayout(false);

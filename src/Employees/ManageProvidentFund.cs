@@ -36,7 +36,7 @@ namespace Restpos_winform.Employees
 
         }
 
-        private void PayeePayers_Load(object sender, EventArgs e)
+        private void ManageProvidentFund_Load(object sender, EventArgs e)
         {
             try
             {  Dataload();
@@ -49,7 +49,7 @@ namespace Restpos_winform.Employees
             }
         }
 
-                private void dtgrdPaymentList_CellClick_1(object sender, DataGridViewCellEventArgs e)
+                private void dtgrdList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {

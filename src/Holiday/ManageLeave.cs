@@ -98,7 +98,7 @@ namespace Restpos_winform.Holiday
         /// The grid is loaded before the employee autocomplete list, so a failure in Dataload means
         /// the list is never filled.
         /// </summary>
-        private void PayeePayers_Load(object sender, EventArgs e)
+        private void ManageLeave_Load(object sender, EventArgs e)
         {
             try
             {
@@ -111,7 +111,7 @@ namespace Restpos_winform.Holiday
             }
         }
 
-        private void dtgrdPaymentList_CellClick_1(object sender, DataGridViewCellEventArgs e)
+        private void dtgrdLeavesApplications_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -537,7 +537,7 @@ namespace Restpos_winform.Holiday
             this.dtgrdLeavesApplications.Size = new Size(904, 472);
             this.dtgrdLeavesApplications.TabIndex = 1;
             this.toolTip1.SetToolTip(this.dtgrdLeavesApplications, "Click on the row to view details");
-            this.dtgrdLeavesApplications.CellClick += new DataGridViewCellEventHandler(this.dtgrdPaymentList_CellClick_1);
+            this.dtgrdLeavesApplications.CellClick += new DataGridViewCellEventHandler(this.dtgrdLeavesApplications_CellClick);
             // 
             // toolTip1
             // 
@@ -941,7 +941,7 @@ namespace Restpos_winform.Holiday
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "Manage Leave Applications";
             this.TextAlign = MetroFramework.Forms.MetroFormTextAlign.Center;
-            this.Load += new EventHandler(this.PayeePayers_Load);
+            this.Load += new EventHandler(this.ManageLeave_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dtgrdLeavesApplications)).EndInit();
             this.splitContainerFullPage.Panel1.ResumeLayout(false);
             this.splitContainerFullPage.Panel2.ResumeLayout(false);

@@ -108,8 +108,8 @@ namespace Restpos_winform.Tasks
             this.dtgrdTasklist.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dtgrdTasklist.Size = new System.Drawing.Size(942, 299);
             this.dtgrdTasklist.TabIndex = 1;
-            this.dtgrdTasklist.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdPaymentList_CellClick_1);
-            this.dtgrdTasklist.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdPaymentList_CellClick_1);
+            this.dtgrdTasklist.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdTasklist_CellClick);
+            this.dtgrdTasklist.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdTasklist_CellClick);
             // 
             // label1
             // 

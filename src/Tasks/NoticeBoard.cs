@@ -66,7 +66,7 @@ namespace Restpos_winform.Tasks
         /// Handles both CellClick and CellEnter. A header click (RowIndex -1) or a null cell
         /// throws, and the catch skips the update.
         /// </summary>
-        private void dtgrdPaymentList_CellClick_1(object sender, DataGridViewCellEventArgs e)
+        private void dtgrdTasklist_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {

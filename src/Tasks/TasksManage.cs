@@ -88,7 +88,7 @@ namespace Restpos_winform.Tasks
             }
         }
 
-        private void dtgrdPaymentList_CellClick_1(object sender, DataGridViewCellEventArgs e)
+        private void dtgrdTasklist_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
@@ -354,7 +354,7 @@ namespace Restpos_winform.Tasks
             this.dtgrdTasklist.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dtgrdTasklist.Size = new System.Drawing.Size(942, 299);
             this.dtgrdTasklist.TabIndex = 1;
-            this.dtgrdTasklist.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdPaymentList_CellClick_1);
+            this.dtgrdTasklist.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgrdTasklist_CellClick);
             // 
             // label1
             // 

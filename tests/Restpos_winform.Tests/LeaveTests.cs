@@ -47,7 +47,7 @@ namespace Restpos_winform.Tests
 
         static void Click(Form form, int row)
         {
-            Ui.Call(form, "dtgrdPaymentList_CellClick_1", form, new DataGridViewCellEventArgs(0, row));
+            Ui.Call(form, "dtgrdLeavesApplications_CellClick", form, new DataGridViewCellEventArgs(0, row));
         }
 
         static DataTable Rows(string subjectPrefix)

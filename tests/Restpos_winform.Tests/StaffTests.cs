@@ -54,7 +54,7 @@ namespace Restpos_winform.Tests
                 Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("Liam Taylor", r.Cells["Employee"].Value));
 
                 Ui.Call(form, "Dataload");
-                Ui.Call(form, "dtgrdPaymentList_CellClick_1", form, new DataGridViewCellEventArgs(0, 0));
+                Ui.Call(form, "dtgrdList_CellClick", form, new DataGridViewCellEventArgs(0, 0));
                 Assert.Equal(id.ToString(), Ui.Find<Control>(form, "lblID").Text);
                 Assert.Equal("Liam Taylor", Ui.Find<Control>(form, "txtassignEmp").Text);
                 Set(form, "txtEmpShare", "4");

@@ -40,7 +40,7 @@ namespace Restpos_winform.Tests
 
                 Ui.Find<TextBox>(t, "txtsearch").Text = title;
                 Assert.Equal(new[] { title }, Column(grid, 2));
-                Ui.Call(t, "dtgrdPaymentList_CellClick_1", grid, new DataGridViewCellEventArgs(0, 0));
+                Ui.Call(t, "dtgrdTasklist_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
                 Assert.Equal(row["ID"].ToString(), Ui.Find<Control>(t, "lblID").Text);
                 Ui.Find<TextBox>(t, "txtDescription").Text = "All glasses and cups before opening.";
                 Ui.Call(t, "btnSave_Click");
@@ -53,7 +53,7 @@ namespace Restpos_winform.Tests
                     DataGridView list = Ui.Find<DataGridView>(mine, "dtgrdTasklist");
                     Assert.Equal(title, list.Rows[0].Cells[2].Value);
                     Assert.DoesNotContain("Kitchen stock check", Column(list, 2));
-                    Ui.Call(mine, "dtgrdPaymentList_CellClick_1", list, new DataGridViewCellEventArgs(2, 0));
+                    Ui.Call(mine, "dtgrdTasklist_CellClick", list, new DataGridViewCellEventArgs(2, 0));
                     Assert.Equal(title, Ui.Find<TextBox>(mine, "txttitle").Text);
                     Assert.Equal("All glasses and cups before opening.", Ui.Find<TextBox>(mine, "txtDescription").Text);
                 }
@@ -81,7 +81,7 @@ namespace Restpos_winform.Tests
 
                 Ui.Find<TextBox>(n, "txtsearch").Text = tag;
                 Assert.Equal(16, grid.Rows.Count);
-                Ui.Call(n, "dtgrdPaymentList_CellClick_1", grid, new DataGridViewCellEventArgs(1, 15));
+                Ui.Call(n, "dtgrdTasklist_CellClick", grid, new DataGridViewCellEventArgs(1, 15));
                 Assert.Equal(tag + " 1", Ui.Find<TextBox>(n, "txttitle").Text);
                 Assert.Equal("Details of notice 1", Ui.Find<TextBox>(n, "txtDescription").Text);
             }
