@@ -543,7 +543,7 @@ namespace Restpos_winform.POS
             try
             {
                 bool ret = false;
-                bool match = Regex.IsMatch(txtPaidAmount.Text.ToString(), @"\.\d\d\d");
+                bool match = Regex.IsMatch(txtPaidAmount.Text, @"\.\d\d\d");
 
 
                 if (e.KeyChar == (char)8)
@@ -598,11 +598,11 @@ namespace Restpos_winform.POS
                     {
                         // The stock limit is looked up again per click. At or above stock, the
                         // quantity is set back to the stock figure instead of rising.
-                        if (Convert.ToDouble(row.Cells[2].Value) >= CheckStockQty(Convert.ToString(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString())))
+                        if (Convert.ToDouble(row.Cells[2].Value) >= CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString()))
                         {
                             MetroFramework.MetroMessageBox.Show(this, "You don't have sufficient item Quantity \n\n Your  Item Quantity is greater than Stock Qty", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                            row.Cells[2].Value = CheckStockQty(Convert.ToString(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString()));
+                            row.Cells[2].Value = CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString());
                             double itemq = Convert.ToDouble(row.Cells[2].Value);
                             row.Cells[2].Value = itemq;
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
@@ -728,11 +728,11 @@ namespace Restpos_winform.POS
                     {
                         // Uses > rather than >=, because an edit may set the quantity exactly
                         // equal to stock.
-                        if (Convert.ToDouble(row.Cells[2].Value) > CheckStockQty(Convert.ToString(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString())))
+                        if (Convert.ToDouble(row.Cells[2].Value) > CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString()))
                         {
                             MetroFramework.MetroMessageBox.Show(this, "You don't have sufficient item Quantity \n\n Your  Item Quantity is greater than Stock Qty", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                            row.Cells[2].Value = CheckStockQty(Convert.ToString(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString()));
+                            row.Cells[2].Value = CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString());
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
                             double updatedrate = Convert.ToDouble(row.Cells[1].Value);
                             double dis = Convert.ToDouble(row.Cells["dis"].Value);
@@ -1263,7 +1263,7 @@ namespace Restpos_winform.POS
 
 
                     string bb = " EXEC  SP_RPOS_insert_salesitems   '" +
-                                                   SqlText(salesid) + "','" + SqlText(itemcode) + "','" + SqlText(itemname) + "',  '" + SqlText(options) + "', '" + itemqty.ToString() + "', '" + rate.ToString() + "',  '" + dis.ToString() + "','" + disamt.ToString() + "', '" + taxapy.ToString() + "','" + taxamt.ToString() + "',  '" + itemamt.ToString() + "', '" + kdisplay.ToString() + "', '" + SqlText(status) + "', '" + SqlText(UserInfo.TerminalID?.ToString()) + "'  ";
+                                                   SqlText(salesid) + "','" + SqlText(itemcode) + "','" + SqlText(itemname) + "',  '" + SqlText(options) + "', '" + itemqty.ToString() + "', '" + rate.ToString() + "',  '" + dis.ToString() + "','" + disamt.ToString() + "', '" + taxapy.ToString() + "','" + taxamt.ToString() + "',  '" + itemamt.ToString() + "', '" + kdisplay.ToString() + "', '" + SqlText(status) + "', '" + SqlText(UserInfo.TerminalID) + "'  ";
                     DataAccess.ExecuteSQL(bb);
                 }
                 return true;
@@ -1308,7 +1308,7 @@ namespace Restpos_winform.POS
                 string description = "";
 
                 string sqlpayment = " EXEC  SP_RPOS_Insert_srsalespayment  '" + SqlText(salesid) +
-                "','" + SqlText(lblTotalItems.Text) + "','" + SqlText(lblsubtotal.Text) + "',  '" + SqlText(lblTotalPayable.Text) + "', '" + SqlText(CombPayby.Text) + "', '" + SqlText(txtpayment1.Text) + "',  '" + changeamt.ToString() + "','" + dueamt.ToString() + "', '" + SqlText(CombPayby2.Text) + "','" + SqlText(txtpayment2.Text) + "',  '" + SqlText(description) + "', '" + SqlText(UserInfo.TerminalID?.ToString()) + "','" + SqlText(lblCustID.Text) + "', '" + SqlText(ComboCustID.Text) + "',  'custcontact', 'custaddress', '" + SqlText(UserInfo.UserName?.ToString()) + "','" + vat.ToString() + "', '" + discountrate.ToString() + "',  '" + overalldis.ToString() + "', '" + tabletime + "', '" + SqlText(tableno) + "', '" + SqlText(tokenno) + "', '" + counterno + "', '" + SqlText(status) + "' ";
+                "','" + SqlText(lblTotalItems.Text) + "','" + SqlText(lblsubtotal.Text) + "',  '" + SqlText(lblTotalPayable.Text) + "', '" + SqlText(CombPayby.Text) + "', '" + SqlText(txtpayment1.Text) + "',  '" + changeamt.ToString() + "','" + dueamt.ToString() + "', '" + SqlText(CombPayby2.Text) + "','" + SqlText(txtpayment2.Text) + "',  '" + SqlText(description) + "', '" + SqlText(UserInfo.TerminalID) + "','" + SqlText(lblCustID.Text) + "', '" + SqlText(ComboCustID.Text) + "',  'custcontact', 'custaddress', '" + SqlText(UserInfo.UserName) + "','" + vat.ToString() + "', '" + discountrate.ToString() + "',  '" + overalldis.ToString() + "', '" + tabletime + "', '" + SqlText(tableno) + "', '" + SqlText(tokenno) + "', '" + counterno + "', '" + SqlText(status) + "' ";
                 DataAccess.ExecuteSQL(sqlpayment);
                 // The token used is recorded against the sale, and the next one is read back into
                 // the box.
@@ -1863,7 +1863,7 @@ namespace Restpos_winform.POS
                 double itemqty = Convert.ToDouble(dgrvSalesItemList.Rows[i].Cells[2].Value.ToString());
                 string options = "";
 
-                string query = " insert into tbl_rpw_holdsalesitem (salesid, itemcode, qty, options, salesdate, tableno,  ordertime, itemname, tokenno, serveby ) values ('" + SqlText(salesid) + "', '" + SqlText(itemcode) + "', '" + itemqty.ToString() + "',  '" + SqlText(options) + "', '" + currdate + "', '" + SqlText(tableno) + "',  '" + tabletime + "', '" + SqlText(itemname) + "', '" + token + "', '" + SqlText(UserInfo.UserName?.ToString()) + "')";
+                string query = " insert into tbl_rpw_holdsalesitem (salesid, itemcode, qty, options, salesdate, tableno,  ordertime, itemname, tokenno, serveby ) values ('" + SqlText(salesid) + "', '" + SqlText(itemcode) + "', '" + itemqty.ToString() + "',  '" + SqlText(options) + "', '" + currdate + "', '" + SqlText(tableno) + "',  '" + tabletime + "', '" + SqlText(itemname) + "', '" + token + "', '" + SqlText(UserInfo.UserName) + "')";
                 DataAccess.ExecuteSQL(query);
             }
         }

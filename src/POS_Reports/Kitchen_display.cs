@@ -42,7 +42,7 @@ namespace Restpos_winform.POS_Reports
                     Button btn = new Button();
                     btn.Tag = dr1["ReceiptNo"];
                     btn.Click += new System.EventHandler(this.b_Click);
-                    toolTip1.SetToolTip(btn, "Receipt " + dr1["ReceiptNo"] + "");
+                    toolTip1.SetToolTip(btn, "Receipt " + dr1["ReceiptNo"]);
                     btn.Size = new Size(220, 120);
                     btn.Text = dr1["tokenno"] + "\n" + (preparing ? "Preparing" : "Serving");
                     btn.Font = new Font("Arial", 22, FontStyle.Bold, GraphicsUnit.Point);

@@ -108,7 +108,7 @@ namespace Restpos_winform.POS_Reports
                         btn.Text.PadRight(1);
                         // A new button has empty text, so the token number appears on a second
                         // line below a blank one.
-                        btn.Text = btn.Text + "\n" + dr1["tokenno"] + "";
+                        btn.Text = btn.Text + "\n" + dr1["tokenno"];
                         btn.Font = new Font("Digital-7", 35, FontStyle.Bold, GraphicsUnit.Point);
                         btn.TextAlign = System.Drawing.ContentAlignment.TopLeft;
                         btn.TextImageRelation = TextImageRelation.ImageAboveText;
@@ -143,7 +143,7 @@ namespace Restpos_winform.POS_Reports
                         toolTip1.SetToolTip(btn, "Press click to Prepare and move to serve");
                         btn.Size = new Size(300, 120);
                         btn.Text.PadRight(5);
-                        btn.Text = btn.Text + "\n" + dr1["tokenno"] + "";
+                        btn.Text = btn.Text + "\n" + dr1["tokenno"];
                         btn.Font = new Font("Arial", 25, FontStyle.Bold, GraphicsUnit.Point);
                         btn.TextAlign = System.Drawing.ContentAlignment.TopLeft;
                         btn.TextImageRelation = TextImageRelation.ImageAboveText;

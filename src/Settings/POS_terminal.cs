@@ -286,7 +286,7 @@ namespace Restpos_winform.Settings
                 // This matches once the text already has three digits after a dot, such as
                 // "13.125". After that every key except backspace (char 8) is rejected, including
                 // other control keys.
-                bool chek = System.Text.RegularExpressions.Regex.IsMatch(txttaxrate.Text.ToString(), @"\.\d\d\d");
+                bool chek = System.Text.RegularExpressions.Regex.IsMatch(txttaxrate.Text, @"\.\d\d\d");
                 if (e.KeyChar == 8)
                 {
                     cheakdot = false;
@@ -322,7 +322,7 @@ namespace Restpos_winform.Settings
                 bool cheakdot = false;
                 // This follows the same rules as the tax rate filter: digits, control keys and a
                 // single dot are accepted, and typing stops after three decimal places.
-                bool chek = System.Text.RegularExpressions.Regex.IsMatch(txtdiscountrate.Text.ToString(), @"\.\d\d\d");
+                bool chek = System.Text.RegularExpressions.Regex.IsMatch(txtdiscountrate.Text, @"\.\d\d\d");
                 if (e.KeyChar == 8)
                 {
                     cheakdot = false;
