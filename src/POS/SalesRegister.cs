@@ -184,7 +184,6 @@ namespace Restpos_winform.POS
                 DataAccess.ExecuteSQL(sqlitem);
                 DataTable dtitem = DataAccess.GetDataTable(sqlitem);
 
-                int y = 0;
                 for (int i = 0; i < dtitem.Rows.Count; i++)
                 {
                     DataRow row = dtitem.Rows[i];
@@ -226,7 +225,6 @@ namespace Restpos_winform.POS
                         b.TextAlign = ContentAlignment.MiddleLeft;
                         b.TextImageRelation = TextImageRelation.ImageBeforeText;
                         flowLayoutPanelItemList.Controls.Add(b);
-                        y++;
                     }
                 }
 
@@ -248,7 +246,7 @@ namespace Restpos_winform.POS
 
                 // Setting the scan box text raises txtBarcodeReaderBox_TextChanged, which is what
                 // actually puts the clicked item into the cart.
-                txtBarcodeReaderBox.Text = b.Tag.ToString();
+                txtBarcodeReaderBox.Text = itemcode;
 
                 // Columns are cleared first so each click does not add another Add button column.
                 // The button column is appended after the bound sauce columns.
@@ -294,7 +292,6 @@ namespace Restpos_winform.POS
                 DataAccess.ExecuteSQL(sql);
                 DataTable dtitem = DataAccess.GetDataTable(sql);
 
-                int y = 0;
                 for (int i = 0; i < dtitem.Rows.Count; i++)
                 {
                     DataRow row = dtitem.Rows[i];
@@ -329,7 +326,6 @@ namespace Restpos_winform.POS
                         b.TextImageRelation = TextImageRelation.Overlay;
                         b.FlatStyle = FlatStyle.Flat;
                         flwLyoutCategoryPanel.Controls.Add(b);
-                        y++;
                     }
                 }
 
@@ -343,10 +339,6 @@ namespace Restpos_winform.POS
         protected void category_Click(object sender, EventArgs e)
         {
             Button b = sender as Button;
-            string message = " ID: ";
-            message += b.Tag?.ToString();
-            message += "\n Name: ";
-            message += (b.Name).ToString();
             // The category name goes through the same filter, so items whose name or code starts
             // with that text are listed too.
             ItemList_with_images(b.Tag.ToString());
@@ -404,15 +396,13 @@ namespace Restpos_winform.POS
             DataRow row = dt.Rows[0];
             string itmname = row["ItemName"].ToString();
             double purchaseprice = Convert.ToDouble(row["RetailPrice"].ToString());
-            double itemQty = itemqty;
-            double itemtotalprice = Convert.ToDouble(row["RetailPrice"].ToString()) * itemQty;
+            double itemtotalprice = Convert.ToDouble(row["RetailPrice"].ToString()) * itemqty;
             string itmcode = row["ItemCode"].ToString();
 
             double disamt = Convert.ToDouble(row["disamt"].ToString());
             double taxamt = Convert.ToDouble(row["taxamt"].ToString());
 
             double dis = Convert.ToDouble(row["Discount"].ToString());
-            double taxapply = Convert.ToDouble(row["Tax"].ToString());
 
             int kdisplay = Convert.ToInt32(row["kditem"].ToString());
 
@@ -431,7 +421,7 @@ namespace Restpos_winform.POS
                 dgrvSalesItemList.Rows.Add(
                     itmname,
                      purchaseprice,
-                      itemQty,
+                      itemqty,
                      itemtotalprice,
                      itmcode,
 
@@ -603,8 +593,6 @@ namespace Restpos_winform.POS
                             MetroFramework.MetroMessageBox.Show(this, "You don't have sufficient item Quantity \n\n Your  Item Quantity is greater than Stock Qty", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                             row.Cells[2].Value = CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString());
-                            double itemq = Convert.ToDouble(row.Cells[2].Value);
-                            row.Cells[2].Value = itemq;
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
                             double updatedrate = Convert.ToDouble(row.Cells[1].Value);
                             double dis = Convert.ToDouble(row.Cells["dis"].Value);
@@ -1705,7 +1693,6 @@ namespace Restpos_winform.POS
         {
 
 
-            string totalamt = lblTotalPayable.Text;
             // This yyyy-MM-dd form must match the comparison in tokennumberget.
             string salesdate = DateTime.Now.ToString("yyyy-MM-dd");
 

@@ -84,7 +84,6 @@ namespace Restpos_winform.POS_Reports
             // their fonts are disposed as they are removed.
             foreach (Control c in this.flowLayoutPanelNowServing.Controls.Cast<Control>().ToArray()) { Font f = c.Font; c.Dispose(); f.Dispose(); }
             this.flowLayoutPanelNowServing.Controls.Clear();
-            int i = 0;
             try
             {
                 // The SQL literal is closed by a single quote, so quotes in the terminal id are
@@ -115,7 +114,6 @@ namespace Restpos_winform.POS_Reports
                         btn.FlatStyle = FlatStyle.Flat;
                         btn.FlatAppearance.BorderSize = 0;
                         this.flowLayoutPanelNowServing.Controls.Add(btn);
-                        i++;
                     }
 
             }
@@ -125,7 +123,6 @@ namespace Restpos_winform.POS_Reports
         {
             foreach (Control c in this.flowLayoutPanelNowPreparing.Controls.Cast<Control>().ToArray()) { Font f = c.Font; c.Dispose(); f.Dispose(); }
             this.flowLayoutPanelNowPreparing.Controls.Clear();
-            int i = 0;
             try
             {
                 // Only kditem 4 rows with a nonzero quantity are listed as preparing.
@@ -150,7 +147,6 @@ namespace Restpos_winform.POS_Reports
                         btn.FlatStyle = FlatStyle.Flat;
                         btn.FlatAppearance.BorderSize = 0;
                         this.flowLayoutPanelNowPreparing.Controls.Add(btn);
-                        i++;
                     }
 
             }
