@@ -395,7 +395,7 @@ namespace Restpos_winform.POS
 
             DataRow row = dt.Rows[0];
             string itmname = row["ItemName"].ToString();
-            double purchaseprice = Convert.ToDouble(row["RetailPrice"].ToString());
+            double retailprice = Convert.ToDouble(row["RetailPrice"].ToString());
             double itemtotalprice = Convert.ToDouble(row["RetailPrice"].ToString()) * itemqty;
             string itmcode = row["ItemCode"].ToString();
 
@@ -420,7 +420,7 @@ namespace Restpos_winform.POS
 
                 dgrvSalesItemList.Rows.Add(
                     itmname,
-                     purchaseprice,
+                     retailprice,
                       itemqty,
                      itemtotalprice,
                      itmcode,
@@ -444,21 +444,21 @@ namespace Restpos_winform.POS
                 {
                     int previousqty = Convert.ToInt32(dgrvSalesItemList.Rows[rowindex].Cells[2].Value);
                     dgrvSalesItemList.Rows[rowindex].Cells[2].Value = previousqty + 1;
-                    dgrvSalesItemList.Rows[rowindex].Cells[3].Value = purchaseprice * (previousqty + 1);
+                    dgrvSalesItemList.Rows[rowindex].Cells[3].Value = retailprice * (previousqty + 1);
 
                     double Qty = Convert.ToDouble(dgrvSalesItemList.Rows[rowindex].Cells[2].Value);
                     double disper = Convert.ToDouble(dgrvSalesItemList.Rows[rowindex].Cells["dis"].Value);
 
                     if (disper > 0)
                     {
-                        double disamtapply = (((purchaseprice * Qty) * disper) / 100);
+                        double disamtapply = (((retailprice * Qty) * disper) / 100);
                         dgrvSalesItemList.Rows[rowindex].Cells["disamt"].Value = disamtapply;
                     }
                     if (tax > 0)
                     {
                         // Tax here is taken on the amount after the item discount. Price 10, qty
                         // 3, 10% off, 5% tax gives (30 - 3) * 5 / 100 = 1.35.
-                        double taxamtapply = (((purchaseprice * Qty) - ((purchaseprice * Qty) * disper) / 100) * tax) / 100;
+                        double taxamtapply = (((retailprice * Qty) - ((retailprice * Qty) * disper) / 100) * tax) / 100;
                         dgrvSalesItemList.Rows[rowindex].Cells["taxamt"].Value = taxamtapply;
                     }
 
@@ -614,8 +614,8 @@ namespace Restpos_winform.POS
                         }
                         else
                         {
-                            double aa = Convert.ToDouble(row.Cells[2].Value) + 1;
-                            row.Cells[2].Value = aa;
+                            double newqty = Convert.ToDouble(row.Cells[2].Value) + 1;
+                            row.Cells[2].Value = newqty;
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
                             double updatedrate = Convert.ToDouble(row.Cells[1].Value);
                             double dis = Convert.ToDouble(row.Cells["dis"].Value);
@@ -652,8 +652,8 @@ namespace Restpos_winform.POS
                         if (Convert.ToDouble(row.Cells[2].Value) > 1)
                         {
 
-                            double aa = Convert.ToDouble(row.Cells[2].Value) - 1;
-                            row.Cells[2].Value = aa;
+                            double newqty = Convert.ToDouble(row.Cells[2].Value) - 1;
+                            row.Cells[2].Value = newqty;
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
                             double updatedrate = Convert.ToDouble(row.Cells[1].Value);
                             double dis = Convert.ToDouble(row.Cells["dis"].Value);
@@ -1087,7 +1087,7 @@ namespace Restpos_winform.POS
         public void vatcal()
         {
 
-            double subtposubtotal = Convert.ToDouble(lblsubtotal.Text.Replace(",", "."));
+            double subtotal = Convert.ToDouble(lblsubtotal.Text.Replace(",", "."));
 
             double totalvat = 0;
             for (int i = 0; i < dgrvSalesItemList.Rows.Count; i++)
@@ -1101,7 +1101,7 @@ namespace Restpos_winform.POS
 
 
             //We are waking total claculate from here///
-            double totalCost = subtposubtotal + totalvat;
+            double totalCost = subtotal + totalvat;
             totalCost = Math.Round(totalCost, 2);
             lblTotalPayable.Text = totalCost.ToString();
             txtDueAmount.Text = totalCost.ToString();
@@ -1250,9 +1250,9 @@ namespace Restpos_winform.POS
 
 
 
-                    string bb = " EXEC  SP_RPOS_insert_salesitems   '" +
+                    string sqlsalesitem = " EXEC  SP_RPOS_insert_salesitems   '" +
                                                    SqlText(salesid) + "','" + SqlText(itemcode) + "','" + SqlText(itemname) + "',  '" + SqlText(options) + "', '" + itemqty.ToString() + "', '" + rate.ToString() + "',  '" + dis.ToString() + "','" + disamt.ToString() + "', '" + taxapy.ToString() + "','" + taxamt.ToString() + "',  '" + itemamt.ToString() + "', '" + kdisplay.ToString() + "', '" + SqlText(status) + "', '" + SqlText(UserInfo.TerminalID) + "'  ";
-                    DataAccess.ExecuteSQL(bb);
+                    DataAccess.ExecuteSQL(sqlsalesitem);
                 }
                 return true;
             }
@@ -1862,8 +1862,8 @@ namespace Restpos_winform.POS
         /// </summary>
         public void resumestatuschange(string salesid)
         {
-            string updatestatus = " Delete from tbl_rpw_holdsalesitem where   salesid  =  '" + SqlText(salesid) + "'  ";
-            DataAccess.ExecuteSQL(updatestatus);
+            string deletesql = " Delete from tbl_rpw_holdsalesitem where   salesid  =  '" + SqlText(salesid) + "'  ";
+            DataAccess.ExecuteSQL(deletesql);
             holdorders();
         }
         #endregion
@@ -2072,8 +2072,8 @@ namespace Restpos_winform.POS
                 // Name on one line, then qty, 11 spaces and total, e.g. "Burger" over "2
                 // 10.00".
                 string item = itemname + "\n" + qty + " ".PadRight(11) + total;
-                RectangleF houradd = new RectangleF(startX, Offset, 125 + 90, 60);
-                g.DrawString(item, printFont, new SolidBrush(Color.Black), houradd, noclip);
+                RectangleF itemrect = new RectangleF(startX, Offset, 125 + 90, 60);
+                g.DrawString(item, printFont, new SolidBrush(Color.Black), itemrect, noclip);
                 Offset = Offset + (int)fontHeight + 20;
             }
 
@@ -2111,8 +2111,8 @@ namespace Restpos_winform.POS
 
 
             //net//
-            RectangleF caddron1 = new RectangleF(startX, Offset, 125 + 90, 127);
-            g.DrawString("Total ".PadRight(8) + trcursign.ToString() + string.Format("{0:c}", totalpayable.ToString()), new System.Drawing.Font("Courier New", 14, FontStyle.Bold), new SolidBrush(Color.Black), caddron1, noclip);
+            RectangleF totalrect = new RectangleF(startX, Offset, 125 + 90, 127);
+            g.DrawString("Total ".PadRight(8) + trcursign.ToString() + string.Format("{0:c}", totalpayable.ToString()), new System.Drawing.Font("Courier New", 14, FontStyle.Bold), new SolidBrush(Color.Black), totalrect, noclip);
 
 
 
@@ -2160,9 +2160,9 @@ namespace Restpos_winform.POS
             DataTable sauces = databinddirectprint.ReceiptSauces(InvoiceClass.salesidsr);
 
 
-            int rowcountss = sauces.Rows.Count;
+            int saucecount = sauces.Rows.Count;
 
-            if (rowcountss > 0)
+            if (saucecount > 0)
             {
                 Offset = Offset + (int)fontHeight + 20;
                 g.DrawString("======= Sauces =======", new Font("Courier New", 10), new SolidBrush(Color.Black), startX, startY + Offset);

@@ -282,31 +282,31 @@ namespace Restpos_winform.Settings
         {
             try
             {
-                bool cheakdot = false;
+                bool handled = false;
                 // This matches once the text already has three digits after a dot, such as
                 // "13.125". After that every key except backspace (char 8) is rejected, including
                 // other control keys.
-                bool chek = System.Text.RegularExpressions.Regex.IsMatch(txttaxrate.Text, @"\.\d\d\d");
+                bool match = System.Text.RegularExpressions.Regex.IsMatch(txttaxrate.Text, @"\.\d\d\d");
                 if (e.KeyChar == 8)
                 {
-                    cheakdot = false;
+                    handled = false;
                 }
-                else if (chek == true)
+                else if (match == true)
                 {
-                    cheakdot = true;
+                    handled = true;
                 }
                 else if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                 {
-                    cheakdot = true;
+                    handled = true;
                 }
                 else if (e.KeyChar == '.' && (sender as TextBox).Text.IndexOf('.') > -1)
                 {
-                    cheakdot = true;
+                    handled = true;
                 }
 
                 // Setting Handled to true drops the keystroke. Pasted text does not raise
                 // KeyPress, so this filter does not apply to it.
-                e.Handled = cheakdot;
+                e.Handled = handled;
             }
             catch
             {
@@ -319,28 +319,28 @@ namespace Restpos_winform.Settings
         {
             try
             {
-                bool cheakdot = false;
+                bool handled = false;
                 // This follows the same rules as the tax rate filter: digits, control keys and a
                 // single dot are accepted, and typing stops after three decimal places.
-                bool chek = System.Text.RegularExpressions.Regex.IsMatch(txtdiscountrate.Text, @"\.\d\d\d");
+                bool match = System.Text.RegularExpressions.Regex.IsMatch(txtdiscountrate.Text, @"\.\d\d\d");
                 if (e.KeyChar == 8)
                 {
-                    cheakdot = false;
+                    handled = false;
                 }
-                else if (chek == true)
+                else if (match == true)
                 {
-                    cheakdot = true;
+                    handled = true;
                 }
                 else if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                 {
-                    cheakdot = true;
+                    handled = true;
                 }
                 else if (e.KeyChar == '.' && (sender as TextBox).Text.IndexOf('.') > -1)
                 {
-                    cheakdot = true;
+                    handled = true;
                 }
 
-                e.Handled = cheakdot;
+                e.Handled = handled;
             }
             catch
             {
