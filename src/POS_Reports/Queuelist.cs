@@ -169,7 +169,7 @@ namespace Restpos_winform.POS_Reports
         /// <summary>
         /// Both lists are filled on load, so the board is not empty until the first 6-second tick.
         /// </summary>
-        private void Kitchen_display_Load(object sender, EventArgs e)
+        private void Queuelist_Load(object sender, EventArgs e)
         {
             try
             {
@@ -408,7 +408,7 @@ namespace Restpos_winform.POS_Reports
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Queue List";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Kitchen_display_Load);
+            this.Load += new System.EventHandler(this.Queuelist_Load);
             this.splitContainerMain.Panel1.ResumeLayout(false);
             this.splitContainerMain.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerMain)).EndInit();
