@@ -13,7 +13,7 @@ namespace Restpos_winform.POS
         public SalesRegister.functioncall CoinandNotesFunctionPointer;
 
         // Keypad digits and "." go here.
-        public SalesRegister.numvaluefunctioncall NumaricKeypad;
+        public SalesRegister.numvaluefunctioncall NumericKeypad;
 
         public Currency_Shortcuts()
         {
@@ -46,8 +46,8 @@ namespace Restpos_winform.POS
         /// </summary>
         private void btnKeypad_Click(object sender, EventArgs e)
         {
-            if (NumaricKeypad != null)
-                NumaricKeypad((sender as Button).Text);
+            if (NumericKeypad != null)
+                NumericKeypad((sender as Button).Text);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Restpos_winform.POS
     public partial class SalesRegister : Form
     {
         /// <summary>
-        /// The currency control calls back through these delegates, so Replicate and NumaricKeypad
+        /// The currency control calls back through these delegates, so CoinandNotes and NumericKeypad
         /// must be attached before the control is used.
         /// </summary>
         public SalesRegister()
@@ -21,11 +21,11 @@ namespace Restpos_winform.POS
             InitializeComponent();
             txtBarcodeReaderBox.Focus();
 
-            formFunctionPointer += Replicate;
+            formFunctionPointer += CoinandNotes;
             currency_Shortcuts1.CoinandNotesFunctionPointer = formFunctionPointer;
 
-            numformFunctionPointer += NumaricKeypad;
-            currency_Shortcuts1.NumaricKeypad = numformFunctionPointer;
+            numformFunctionPointer += NumericKeypad;
+            currency_Shortcuts1.NumericKeypad = numformFunctionPointer;
         }
 
         #region Pageload
@@ -787,7 +787,7 @@ namespace Restpos_winform.POS
         /// payment 1, "BXC" removes the last character, and anything else is parsed and added. Paid
         /// 20 plus "50" gives 70.
         /// </summary>
-        private void Replicate(string currencyvalue)
+        private void CoinandNotes(string currencyvalue)
         {
             try
             {
@@ -831,13 +831,13 @@ namespace Restpos_winform.POS
         }
         #endregion
 
-        #region Numaric value
+        #region Numeric value
 
         /// <summary>
         /// Text set from code does not raise KeyPress, so the decimal filter above does not apply
         /// to keypad input.
         /// </summary>
-        private void NumaricKeypad(string Numvalue)
+        private void NumericKeypad(string Numvalue)
         {
             try
             {
