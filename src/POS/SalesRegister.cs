@@ -13,7 +13,7 @@ namespace Restpos_winform.POS
     public partial class SalesRegister : Form
     {
         /// <summary>
-        /// The currency control calls back through these delegates, so Replicate and NumaricKeypad
+        /// The currency control calls back through these delegates, so CoinandNotes and NumericKeypad
         /// must be attached before the control is used.
         /// </summary>
         public SalesRegister()
@@ -21,11 +21,11 @@ namespace Restpos_winform.POS
             InitializeComponent();
             txtBarcodeReaderBox.Focus();
 
-            formFunctionPointer += Replicate;
+            formFunctionPointer += CoinandNotes;
             currency_Shortcuts1.CoinandNotesFunctionPointer = formFunctionPointer;
 
-            numformFunctionPointer += NumaricKeypad;
-            currency_Shortcuts1.NumaricKeypad = numformFunctionPointer;
+            numformFunctionPointer += NumericKeypad;
+            currency_Shortcuts1.NumericKeypad = numformFunctionPointer;
         }
 
         #region Pageload
@@ -184,7 +184,6 @@ namespace Restpos_winform.POS
                 DataAccess.ExecuteSQL(sqlitem);
                 DataTable dtitem = DataAccess.GetDataTable(sqlitem);
 
-                int y = 0;
                 for (int i = 0; i < dtitem.Rows.Count; i++)
                 {
                     DataRow row = dtitem.Rows[i];
@@ -226,7 +225,6 @@ namespace Restpos_winform.POS
                         b.TextAlign = ContentAlignment.MiddleLeft;
                         b.TextImageRelation = TextImageRelation.ImageBeforeText;
                         flowLayoutPanelItemList.Controls.Add(b);
-                        y++;
                     }
                 }
 
@@ -248,7 +246,7 @@ namespace Restpos_winform.POS
 
                 // Setting the scan box text raises txtBarcodeReaderBox_TextChanged, which is what
                 // actually puts the clicked item into the cart.
-                txtBarcodeReaderBox.Text = b.Tag.ToString();
+                txtBarcodeReaderBox.Text = itemcode;
 
                 // Columns are cleared first so each click does not add another Add button column.
                 // The button column is appended after the bound sauce columns.
@@ -294,7 +292,6 @@ namespace Restpos_winform.POS
                 DataAccess.ExecuteSQL(sql);
                 DataTable dtitem = DataAccess.GetDataTable(sql);
 
-                int y = 0;
                 for (int i = 0; i < dtitem.Rows.Count; i++)
                 {
                     DataRow row = dtitem.Rows[i];
@@ -329,7 +326,6 @@ namespace Restpos_winform.POS
                         b.TextImageRelation = TextImageRelation.Overlay;
                         b.FlatStyle = FlatStyle.Flat;
                         flwLyoutCategoryPanel.Controls.Add(b);
-                        y++;
                     }
                 }
 
@@ -343,10 +339,6 @@ namespace Restpos_winform.POS
         protected void category_Click(object sender, EventArgs e)
         {
             Button b = sender as Button;
-            string message = " ID: ";
-            message += b.Tag?.ToString();
-            message += "\n Name: ";
-            message += (b.Name).ToString();
             // The category name goes through the same filter, so items whose name or code starts
             // with that text are listed too.
             ItemList_with_images(b.Tag.ToString());
@@ -403,16 +395,14 @@ namespace Restpos_winform.POS
 
             DataRow row = dt.Rows[0];
             string itmname = row["ItemName"].ToString();
-            double purchaseprice = Convert.ToDouble(row["RetailPrice"].ToString());
-            double itemQty = itemqty;
-            double itemtotalprice = Convert.ToDouble(row["RetailPrice"].ToString()) * itemQty;
+            double retailprice = Convert.ToDouble(row["RetailPrice"].ToString());
+            double itemtotalprice = Convert.ToDouble(row["RetailPrice"].ToString()) * itemqty;
             string itmcode = row["ItemCode"].ToString();
 
             double disamt = Convert.ToDouble(row["disamt"].ToString());
             double taxamt = Convert.ToDouble(row["taxamt"].ToString());
 
             double dis = Convert.ToDouble(row["Discount"].ToString());
-            double taxapply = Convert.ToDouble(row["Tax"].ToString());
 
             int kdisplay = Convert.ToInt32(row["kditem"].ToString());
 
@@ -430,8 +420,8 @@ namespace Restpos_winform.POS
 
                 dgrvSalesItemList.Rows.Add(
                     itmname,
-                     purchaseprice,
-                      itemQty,
+                     retailprice,
+                      itemqty,
                      itemtotalprice,
                      itmcode,
 
@@ -454,21 +444,21 @@ namespace Restpos_winform.POS
                 {
                     int previousqty = Convert.ToInt32(dgrvSalesItemList.Rows[rowindex].Cells[2].Value);
                     dgrvSalesItemList.Rows[rowindex].Cells[2].Value = previousqty + 1;
-                    dgrvSalesItemList.Rows[rowindex].Cells[3].Value = purchaseprice * (previousqty + 1);
+                    dgrvSalesItemList.Rows[rowindex].Cells[3].Value = retailprice * (previousqty + 1);
 
                     double Qty = Convert.ToDouble(dgrvSalesItemList.Rows[rowindex].Cells[2].Value);
                     double disper = Convert.ToDouble(dgrvSalesItemList.Rows[rowindex].Cells["dis"].Value);
 
                     if (disper > 0)
                     {
-                        double disamtapply = (((purchaseprice * Qty) * disper) / 100);
+                        double disamtapply = (((retailprice * Qty) * disper) / 100);
                         dgrvSalesItemList.Rows[rowindex].Cells["disamt"].Value = disamtapply;
                     }
                     if (tax > 0)
                     {
                         // Tax here is taken on the amount after the item discount. Price 10, qty
                         // 3, 10% off, 5% tax gives (30 - 3) * 5 / 100 = 1.35.
-                        double taxamtapply = (((purchaseprice * Qty) - ((purchaseprice * Qty) * disper) / 100) * tax) / 100;
+                        double taxamtapply = (((retailprice * Qty) - ((retailprice * Qty) * disper) / 100) * tax) / 100;
                         dgrvSalesItemList.Rows[rowindex].Cells["taxamt"].Value = taxamtapply;
                     }
 
@@ -543,7 +533,7 @@ namespace Restpos_winform.POS
             try
             {
                 bool ret = false;
-                bool match = Regex.IsMatch(txtPaidAmount.Text.ToString(), @"\.\d\d\d");
+                bool match = Regex.IsMatch(txtPaidAmount.Text, @"\.\d\d\d");
 
 
                 if (e.KeyChar == (char)8)
@@ -598,13 +588,11 @@ namespace Restpos_winform.POS
                     {
                         // The stock limit is looked up again per click. At or above stock, the
                         // quantity is set back to the stock figure instead of rising.
-                        if (Convert.ToDouble(row.Cells[2].Value) >= CheckStockQty(Convert.ToString(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString())))
+                        if (Convert.ToDouble(row.Cells[2].Value) >= CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString()))
                         {
                             MetroFramework.MetroMessageBox.Show(this, "You don't have sufficient item Quantity \n\n Your  Item Quantity is greater than Stock Qty", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                            row.Cells[2].Value = CheckStockQty(Convert.ToString(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString()));
-                            double itemq = Convert.ToDouble(row.Cells[2].Value);
-                            row.Cells[2].Value = itemq;
+                            row.Cells[2].Value = CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString());
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
                             double updatedrate = Convert.ToDouble(row.Cells[1].Value);
                             double dis = Convert.ToDouble(row.Cells["dis"].Value);
@@ -626,8 +614,8 @@ namespace Restpos_winform.POS
                         }
                         else
                         {
-                            double aa = Convert.ToDouble(row.Cells[2].Value) + 1;
-                            row.Cells[2].Value = aa;
+                            double newqty = Convert.ToDouble(row.Cells[2].Value) + 1;
+                            row.Cells[2].Value = newqty;
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
                             double updatedrate = Convert.ToDouble(row.Cells[1].Value);
                             double dis = Convert.ToDouble(row.Cells["dis"].Value);
@@ -664,8 +652,8 @@ namespace Restpos_winform.POS
                         if (Convert.ToDouble(row.Cells[2].Value) > 1)
                         {
 
-                            double aa = Convert.ToDouble(row.Cells[2].Value) - 1;
-                            row.Cells[2].Value = aa;
+                            double newqty = Convert.ToDouble(row.Cells[2].Value) - 1;
+                            row.Cells[2].Value = newqty;
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
                             double updatedrate = Convert.ToDouble(row.Cells[1].Value);
                             double dis = Convert.ToDouble(row.Cells["dis"].Value);
@@ -728,11 +716,11 @@ namespace Restpos_winform.POS
                     {
                         // Uses > rather than >=, because an edit may set the quantity exactly
                         // equal to stock.
-                        if (Convert.ToDouble(row.Cells[2].Value) > CheckStockQty(Convert.ToString(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString())))
+                        if (Convert.ToDouble(row.Cells[2].Value) > CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString()))
                         {
                             MetroFramework.MetroMessageBox.Show(this, "You don't have sufficient item Quantity \n\n Your  Item Quantity is greater than Stock Qty", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                            row.Cells[2].Value = CheckStockQty(Convert.ToString(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString()));
+                            row.Cells[2].Value = CheckStockQty(dgrvSalesItemList.Rows[e.RowIndex].Cells[4].Value.ToString());
                             double Qty = Convert.ToDouble(row.Cells[2].Value);
                             double updatedrate = Convert.ToDouble(row.Cells[1].Value);
                             double dis = Convert.ToDouble(row.Cells["dis"].Value);
@@ -799,7 +787,7 @@ namespace Restpos_winform.POS
         /// payment 1, "BXC" removes the last character, and anything else is parsed and added. Paid
         /// 20 plus "50" gives 70.
         /// </summary>
-        private void Replicate(string currencyvalue)
+        private void CoinandNotes(string currencyvalue)
         {
             try
             {
@@ -843,13 +831,13 @@ namespace Restpos_winform.POS
         }
         #endregion
 
-        #region Numaric value
+        #region Numeric value
 
         /// <summary>
         /// Text set from code does not raise KeyPress, so the decimal filter above does not apply
         /// to keypad input.
         /// </summary>
-        private void NumaricKeypad(string Numvalue)
+        private void NumericKeypad(string Numvalue)
         {
             try
             {
@@ -1099,7 +1087,7 @@ namespace Restpos_winform.POS
         public void vatcal()
         {
 
-            double subtposubtotal = Convert.ToDouble(lblsubtotal.Text.Replace(",", "."));
+            double subtotal = Convert.ToDouble(lblsubtotal.Text.Replace(",", "."));
 
             double totalvat = 0;
             for (int i = 0; i < dgrvSalesItemList.Rows.Count; i++)
@@ -1113,7 +1101,7 @@ namespace Restpos_winform.POS
 
 
             //We are waking total claculate from here///
-            double totalCost = subtposubtotal + totalvat;
+            double totalCost = subtotal + totalvat;
             totalCost = Math.Round(totalCost, 2);
             lblTotalPayable.Text = totalCost.ToString();
             txtDueAmount.Text = totalCost.ToString();
@@ -1262,9 +1250,9 @@ namespace Restpos_winform.POS
 
 
 
-                    string bb = " EXEC  SP_RPOS_insert_salesitems   '" +
-                                                   SqlText(salesid) + "','" + SqlText(itemcode) + "','" + SqlText(itemname) + "',  '" + SqlText(options) + "', '" + itemqty.ToString() + "', '" + rate.ToString() + "',  '" + dis.ToString() + "','" + disamt.ToString() + "', '" + taxapy.ToString() + "','" + taxamt.ToString() + "',  '" + itemamt.ToString() + "', '" + kdisplay.ToString() + "', '" + SqlText(status) + "', '" + SqlText(UserInfo.TerminalID?.ToString()) + "'  ";
-                    DataAccess.ExecuteSQL(bb);
+                    string sqlsalesitem = " EXEC  SP_RPOS_insert_salesitems   '" +
+                                                   SqlText(salesid) + "','" + SqlText(itemcode) + "','" + SqlText(itemname) + "',  '" + SqlText(options) + "', '" + itemqty.ToString() + "', '" + rate.ToString() + "',  '" + dis.ToString() + "','" + disamt.ToString() + "', '" + taxapy.ToString() + "','" + taxamt.ToString() + "',  '" + itemamt.ToString() + "', '" + kdisplay.ToString() + "', '" + SqlText(status) + "', '" + SqlText(UserInfo.TerminalID) + "'  ";
+                    DataAccess.ExecuteSQL(sqlsalesitem);
                 }
                 return true;
             }
@@ -1308,7 +1296,7 @@ namespace Restpos_winform.POS
                 string description = "";
 
                 string sqlpayment = " EXEC  SP_RPOS_Insert_srsalespayment  '" + SqlText(salesid) +
-                "','" + SqlText(lblTotalItems.Text) + "','" + SqlText(lblsubtotal.Text) + "',  '" + SqlText(lblTotalPayable.Text) + "', '" + SqlText(CombPayby.Text) + "', '" + SqlText(txtpayment1.Text) + "',  '" + changeamt.ToString() + "','" + dueamt.ToString() + "', '" + SqlText(CombPayby2.Text) + "','" + SqlText(txtpayment2.Text) + "',  '" + SqlText(description) + "', '" + SqlText(UserInfo.TerminalID?.ToString()) + "','" + SqlText(lblCustID.Text) + "', '" + SqlText(ComboCustID.Text) + "',  'custcontact', 'custaddress', '" + SqlText(UserInfo.UserName?.ToString()) + "','" + vat.ToString() + "', '" + discountrate.ToString() + "',  '" + overalldis.ToString() + "', '" + tabletime + "', '" + SqlText(tableno) + "', '" + SqlText(tokenno) + "', '" + counterno + "', '" + SqlText(status) + "' ";
+                "','" + SqlText(lblTotalItems.Text) + "','" + SqlText(lblsubtotal.Text) + "',  '" + SqlText(lblTotalPayable.Text) + "', '" + SqlText(CombPayby.Text) + "', '" + SqlText(txtpayment1.Text) + "',  '" + changeamt.ToString() + "','" + dueamt.ToString() + "', '" + SqlText(CombPayby2.Text) + "','" + SqlText(txtpayment2.Text) + "',  '" + SqlText(description) + "', '" + SqlText(UserInfo.TerminalID) + "','" + SqlText(lblCustID.Text) + "', '" + SqlText(ComboCustID.Text) + "',  'custcontact', 'custaddress', '" + SqlText(UserInfo.UserName) + "','" + vat.ToString() + "', '" + discountrate.ToString() + "',  '" + overalldis.ToString() + "', '" + tabletime + "', '" + SqlText(tableno) + "', '" + SqlText(tokenno) + "', '" + counterno + "', '" + SqlText(status) + "' ";
                 DataAccess.ExecuteSQL(sqlpayment);
                 // The token used is recorded against the sale, and the next one is read back into
                 // the box.
@@ -1705,7 +1693,6 @@ namespace Restpos_winform.POS
         {
 
 
-            string totalamt = lblTotalPayable.Text;
             // This yyyy-MM-dd form must match the comparison in tokennumberget.
             string salesdate = DateTime.Now.ToString("yyyy-MM-dd");
 
@@ -1863,7 +1850,7 @@ namespace Restpos_winform.POS
                 double itemqty = Convert.ToDouble(dgrvSalesItemList.Rows[i].Cells[2].Value.ToString());
                 string options = "";
 
-                string query = " insert into tbl_rpw_holdsalesitem (salesid, itemcode, qty, options, salesdate, tableno,  ordertime, itemname, tokenno, serveby ) values ('" + SqlText(salesid) + "', '" + SqlText(itemcode) + "', '" + itemqty.ToString() + "',  '" + SqlText(options) + "', '" + currdate + "', '" + SqlText(tableno) + "',  '" + tabletime + "', '" + SqlText(itemname) + "', '" + token + "', '" + SqlText(UserInfo.UserName?.ToString()) + "')";
+                string query = " insert into tbl_rpw_holdsalesitem (salesid, itemcode, qty, options, salesdate, tableno,  ordertime, itemname, tokenno, serveby ) values ('" + SqlText(salesid) + "', '" + SqlText(itemcode) + "', '" + itemqty.ToString() + "',  '" + SqlText(options) + "', '" + currdate + "', '" + SqlText(tableno) + "',  '" + tabletime + "', '" + SqlText(itemname) + "', '" + token + "', '" + SqlText(UserInfo.UserName) + "')";
                 DataAccess.ExecuteSQL(query);
             }
         }
@@ -1875,8 +1862,8 @@ namespace Restpos_winform.POS
         /// </summary>
         public void resumestatuschange(string salesid)
         {
-            string updatestatus = " Delete from tbl_rpw_holdsalesitem where   salesid  =  '" + SqlText(salesid) + "'  ";
-            DataAccess.ExecuteSQL(updatestatus);
+            string deletesql = " Delete from tbl_rpw_holdsalesitem where   salesid  =  '" + SqlText(salesid) + "'  ";
+            DataAccess.ExecuteSQL(deletesql);
             holdorders();
         }
         #endregion
@@ -2085,8 +2072,8 @@ namespace Restpos_winform.POS
                 // Name on one line, then qty, 11 spaces and total, e.g. "Burger" over "2
                 // 10.00".
                 string item = itemname + "\n" + qty + " ".PadRight(11) + total;
-                RectangleF houradd = new RectangleF(startX, Offset, 125 + 90, 60);
-                g.DrawString(item, printFont, new SolidBrush(Color.Black), houradd, noclip);
+                RectangleF itemrect = new RectangleF(startX, Offset, 125 + 90, 60);
+                g.DrawString(item, printFont, new SolidBrush(Color.Black), itemrect, noclip);
                 Offset = Offset + (int)fontHeight + 20;
             }
 
@@ -2124,8 +2111,8 @@ namespace Restpos_winform.POS
 
 
             //net//
-            RectangleF caddron1 = new RectangleF(startX, Offset, 125 + 90, 127);
-            g.DrawString("Total ".PadRight(8) + trcursign.ToString() + string.Format("{0:c}", totalpayable.ToString()), new System.Drawing.Font("Courier New", 14, FontStyle.Bold), new SolidBrush(Color.Black), caddron1, noclip);
+            RectangleF totalrect = new RectangleF(startX, Offset, 125 + 90, 127);
+            g.DrawString("Total ".PadRight(8) + trcursign.ToString() + string.Format("{0:c}", totalpayable.ToString()), new System.Drawing.Font("Courier New", 14, FontStyle.Bold), new SolidBrush(Color.Black), totalrect, noclip);
 
 
 
@@ -2173,9 +2160,9 @@ namespace Restpos_winform.POS
             DataTable sauces = databinddirectprint.ReceiptSauces(InvoiceClass.salesidsr);
 
 
-            int rowcountss = sauces.Rows.Count;
+            int saucecount = sauces.Rows.Count;
 
-            if (rowcountss > 0)
+            if (saucecount > 0)
             {
                 Offset = Offset + (int)fontHeight + 20;
                 g.DrawString("======= Sauces =======", new Font("Courier New", 10), new SolidBrush(Color.Black), startX, startY + Offset);

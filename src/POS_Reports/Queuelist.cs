@@ -84,7 +84,6 @@ namespace Restpos_winform.POS_Reports
             // their fonts are disposed as they are removed.
             foreach (Control c in this.flowLayoutPanelNowServing.Controls.Cast<Control>().ToArray()) { Font f = c.Font; c.Dispose(); f.Dispose(); }
             this.flowLayoutPanelNowServing.Controls.Clear();
-            int i = 0;
             try
             {
                 // The SQL literal is closed by a single quote, so quotes in the terminal id are
@@ -108,14 +107,13 @@ namespace Restpos_winform.POS_Reports
                         btn.Text.PadRight(1);
                         // A new button has empty text, so the token number appears on a second
                         // line below a blank one.
-                        btn.Text = btn.Text + "\n" + dr1["tokenno"] + "";
+                        btn.Text = btn.Text + "\n" + dr1["tokenno"];
                         btn.Font = new Font("Digital-7", 35, FontStyle.Bold, GraphicsUnit.Point);
                         btn.TextAlign = System.Drawing.ContentAlignment.TopLeft;
                         btn.TextImageRelation = TextImageRelation.ImageAboveText;
                         btn.FlatStyle = FlatStyle.Flat;
                         btn.FlatAppearance.BorderSize = 0;
                         this.flowLayoutPanelNowServing.Controls.Add(btn);
-                        i++;
                     }
 
             }
@@ -125,7 +123,6 @@ namespace Restpos_winform.POS_Reports
         {
             foreach (Control c in this.flowLayoutPanelNowPreparing.Controls.Cast<Control>().ToArray()) { Font f = c.Font; c.Dispose(); f.Dispose(); }
             this.flowLayoutPanelNowPreparing.Controls.Clear();
-            int i = 0;
             try
             {
                 // Only kditem 4 rows with a nonzero quantity are listed as preparing.
@@ -143,14 +140,13 @@ namespace Restpos_winform.POS_Reports
                         toolTip1.SetToolTip(btn, "Press click to Prepare and move to serve");
                         btn.Size = new Size(300, 120);
                         btn.Text.PadRight(5);
-                        btn.Text = btn.Text + "\n" + dr1["tokenno"] + "";
+                        btn.Text = btn.Text + "\n" + dr1["tokenno"];
                         btn.Font = new Font("Arial", 25, FontStyle.Bold, GraphicsUnit.Point);
                         btn.TextAlign = System.Drawing.ContentAlignment.TopLeft;
                         btn.TextImageRelation = TextImageRelation.ImageAboveText;
                         btn.FlatStyle = FlatStyle.Flat;
                         btn.FlatAppearance.BorderSize = 0;
                         this.flowLayoutPanelNowPreparing.Controls.Add(btn);
-                        i++;
                     }
 
             }
@@ -173,7 +169,7 @@ namespace Restpos_winform.POS_Reports
         /// <summary>
         /// Both lists are filled on load, so the board is not empty until the first 6-second tick.
         /// </summary>
-        private void Kitchen_display_Load(object sender, EventArgs e)
+        private void Queuelist_Load(object sender, EventArgs e)
         {
             try
             {
@@ -412,7 +408,7 @@ namespace Restpos_winform.POS_Reports
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Queue List";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Kitchen_display_Load);
+            this.Load += new System.EventHandler(this.Queuelist_Load);
             this.splitContainerMain.Panel1.ResumeLayout(false);
             this.splitContainerMain.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerMain)).EndInit();
