@@ -48,7 +48,6 @@ namespace Restpos_winform.Tasks
                 DataAccess.ExecuteSQL(p_sql);
                 DataTable dt = DataAccess.GetDataTable(p_sql);
 
-                int j = 0;
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     DataRow row = dt.Rows[i];
@@ -97,7 +96,6 @@ namespace Restpos_winform.Tasks
                         b.FlatAppearance.BorderSize = 0;
 
                         flowLayoutPanelchatlogs.Controls.Add(b);
-                        j += 1;
                     }
                     // The button holds its own copy of the image.
                     imagelist.Dispose();
